@@ -1,0 +1,2 @@
+namespace Com.Solrirex.Mobilekeys.Api {
+}

@@ -1,0 +1,11 @@
+namespace SharedDataObjects.DataTransferObjects.Abstrations.FAQ
+{
+    /// <summary>
+    /// FAQ category title.
+    /// </summary>
+    public interface IFaqCategory
+    {
+        int    Id    { get; set; }
+        string Title { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using SharedDataObjects.DataTransferObjects.Abstrations.UserModels;
+using SharedDataObjects.DataTransferObjects.Enums;
+using SharedDataObjects.DataTransferObjects.Implementations.Location;
+namespace SharedDataObjects.DataTransferObjects.Abstrations
+{
+    /// <summary>
+    /// User with a super flag and an image URL; ImageUrl is declared again here, in addition to
+    /// IUser.
+    /// </summary>
+    public interface ISuperUser: IUser
+    {
+        bool   IsSuper   { get; set; }
+        string ImageUrl  { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace SharedDataObjects.DataTransferObjects.Enums
+{
+    /// <summary>
+    /// None is last, so the default value is Dark.
+    /// </summary>
+    public enum ThemeEnum
+    {
+        Dark,
+        Light,
+        None
+    }
+}

@@ -1,0 +1,10 @@
+namespace SharedDataObjects.Requests.ClientRequests
+{
+    /// <summary>
+    /// Email fragment used for suggestions.
+    /// </summary>
+    public class GetUserSuggestionsByEmailRequest
+    {
+        public string Email { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using MIVIRIAWebClient.ResponseClasses;
+using SharedMobileData.Implementations.Models.Cards;
+
+namespace SharedMobileData.Abstractions.Services
+{
+    /// <summary>
+    /// Loads the user's saved payment cards.
+    /// </summary>
+    public interface ICardService
+    {
+        Task<MIVIRIAWebClientResponse<List<CreditCard>>> GetUserCreditCardsAsync();
+    }
+}

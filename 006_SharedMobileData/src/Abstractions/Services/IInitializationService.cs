@@ -1,0 +1,25 @@
+using System.Threading.Tasks;
+using MIVIRIAWebClient.ResponseClasses;
+using SharedMobileData.Implementations.Models.IninitializationModels;
+
+namespace SharedMobileData.Abstractions.Services
+{
+    using SharedMobileData.Implementations.Models.Hotel;
+    using System.Threading.Tasks;
+    using SharedMobileData.Abstractions.Models.InitializationModels;
+
+    /// <summary>
+    /// Loads startup data for the current language.
+    /// </summary>
+    public interface IInitializationService
+    {
+        /// <summary>
+        /// Returns data updated for the current language code.
+        /// </summary>
+        Task<IUpdatedDataIninitializationModel> GetInitializeDataByLanguageCodeAsync();
+        /// <summary>
+        /// Returns the full initialization data for the current language.
+        /// </summary>
+        Task<IInitializationByLanguage> GetInitializationDataByLanguageAsync();
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Threading.Tasks;
+using MIVIRIAWebClient.ResponseClasses;
+using MIVIRIAWebClient.WebClient;
+using SharedMobileData.Abstractions.Models.UpdateUserInfoModel;
+using SharedMobileData.Abstractions.Services;
+using SharedMobileData.Implementations.Models.AuthenticationModels;
+using SharedMobileData.SQLiteUtils.Implementations;
+using SharedMobileData.Utils;
+using MIVIRIA.Container;
+using MIVIRIAWebClient.Abstractions;
+using SharedDataObjects.DataTransferObjects;
+
+namespace SharedMobileData.Implementations.Services
+{
+    public class UserService : IUserService
+    {
+        public async Task<MIVIRIAWebClientResponse> UpdateProfileImageAsync(byte[] image)
+        {
+            try
+            {
+
+                var countryCode = LanguageController.Instance.CurrentCountryCode;
+
+                var baseUrl = BaseNetworkConfig.BaseAPI;
+                var url = $"{baseUrl}ChangeProfileImage";
+
+                var webClient = MiviriaWebClient.Instance;
+
+                // The cached user is refreshed only after a successful upload, so the stored
+                // profile matches the server.
+                var res = await webClient.PostImageAsync(url, image);
+
+                if (res != null && !res.IsError)
+                    await UpdateUserAsync();
+
+                if (res != null && !res.IsError)
+                    await UpdateUserAsync();
+
+                return res;
+            }
+            catch (Exception e)
+            {
+                // Null rather than an error response is returned on an exception, so callers must
+                // check for null.
+                return null;
+            }
+        }
+
+        public async Task<MIVIRIAWebClientResponse> UpdateUserInfoAsync(UpdateUserInfoModel user)
+        {
+            try
+            {
+
+                var countryCode = LanguageController.Instance.CurrentCountryCode;
+
+                var baseUrl = BaseNetworkConfig.BaseAPI;
+                var url = $"{baseUrl}Identity/ChangeUserData";
+                var webClient = MiviriaWebClient.Instance;
+
+
+                var responce = await webClient.PostJsonAsync(url, user);
+
+
+                if (responce != null && !responce.IsError)
+                    await UpdateUserAsync();
+
+                return responce;
+            }
+            catch (Exception e)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Failures are swallowed; on any error the in-memory user and the cached "unix.user" entry
+        /// stay unchanged.
+        /// </summary>
+        public async Task UpdateUserAsync()
+        {
+            try
+            {
+
+                var countryCode = LanguageController.Instance.CurrentCountryCode;
+
+                var baseUrl = BaseNetworkConfig.BaseAPI;
+                var url = $"{baseUrl}Identity/GetUser";
+
+                var webClient = MiviriaWebClient.Instance;
+
+                var responce = await webClient.DownloadDataAsync<User>(url);
+
+                if (responce != null && !responce.IsError && responce.Data != null)
+                {
+                    // The in-memory user and the cache are updated together so both hold the same
+                    // data.
+                    UserManager.Instance.User = responce.Data;
+                    CacheController.CreateInstance.AddOrUpdateCacheData("unix.user", responce.Data);
+                }
+
+            }
+            catch (Exception e)
+            {
+                // ignored
+            }
+        }
+
+        public async Task<MIVIRIAWebClientResponse> DeleteUserAsync()
+        {
+            try
+            {
+                var countryCode = LanguageController.Instance.CurrentCountryCode;
+                var baseUrl = BaseNetworkConfig.BaseAPI;
+                var url = $"{baseUrl}Identity/deleteUserData";
+
+                // If no token is cached, the header is set from a null token.
+                var _token = CacheController.CreateInstance.GetCachedData<TokenDTO>("UserToken")?.Token;
+
+                var webClient = MiviriaWebClient.Instance;
+                webClient.AddOrReplaceAuthorizationHeader(_token);
+                // The body is an empty string because the endpoint takes no payload.
+                var responce = await webClient.PostJsonAsync(url, string.Empty);
+                if (responce != null && !responce.IsError)
+                {
+                    // After deletion the user is fetched again so the local copy reflects the
+                    // server state.
+                    await UpdateUserAsync();
+
+                }
+                return responce;
+            }
+            catch (Exception e)
+            {
+                MIVIRIAContainer.Instance.Get<ILogger>().Log(e);
+                return null;
+            }
+        }
+    }   
+}
