@@ -12,7 +12,7 @@ namespace MaterialCalendarLibrary
         /// All subscribers share one Java listener, an implementor held through a weak reference.
         /// The first add creates it and registers it with SetOnDateChangedListener.
         /// </summary>
-        public event EventHandler<DateSelectedEventArgs> DateSelected
+        public event EventHandler<DateSelectedEventArgs> DateChanged
         {
             add
             {

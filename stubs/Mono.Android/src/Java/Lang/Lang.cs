@@ -77,6 +77,8 @@ namespace Java.Lang
 
 	public static partial class CharSequence
 	{
+		public static nint ToLocalJniHandle (ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
+
 		public static ICharSequence[] ArrayFromStringArray (string[] val) =>
 			val?.Select (s => s == null ? null : (ICharSequence) new String (s)).ToArray ();
 	}
