@@ -243,7 +243,7 @@ namespace AndroidX.Fragment.App
 			View root = parent != null ? parent.View : activity?.Window.DecorView;
 			var container = root?.FindViewById (f.containerId) as ViewGroup;
 			if (container == null)
-				throw new ArgumentException ("No view found for id 0x" + f.containerId.ToString ("x") + " (" + (Android.Content.Res.ResourceTable.NameOf ("Id", f.containerId) ?? "unknown") + ") for fragment " + f);
+				throw new Java.Lang.IllegalArgumentException ("No view found for id 0x" + f.containerId.ToString ("x") + " (" + (Android.Content.Res.ResourceTable.NameOf ("Id", f.containerId) ?? "unknown") + ") for fragment " + f);
 			return container;
 		}
 

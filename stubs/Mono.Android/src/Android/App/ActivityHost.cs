@@ -15,6 +15,10 @@ namespace Android.App
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
 		static readonly List<(Activity caller, int requestCode, Intent intent)> pending = new List<(Activity, int, Intent)> ();
 		static readonly List<Intent> sent = new List<Intent> ();
+		static readonly Dictionary<string, Func<Intent, (Result, Intent)>> answers = new Dictionary<string, Func<Intent, (Result, Intent)>> ();
+
+		/// <summary>Makes requests for an action (another app's screen) answer at once with what the function gives.</summary>
+		public static void Answer (string action, Func<Intent, (Result resultCode, Intent data)> answer) { lock (answers) answers [action] = answer; }
 
 		/// <summary>Activities alive now, bottom first.</summary>
 		public static Activity[] Activities => stack.ToArray ();
@@ -93,7 +97,13 @@ namespace Android.App
 		{
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)) {
 				sent.Add (intent);
-				if (requestCode >= 0 && caller != null)
+				Func<Intent, (Result, Intent)> answer = null;
+				lock (answers) if (intent.Action != null) answers.TryGetValue (intent.Action, out answer);
+				if (answer != null && requestCode >= 0 && caller != null) {
+					var (result, data) = answer (intent);
+					Looper.MainLooper.Enqueue (() => caller.DoActivityResult (requestCode, result, data));
+				}
+				else if (requestCode >= 0 && caller != null)
 					pending.Add ((caller, requestCode, intent));
 				return;
 			}

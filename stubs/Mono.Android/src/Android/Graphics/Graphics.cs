@@ -31,17 +31,17 @@ namespace Android.Graphics
 		public static Color ParseColor (string colorString)
 		{
 			if (string.IsNullOrEmpty (colorString))
-				throw new ArgumentException ("Unknown color");
+				throw new Java.Lang.IllegalArgumentException ("Unknown color");
 			if (colorString [0] == '#') {
 				var hex = colorString.Substring (1);
 				if ((hex.Length == 6 || hex.Length == 8) && uint.TryParse (hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out var v))
 					return new Color (unchecked ((int) (hex.Length == 6 ? v | 0xff000000 : v)));
-				throw new ArgumentException ("Unknown color");
+				throw new Java.Lang.IllegalArgumentException ("Unknown color");
 			}
 			return colorString.ToLowerInvariant () switch {
 				"black" => Black, "white" => White, "red" => Red, "green" => Green, "blue" => Blue, "transparent" => Transparent,
 				"gray" or "grey" => Gray, "yellow" => Yellow, "cyan" => Cyan, "magenta" => Magenta,
-				_ => throw new ArgumentException ("Unknown color"),
+				_ => throw new Java.Lang.IllegalArgumentException ("Unknown color"),
 			};
 		}
 

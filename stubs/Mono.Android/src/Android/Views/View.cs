@@ -239,6 +239,8 @@ namespace Android.Views
 		public void ClearAnimation () { Animation?.Cancel (); Animation = null; }
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
 
+		/// <summary>Runs when the Java side collects the peer; there is no Java collector here, so never.</summary>
+		protected virtual void JavaFinalize () { }
 		protected virtual void OnAttachedToWindow () { }
 		protected virtual void OnDetachedFromWindow () { }
 		internal virtual void DispatchAttachedToWindow ()

@@ -35,7 +35,7 @@ namespace Android.Views
 		public virtual void AddView (View child, int index, LayoutParams @params)
 		{
 			if (child.Parent != null)
-				throw new InvalidOperationException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
 			if (@params != null && !CheckLayoutParams (@params))
 				@params = GenerateLayoutParams (@params);
 			child.LayoutParameters = @params;
