@@ -128,6 +128,7 @@ namespace AndroidX.Fragment.App
 		/// <summary>Answered (granted) through this fragment's OnRequestPermissionsResult.</summary>
 		public void RequestPermissions (string[] permissions, int requestCode)
 		{
+			ActivityHost.Grant (permissions);
 			var results = permissions.Select (_ => Android.Content.PM.Permission.Granted).ToArray ();
 			Looper.MainLooper.Enqueue (() => OnRequestPermissionsResult (requestCode, permissions, results));
 		}

@@ -15,6 +15,11 @@ namespace Android.App
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
 		static readonly List<(Activity caller, int requestCode, Intent intent)> pending = new List<(Activity, int, Intent)> ();
 		static readonly List<Intent> sent = new List<Intent> ();
+		static readonly HashSet<string> granted = new HashSet<string> ();
+
+		/// <summary>Permissions granted so far (each request is granted).</summary>
+		public static bool IsGranted (string permission) { lock (granted) return granted.Contains (permission); }
+		internal static void Grant (string[] permissions) { lock (granted) granted.UnionWith (permissions); }
 		static readonly Dictionary<string, Func<Intent, (Result, Intent)>> answers = new Dictionary<string, Func<Intent, (Result, Intent)>> ();
 
 		/// <summary>Makes requests for an action (another app's screen) answer at once with what the function gives.</summary>
@@ -38,6 +43,7 @@ namespace Android.App
 			if (packageName != null)
 				Application.PackageNameValue = packageName;
 			stack.Clear (); pending.Clear (); sent.Clear (); receivers.Clear ();
+			lock (granted) granted.Clear ();
 			var app = application ?? new Application ();
 			Application.Context = app;
 			app.OnCreate ();
@@ -193,6 +199,7 @@ namespace Android.App
 
 		internal static void GrantPermissions (Activity activity, string[] permissions, int requestCode)
 		{
+			Grant (permissions);
 			var results = permissions.Select (_ => Android.Content.PM.Permission.Granted).ToArray ();
 			Looper.MainLooper.Enqueue (() => activity.OnRequestPermissionsResult (requestCode, permissions, results));
 		}

@@ -43,7 +43,7 @@ namespace Android.Content
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) => Android.App.ActivityHost.RegisterReceiver (receiver, filter);
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => Android.App.ActivityHost.UnregisterReceiver (receiver);
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Get (name);
-		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.Content.PM.Permission.Granted;
+		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.App.ActivityHost.IsGranted (permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
 	}
 
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw=true)]
