@@ -1,4 +1,3 @@
-namespace Android.Runtime;
 
 using System;
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Org.Bouncycastle.Asn1.X509;
 
 [global::Android.Runtime.Register("org/bouncycastle/asn1/x509/PrivateKeyUsagePeriod", DoNotGenerateAcw = true)]
-public class PrivateKeyUsagePeriod : ASN1Object
+public unsafe class PrivateKeyUsagePeriod : ASN1Object
 {
     /// <summary>
     /// The class name must match the one in the Register attribute, because every method lookup

@@ -10,7 +10,7 @@ namespace Org.Bouncycastle.Asn1.X509;
 /// because the Java class already exists in the library.
 /// </summary>
 [Register("org/bouncycastle/asn1/x509/TBSCertificate", DoNotGenerateAcw = true)]
-public class TBSCertificate : ASN1Object
+public unsafe class TBSCertificate : ASN1Object
 {
     /// <summary>
     /// Every member lookup below resolves against this Java class name, so it must match the Java

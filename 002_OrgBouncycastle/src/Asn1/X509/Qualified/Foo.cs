@@ -14,7 +14,7 @@ namespace Org.Bouncycastle.Asn1.X509.Qualified
     /// callable wrapper is generated, so the existing Java class is used directly.
     /// </summary>
     [global::Android.Runtime.Register("org/bouncycastle/asn1/x509/qualified/TypeOfBiometricData", DoNotGenerateAcw = true)]
-    public class TypeOfBiometricData : global::Org.Bouncycastle.Asn1.ASN1Object, global::Org.Bouncycastle.Asn1.IASN1Choice
+    public unsafe class TypeOfBiometricData : global::Org.Bouncycastle.Asn1.ASN1Object, global::Org.Bouncycastle.Asn1.IASN1Choice
     {
         /// <summary>
         /// Every JNI call in this class goes through this table of cached member lookups. The

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace Org.Bouncycastle.Crypto.Agreement.Jpake {
     [Register("org/bouncycastle/crypto/agreement/jpake/JPAKEPrimeOrderGroup", DoNotGenerateAcw = true)]
-    public partial class JPAKEPrimeOrderGroup : Java.Lang.Object {
+    public unsafe partial class JPAKEPrimeOrderGroup : Java.Lang.Object {
         /// <summary>
         /// The JNI class name has to match the Java class exactly. Every constructor, method and
         /// field lookup in this class resolves through this members table.

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace Org.Bouncycastle.Crypto.Agreement.Jpake {
     [Register("org/bouncycastle/crypto/agreement/jpake/JPAKEPrimeOrderGroups", DoNotGenerateAcw = true)]
-    public partial class JPAKEPrimeOrderGroups : Java.Lang.Object {
+    public unsafe partial class JPAKEPrimeOrderGroups : Java.Lang.Object {
         /// <summary>
         /// The JNI class name has to match the Java class exactly. All static field reads below
         /// resolve through this table.

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace Org.Bouncycastle.Crypto.Agreement.Jpake {
     [Register("org/bouncycastle/crypto/agreement/jpake/JPAKERound2Payload", DoNotGenerateAcw = true)]
-    public partial class JPAKERound2Payload : Java.Lang.Object {
+    public unsafe partial class JPAKERound2Payload : Java.Lang.Object {
         /// <summary>
         /// The JNI class name has to match the Java class exactly. All lookups in this class go
         /// through this table.
