@@ -28,6 +28,19 @@ namespace SharedDataObjects.Requests
     {
         public string AccessToken { get; set; }
     }
+    public class AppleLoginRequest
+    {
+    }
+    public class UserRegistrationRequest
+    {
+        public string Name { get; set; }
+        public string LastName { get; set; }
+        public string Email { get; set; }
+        public string Password { get; set; }
+        public string PhoneNumber { get; set; }
+        public DateTime? BirthDate { get; set; }
+        public Genders Gender { get; set; }
+    }
     public class FacebooLoginRequest
     {
         public string AccessToken { get; set; }

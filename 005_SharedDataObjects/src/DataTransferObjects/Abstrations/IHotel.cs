@@ -1,5 +1,4 @@
 using SharedDataObjects.DataTransferObjects.Abstrations.Hotel;
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 using System.Collections.Generic;
 
 namespace SharedDataObjects.DataTransferObjects.Abstrations

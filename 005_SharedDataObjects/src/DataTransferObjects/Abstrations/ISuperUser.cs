@@ -1,6 +1,5 @@
 using SharedDataObjects.DataTransferObjects.Abstrations.UserModels;
 using SharedDataObjects.DataTransferObjects.Enums;
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 namespace SharedDataObjects.DataTransferObjects.Abstrations
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using SharedDataObjects.DataTransferObjects.Abstrations.UserModels;
 using SharedDataObjects.DataTransferObjects.Enums;
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 namespace SharedDataObjects.DataTransferObjects.Abstrations
 {
     /// <summary>

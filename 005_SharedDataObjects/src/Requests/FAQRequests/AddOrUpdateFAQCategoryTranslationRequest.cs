@@ -1,4 +1,3 @@
-using SharedDataObjects.DataTransferObjects.Translations;
 
 namespace SharedDataObjects.Requests.FAQRequests
 {

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Http;
-using SharedDataObjects.DataTransferObjects.PlanYourTripDataTransferObjects;
 using System.Collections.Generic;
 
 namespace SharedDataObjects.Requests.PlanYourTripRequests

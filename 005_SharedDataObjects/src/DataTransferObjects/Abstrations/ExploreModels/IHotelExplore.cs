@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 namespace SharedDataObjects.DataTransferObjects.Abstrations.ExploreModels
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 namespace SharedDataObjects.DataTransferObjects.Abstrations.FooterModels
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using SharedDataObjects.DataTransferObjects.Implementations.Location;
 namespace SharedDataObjects.DataTransferObjects.Abstrations.FooterModels
 {
     /// <summary>

@@ -1,0 +1,6 @@
+namespace SharedDataObjects.Requests.CityGuideRequests
+{
+    public class AddOrUpdateGuidePartnerServiceRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SharedDataObjects.Requests.NotificationRequests
+{
+    public class TranslatedGiftRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SharedDataObjects.Requests.PlanYourTripRequests
+{
+    public class AddOrUpdateTripRouteOnDefaultLanguageRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SharedDataObjects.Requests.RoomRequests
+{
+    public class AddOrUpdateGoodToKnowOnDefaultLanguage
+    {
+    }
+}
