@@ -4,7 +4,6 @@ using MPDC.Container.Models;
 using MPDCWebClient.Abstractions;
 using Newtonsoft.Json;
 using SharedDataObjects.DataTransferObjects.Implementations;
-using SharedDataObjects.DataTransferObjects.Implementations.DiscoveryModels;
 using SharedDataObjects.DataTransferObjects.Implementations.LanguageModels;
 
 namespace SharedMobileData.Extensions

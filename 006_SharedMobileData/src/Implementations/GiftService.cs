@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using MPDCWebClient.ResponseClasses;
 using MPDCWebClient.WebClient;
-using SharedDataObjects.DataTransferObjects.Implementations.Clients;
 using SharedDataObjects.Requests.ClientRequests;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Gifts;

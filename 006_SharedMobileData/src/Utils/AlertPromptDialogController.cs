@@ -4,13 +4,11 @@ namespace SharedMobileData.Utils
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading.Tasks;
-    using MIVIRIA.Container;
+    using MPDC.Container;
     using SharedDataObjects.DataTransferObjects.Abstrations;
     using SharedDataObjects.DataTransferObjects.Implementations.AlertModel;
-    using SharedDataObjects.FullDataObjects.Implementations;
     using SharedMobileData.Abstractions.Services;
     using SharedMobileData.SQLiteUtils.Implementations;
-    using SharedMobileData.ViewModels;
 
     /// <summary>
     /// Lazily created singleton. The lock keeps concurrent first calls from building two instances.
@@ -47,7 +45,7 @@ namespace SharedMobileData.Utils
             {
                 // Deserializes as AlertDTO because the interface IAlert cannot be instantiated
                 // from JSON.
-                return CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MIVIRIAContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
+                return CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MPDCContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
             }
 
             set
@@ -58,7 +56,7 @@ namespace SharedMobileData.Utils
             }
         }
 
-        private string CacheKey => MIVIRIAContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint;
+        private string CacheKey => MPDCContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint;
 
         public IAlert GetAlertByKey(string key)
         {
@@ -76,14 +74,14 @@ namespace SharedMobileData.Utils
         {
             get
             {
-                List<AlertDTO> cachedData = CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MIVIRIAContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
+                List<AlertDTO> cachedData = CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MPDCContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
                 return cachedData != null && cachedData.Count > 0;
             }
         }
 
         public async Task InitAsync()
         {
-            this._alerts = await MIVIRIAContainer.Instance.Get<IAlertDialogService>().GetAlertsByCurrentLanguageAsync();
+            this._alerts = await MPDCContainer.Instance.Get<IAlertDialogService>().GetAlertsByCurrentLanguageAsync();
         }
 
         public void Init(IEnumerable<IAlert> alerts)
@@ -91,7 +89,7 @@ namespace SharedMobileData.Utils
             if (alerts != null)
             {
                 // Writes the same key twice, since the _alerts setter stores the list again.
-                var cachekey = MIVIRIAContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint;
+                var cachekey = MPDCContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint;
                 CacheController.CreateInstance.AddOrUpdateCachedDataCollection<IAlert>(cachekey, alerts.ToList());
                 this._alerts = alerts;
             }
@@ -99,7 +97,7 @@ namespace SharedMobileData.Utils
             {
                 // Assigning what was just read writes it back under the same key. When nothing is
                 // cached, the null is ignored.
-                this._alerts = CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MIVIRIAContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
+                this._alerts = CacheController.CreateInstance.GetCacheDataCollection<AlertDTO>(MPDCContainer.Instance.Get<IAlertDialogService>().AlertsByLanguageEndoint);
             }
         }
 

@@ -4,7 +4,7 @@ namespace SharedMobileData.Utils
     using Microsoft.AppCenter;
     using Microsoft.AppCenter.Analytics;
     using Microsoft.AppCenter.Crashes;
-    using MIVIRIAWebClient.Abstractions;
+    using MPDCWebClient.Abstractions;
     using SharedMobileData.Exceptions;
 
     public class AppcenterLogger : ILogger

@@ -1,8 +1,7 @@
-using MIVIRIA.Container;
+using MPDC.Container;
 using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models;
-using SharedMobileData.Implementations.Models.InitializationModels;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,7 +44,7 @@ namespace SharedMobileData.Utils
 		{
 			if (AppCore.Instance.InternetAvailable)
 			{
-				var data = await MIVIRIAContainer.Instance.Get<IInitializationService>().GetInitializeDataByLanguageCodeAsync();
+				var data = await MPDCContainer.Instance.Get<IInitializationService>().GetInitializeDataByLanguageCodeAsync();
 
 				// A null response falls back to the controllers' own async loaders, and themes get
 				// null.
@@ -110,8 +109,8 @@ namespace SharedMobileData.Utils
 		{
 			if (AppCore.Instance.InternetAvailable)
 			{
-				var languageData = await MIVIRIAContainer.Instance.Get<IInitializationService>().GetInitializationDataByLanguageAsync();
-				var welcomeService = MIVIRIAContainer.Instance.Get<IWelcomeService>();
+				var languageData = await MPDCContainer.Instance.Get<IInitializationService>().GetInitializationDataByLanguageAsync();
+				var welcomeService = MPDCContainer.Instance.Get<IWelcomeService>();
 
 				if (languageData == null)
 				{

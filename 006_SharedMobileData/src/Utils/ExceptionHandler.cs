@@ -1,4 +1,4 @@
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 
 namespace SharedMobileData.Utils
 {
@@ -25,7 +25,7 @@ namespace SharedMobileData.Utils
 		/// Routes a server response to an alert: null goes to the unhandled-error path with a null
 		/// message, otherwise the response message is shown.
 		/// </summary>
-		public void  ProcessResponce(MIVIRIAWebClientResponse responce)
+		public void  ProcessResponce(MPDCWebClientResponse responce)
 		{
 			if (responce == null)
 			{

@@ -1,4 +1,3 @@
-using SharedDataObjects.DataTransferObjects.Blob;
 
 namespace SharedMobileData.Utils
 {

@@ -24,6 +24,9 @@ using System;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
+using IHotel = SharedMobileData.Abstractions.Models.IHotel;
+using IHotelAndDiscovery = SharedMobileData.Abstractions.Models.Hotel.IHotelAndDiscovery;
+using IUser = SharedMobileData.Abstractions.Models.AuthModels.IUser;
 
 namespace SharedMobileData.Utils
 {

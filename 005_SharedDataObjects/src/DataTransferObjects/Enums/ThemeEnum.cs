@@ -7,6 +7,7 @@ namespace SharedDataObjects.DataTransferObjects.Enums
     {
         Dark,
         Light,
+        Both,
         None
     }
 }

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SharedDataObjects.DataTransferObjects.Abstrations;
-using SharedMobileData.Implementations.Models.AlertDialogModels;
 
 namespace SharedMobileData.Abstractions.Services
 {

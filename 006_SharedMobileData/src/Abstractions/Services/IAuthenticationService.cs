@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 using SharedDataObjects.DataTransferObjects;
 using SharedDataObjects.Requests;
 using SharedMobileData.Abstractions.Models.AuthModels;
@@ -15,13 +15,13 @@ namespace SharedMobileData.Abstractions.Services
         /// Email sign-in calls return a web client response; social sign-ins return the user
         /// directly.
         /// </summary>
-        Task<MIVIRIAWebClientResponse<string>> RegisterUserAsync(UserRegistrationRequest user);
+        Task<MPDCWebClientResponse<string>> RegisterUserAsync(UserRegistrationRequest user);
         /// <summary>
         /// On success the response carries the token.
         /// </summary>
-        Task<MIVIRIAWebClientResponse<TokenDTO>> LoginUserAsync(LoginRequest user);
-        Task<MIVIRIAWebClientResponse<string>> ResetPasswordAsync(ForgotPasswordRequest forgotPasswordRequest);
-        Task<MIVIRIAWebClientResponse<string>> ChangePasswordAsync(ChangePasswordRequest changePasswordRequest);
+        Task<MPDCWebClientResponse<TokenDTO>> LoginUserAsync(LoginRequest user);
+        Task<MPDCWebClientResponse<string>> ResetPasswordAsync(ForgotPasswordRequest forgotPasswordRequest);
+        Task<MPDCWebClientResponse<string>> ChangePasswordAsync(ChangePasswordRequest changePasswordRequest);
 
         /// <summary>
         /// Social sign-in with each provider's request.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 using SharedMobileData.Abstractions.Models.News;
 
 namespace SharedMobileData.Abstractions.Services
@@ -11,9 +11,9 @@ namespace SharedMobileData.Abstractions.Services
     /// </summary>
     public interface IBlogService
     {
-        Task<MIVIRIAWebClientResponse<List<Blog>>> GetAllBlogsAsync();
+        Task<MPDCWebClientResponse<List<Blog>>> GetAllBlogsAsync();
 
-        Task<MIVIRIAWebClientResponse<Blog>> GetBlogById(int newsId);
+        Task<MPDCWebClientResponse<Blog>> GetBlogById(int newsId);
 
         /// <summary>
         /// Returns news after the current category and date filters.

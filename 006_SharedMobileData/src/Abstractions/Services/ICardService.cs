@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 using SharedMobileData.Implementations.Models.Cards;
 
 namespace SharedMobileData.Abstractions.Services
@@ -10,6 +10,6 @@ namespace SharedMobileData.Abstractions.Services
     /// </summary>
     public interface ICardService
     {
-        Task<MIVIRIAWebClientResponse<List<CreditCard>>> GetUserCreditCardsAsync();
+        Task<MPDCWebClientResponse<List<CreditCard>>> GetUserCreditCardsAsync();
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 using SharedMobileData.Implementations.Models.Gifts;
 using SharedMobileData.Implementations.Models.Notifications;
 
@@ -22,11 +22,11 @@ namespace SharedMobileData.Abstractions.Services
 
         List<NotificationListModel> GetSentGifts();
 
-        Task<MIVIRIAWebClientResponse> SendGiftAsync(GiftRequestModel giftModel);
+        Task<MPDCWebClientResponse> SendGiftAsync(GiftRequestModel giftModel);
 
         /// <summary>
         /// Suggests recipient emails matching the typed text.
         /// </summary>
-        Task<MIVIRIAWebClientResponse<List<UserSuggestionResponce>>> GetUserEmailSuggestionsAsync(string email);
+        Task<MPDCWebClientResponse<List<UserSuggestionResponce>>> GetUserEmailSuggestionsAsync(string email);
     }
 }

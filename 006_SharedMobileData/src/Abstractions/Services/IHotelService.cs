@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
+using MPDCWebClient.ResponseClasses;
 using SharedDataObjects.DataTransferObjects.Abstrations.PlanYourTripModels;
 using SharedMobileData.Abstractions.Models;
 using SharedMobileData.Abstractions.Models.Hotel;
@@ -29,7 +29,7 @@ namespace SharedMobileData.Abstractions.Services
         /// <summary>
         /// Makes the hotel the current one; other calls use it.
         /// </summary>
-        Task<MIVIRIAWebClientResponse> SelectHotelAsync(IHotel hotel);
+        Task<MPDCWebClientResponse> SelectHotelAsync(IHotel hotel);
 
         List<IPlanYourTripCategory> GetTripCategories(List<PlanYourTrip> Trips);
 
@@ -43,15 +43,15 @@ namespace SharedMobileData.Abstractions.Services
         /// <summary>
         /// Checks in and charges the given card.
         /// </summary>
-        Task<MIVIRIAWebClientResponse> CheckInAndPayByReservationIdAsync(ICheckInAndPayByReservation checkInAndPayByReservation);
+        Task<MPDCWebClientResponse> CheckInAndPayByReservationIdAsync(ICheckInAndPayByReservation checkInAndPayByReservation);
 
         /// <summary>
         /// Check-out and cancellation reuse the check-in request; only the reservation id is needed
         /// for them.
         /// </summary>
-        Task<MIVIRIAWebClientResponse> CheckOutByReservationIdAsync(ICheckInAndPayByReservation checkOutReservation);
+        Task<MPDCWebClientResponse> CheckOutByReservationIdAsync(ICheckInAndPayByReservation checkOutReservation);
 
-        Task<MIVIRIAWebClientResponse> CancelReservationIdAsync(ICheckInAndPayByReservation checkOutReservation);
+        Task<MPDCWebClientResponse> CancelReservationIdAsync(ICheckInAndPayByReservation checkOutReservation);
 
         /// <summary>
         /// Clears stored reservations for the hotel id.

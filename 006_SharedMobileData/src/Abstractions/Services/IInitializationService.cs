@@ -1,10 +1,8 @@
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
-using SharedMobileData.Implementations.Models.IninitializationModels;
+using MPDCWebClient.ResponseClasses;
 
 namespace SharedMobileData.Abstractions.Services
 {
-    using SharedMobileData.Implementations.Models.Hotel;
     using System.Threading.Tasks;
     using SharedMobileData.Abstractions.Models.InitializationModels;
 

@@ -5,6 +5,7 @@ using SharedMobileData.Implementations.Models.PlanYourTripModels;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using IPlanYourTrip = SharedMobileData.Abstractions.Models.TripModels.IPlanYourTrip;
 
 namespace SharedMobileData.Abstractions.Services {
     /// <summary>

@@ -1,6 +1,5 @@
 using MPDCWebClient.ResponseClasses;
 using MPDCWebClient.WebClient;
-using SharedMobileData.Abstractions.Models.Cards;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Cards;
 using SharedMobileData.Utils;

@@ -10,7 +10,6 @@ using SharedMobileData.Abstractions.Models.Guide;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.CityGudes;
 using SharedMobileData.Implementations.Models.CityGudes;
-using SharedMobileData.Implementations.RoomDemands;
 using SharedMobileData.SQLiteUtils.Implementations;
 using SharedMobileData.Utils;
 using Xamarin.Essentials;

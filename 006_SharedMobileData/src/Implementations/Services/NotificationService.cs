@@ -1,13 +1,8 @@
 namespace SharedMobileData.Implementations.Services {
-    using Abstractions.Database;
-    using global::SharedMobileData.Implementations.Databases;
     using global::SharedMobileData.ProjectSettings;
     using global::SharedMobileData.SQLiteUtils.Implementations;
     using global::SharedMobileData.Utils;
-    using Implementations.Models.Colors;
-    using Implementations.Models.Images;
     using Implementations.Models.Notifications;
-    using Implementations.Models.Texts;
     using MPDCWebClient.ResponseClasses;
     using MPDCWebClient.WebClient;
     using Newtonsoft.Json;

@@ -14,6 +14,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using IPlanYourTrip = SharedMobileData.Abstractions.Models.TripModels.IPlanYourTrip;
 
 namespace SharedMobileData.Implementations.Services
 {

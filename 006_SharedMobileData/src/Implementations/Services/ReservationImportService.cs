@@ -1,8 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using MIVIRIAWebClient.ResponseClasses;
-using MIVIRIAWebClient.WebClient;
+using MPDCWebClient.ResponseClasses;
+using MPDCWebClient.WebClient;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.ReservationImport;
 using SharedMobileData.Utils;
@@ -16,7 +16,7 @@ namespace SharedMobileData.Implementations.Services
         /// Never throws: any exception from the call becomes an error response carrying the
         /// localized generic error text.
         /// </summary>
-        public async Task<MIVIRIAWebClientResponse> ImportReservationAsync(ReservationImportRequestModel requestModel)
+        public async Task<MPDCWebClientResponse> ImportReservationAsync(ReservationImportRequestModel requestModel)
         {
             try
             {
@@ -25,7 +25,7 @@ namespace SharedMobileData.Implementations.Services
                 var baseUrl = BaseNetworkConfig.BaseAPI;
                 var url = $"{baseUrl}ImportReservations";
 
-                var result = await MiviriaWebClient.Instance.PostJsonAsync(url, requestModel);
+                var result = await MpdcWebClient.Instance.PostJsonAsync(url, requestModel);
 
                 // Only errors without a server message get the localized fallback text, so a
                 // message supplied by the server is kept.
@@ -37,7 +37,7 @@ namespace SharedMobileData.Implementations.Services
             }
             catch (Exception e)
             {
-               return new MIVIRIAWebClientResponse()
+               return new MPDCWebClientResponse()
                 {
                    IsError = true,
                    Message = LanguageController.Instance.StaticContent.LangaugeStaticContent.ErrorDescribtion

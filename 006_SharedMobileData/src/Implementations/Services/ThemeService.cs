@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using MIVIRIA.Container;
-using MIVIRIAWebClient.Abstractions;
-using MIVIRIAWebClient.Extensions;
-using MIVIRIAWebClient.ResponseClasses;
-using MIVIRIAWebClient.WebClient;
+using MPDC.Container;
+using MPDCWebClient.Abstractions;
+using MPDCWebClient.Extensions;
+using MPDCWebClient.ResponseClasses;
+using MPDCWebClient.WebClient;
 using SharedMobileData.Abstractions.Models.Themes;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Theme;
@@ -30,7 +30,7 @@ namespace SharedMobileData.Implementations.Services
                 if (!AppCore.Instance.InternetAvailable)
                     return null;
 
-                var result = await MiviriaWebClient.Instance.DownloadDataAsync<List<string>>(GetAllThemesUrl);
+                var result = await MpdcWebClient.Instance.DownloadDataAsync<List<string>>(GetAllThemesUrl);
 
                 // Each element arrives as a JSON string and is parsed separately into a
                 // ThemeModel.
@@ -38,7 +38,7 @@ namespace SharedMobileData.Implementations.Services
             }
             catch (Exception e)
             {
-                MIVIRIAContainer.Instance.Get<ILogger>().Log(e);
+                MPDCContainer.Instance.Get<ILogger>().Log(e);
                 return null;
             }
         }

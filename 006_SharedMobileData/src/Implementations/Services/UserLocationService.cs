@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.WebClient;
+using MPDCWebClient.WebClient;
 using Xamarin.Essentials;
 
 namespace SharedMobileData.Implementations.Services

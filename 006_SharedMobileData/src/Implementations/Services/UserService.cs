@@ -1,21 +1,21 @@
 using System;
 using System.Threading.Tasks;
-using MIVIRIAWebClient.ResponseClasses;
-using MIVIRIAWebClient.WebClient;
+using MPDCWebClient.ResponseClasses;
+using MPDCWebClient.WebClient;
 using SharedMobileData.Abstractions.Models.UpdateUserInfoModel;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.AuthenticationModels;
 using SharedMobileData.SQLiteUtils.Implementations;
 using SharedMobileData.Utils;
-using MIVIRIA.Container;
-using MIVIRIAWebClient.Abstractions;
+using MPDC.Container;
+using MPDCWebClient.Abstractions;
 using SharedDataObjects.DataTransferObjects;
 
 namespace SharedMobileData.Implementations.Services
 {
     public class UserService : IUserService
     {
-        public async Task<MIVIRIAWebClientResponse> UpdateProfileImageAsync(byte[] image)
+        public async Task<MPDCWebClientResponse> UpdateProfileImageAsync(byte[] image)
         {
             try
             {
@@ -25,7 +25,7 @@ namespace SharedMobileData.Implementations.Services
                 var baseUrl = BaseNetworkConfig.BaseAPI;
                 var url = $"{baseUrl}ChangeProfileImage";
 
-                var webClient = MiviriaWebClient.Instance;
+                var webClient = MpdcWebClient.Instance;
 
                 // The cached user is refreshed only after a successful upload, so the stored
                 // profile matches the server.
@@ -47,7 +47,7 @@ namespace SharedMobileData.Implementations.Services
             }
         }
 
-        public async Task<MIVIRIAWebClientResponse> UpdateUserInfoAsync(UpdateUserInfoModel user)
+        public async Task<MPDCWebClientResponse> UpdateUserInfoAsync(UpdateUserInfoModel user)
         {
             try
             {
@@ -56,7 +56,7 @@ namespace SharedMobileData.Implementations.Services
 
                 var baseUrl = BaseNetworkConfig.BaseAPI;
                 var url = $"{baseUrl}Identity/ChangeUserData";
-                var webClient = MiviriaWebClient.Instance;
+                var webClient = MpdcWebClient.Instance;
 
 
                 var responce = await webClient.PostJsonAsync(url, user);
@@ -87,7 +87,7 @@ namespace SharedMobileData.Implementations.Services
                 var baseUrl = BaseNetworkConfig.BaseAPI;
                 var url = $"{baseUrl}Identity/GetUser";
 
-                var webClient = MiviriaWebClient.Instance;
+                var webClient = MpdcWebClient.Instance;
 
                 var responce = await webClient.DownloadDataAsync<User>(url);
 
@@ -106,7 +106,7 @@ namespace SharedMobileData.Implementations.Services
             }
         }
 
-        public async Task<MIVIRIAWebClientResponse> DeleteUserAsync()
+        public async Task<MPDCWebClientResponse> DeleteUserAsync()
         {
             try
             {
@@ -117,7 +117,7 @@ namespace SharedMobileData.Implementations.Services
                 // If no token is cached, the header is set from a null token.
                 var _token = CacheController.CreateInstance.GetCachedData<TokenDTO>("UserToken")?.Token;
 
-                var webClient = MiviriaWebClient.Instance;
+                var webClient = MpdcWebClient.Instance;
                 webClient.AddOrReplaceAuthorizationHeader(_token);
                 // The body is an empty string because the endpoint takes no payload.
                 var responce = await webClient.PostJsonAsync(url, string.Empty);
@@ -132,7 +132,7 @@ namespace SharedMobileData.Implementations.Services
             }
             catch (Exception e)
             {
-                MIVIRIAContainer.Instance.Get<ILogger>().Log(e);
+                MPDCContainer.Instance.Get<ILogger>().Log(e);
                 return null;
             }
         }

@@ -7,8 +7,7 @@ using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models;
 using SharedMobileData.SQLiteUtils.Implementations;
 using SharedMobileData.Utils;
-using MIVIRIAWebClient.WebClient;
-using SharedMobileData.SQLiteUtils.Implementations.Models;
+using MPDCWebClient.WebClient;
 
 namespace SharedMobileData.Implementations.Services
 {
@@ -36,7 +35,7 @@ namespace SharedMobileData.Implementations.Services
 
                 if (result == null)
                 {
-                    result = await MiviriaWebClient.Instance.GetDataAsync<WelcomeModel>(url);
+                    result = await MpdcWebClient.Instance.GetDataAsync<WelcomeModel>(url);
                     // A null result from the server is also written to the cache.
                     cacheInstance.AddOrUpdateCacheData(url, result);
                     return result;
@@ -73,7 +72,7 @@ namespace SharedMobileData.Implementations.Services
                 if (result == null)
                 {
                     // The ?. keeps a null response from throwing in OrderBy.
-                    result = (await MiviriaWebClient.Instance.GetDataAsync<IEnumerable<TutorialModel>>(url))?.OrderBy(x => x.Index);
+                    result = (await MpdcWebClient.Instance.GetDataAsync<IEnumerable<TutorialModel>>(url))?.OrderBy(x => x.Index);
                     cacheInstance.AddOrUpdateCacheData(url, result);
                     return result;
                 }

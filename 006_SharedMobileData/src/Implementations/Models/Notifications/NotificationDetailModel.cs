@@ -1,5 +1,4 @@
 using System;
-using SharedMobileData.Abstractions.Models.NotificationModels;
 using SharedDataObjects.DataTransferObjects.Enums;
 using SharedMobileData.Utils;
 

@@ -4,7 +4,7 @@ using Android.Views;
 using AndroidX.RecyclerView.Widget;
 using GallaNix.Droid.News.ViewModel;
 using SolsaTo.Droid.Lib.Theme;
-using MIVIRIA.Container;
+using MPDC.Container;
 using SharedMobileData.Abstractions.Models.News;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Utils;
@@ -22,7 +22,7 @@ namespace GallaNix.Droid.News.Presentation.Adapter
 
         public CategoryRecyclerAdapter(NewsViewModel viewModel)
         {
-            Categories = MIVIRIAContainer.Instance.Get<IBlogService>().Categories;
+            Categories = MPDCContainer.Instance.Get<IBlogService>().Categories;
             this.viewModel = viewModel;
         }
        
@@ -92,8 +92,8 @@ namespace GallaNix.Droid.News.Presentation.Adapter
                 {
                     // Tapping "All" applies the date filter and then resets every category, so the
                     // next bind sees no selected category and highlights "All".
-                    MIVIRIAContainer.Instance.Get<IBlogService>().ApplyDateFiltr();
-                    MIVIRIAContainer.Instance.Get<IBlogService>().ResetCategories();
+                    MPDCContainer.Instance.Get<IBlogService>().ApplyDateFiltr();
+                    MPDCContainer.Instance.Get<IBlogService>().ResetCategories();
                 }
                 else
                 {
