@@ -13,7 +13,7 @@ namespace SharedMobileData.Development
     /// </summary>
     public class ServerServices
     {
-        private const string production = "https://mobile-backend.example";
+        private static string production => Plugin.Settings.CrossSettings.Current.GetValueOrDefault("ServerAddress", "https://mobile-backend.example/").TrimEnd('/');
         /// <summary>
         /// Sets the bearer token once, then uploads each translation in turn. Each upload is
         /// awaited, so they are sent in the given order.

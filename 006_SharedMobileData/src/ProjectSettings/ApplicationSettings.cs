@@ -224,6 +224,16 @@ namespace SharedMobileData.ProjectSettings
             }
         }
 
+        /// <summary>
+        /// Root address of the hotel server (ending in "/"), read by BaseNetworkConfig and the
+        /// calls that write the address out; a run or a test points it at its own server.
+        /// </summary>
+        public string ServerAddress
+        {
+            get => CrossSettings.Current.GetValueOrDefault("ServerAddress", "https://hotelguestapp.example/");
+            set => CrossSettings.Current.AddOrUpdateValue("ServerAddress", value);
+        }
+
         public int StatusBarHeight
         {
             // Stays 0 until the platform layer stores a measured height.

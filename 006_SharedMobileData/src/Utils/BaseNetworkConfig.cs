@@ -15,7 +15,7 @@ namespace SharedMobileData.Utils
             {
                 string languageCode = LanguageController.Instance.CurrentLanguage?.CountryCode;
 
-                var api = $"https://hotelguestapp.example/{languageCode}/api/";
+                var api = $"{ApplicationSettings.Instance.ServerAddress}{languageCode}/api/";
                 var apiTest = $"https://hotelguestapp-devstage.example/{languageCode}/api/";
 
                 return ApplicationSettings.Instance.IsTestBaseApiEnabled ? apiTest : api;
@@ -29,7 +29,7 @@ namespace SharedMobileData.Utils
         {
             get
             {
-                var api = $"https://hotelguestapp.example/api/";
+                var api = $"{ApplicationSettings.Instance.ServerAddress}api/";
                 var apiTest = $"https://hotelguestapp-devstage.example/api/";
 
                 return ApplicationSettings.Instance.IsTestBaseApiEnabled ? apiTest : api;

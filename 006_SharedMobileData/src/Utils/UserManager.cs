@@ -589,7 +589,7 @@ namespace SharedMobileData.Utils
             try
             {
                 var countryCode = LanguageController.Instance.CurrentCountryCode;
-                var url = "https://hotelguestapp.example/" + countryCode + "/api/Mews/CheckOutByReservationId";
+                var url = ProjectSettings.ApplicationSettings.Instance.ServerAddress + countryCode + "/api/Mews/CheckOutByReservationId";
                 var response = await MpdcWebClient.Instance.PostJsonAsync<ICheckInAndPayByReservation>(url, reservation);
                 // On success the history is refreshed before UserCheckOut fires, so handlers see
                 // the new states. Keys are discarded afterwards with false.

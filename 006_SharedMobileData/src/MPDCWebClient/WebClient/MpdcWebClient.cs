@@ -105,8 +105,9 @@ namespace MPDCWebClient.WebClient
         }
 
         /// <summary>
-        /// A success status gives the body as T (a plain-text body as a string); any other status
-        /// gives IsError with the body as Message (the reason phrase when the body is empty).
+        /// A success status gives the body as T (a plain-text body as a string; no data is read for
+        /// the plain responses); any other status gives IsError with the body as Message (the
+        /// reason phrase when the body is empty).
         /// </summary>
         private async Task<MPDCWebClientResponse<T>> SendAsync<T>(Func<Task<HttpResponseMessage>> send)
         {
@@ -129,7 +130,7 @@ namespace MPDCWebClient.WebClient
                     {
                         data = (T)(object)content;
                     }
-                    else if (!string.IsNullOrEmpty(content))
+                    else if (typeof(T) != typeof(object) && !string.IsNullOrEmpty(content))
                     {
                         data = content.JsonAs<T>();
                     }

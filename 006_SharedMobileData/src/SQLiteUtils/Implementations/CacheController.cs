@@ -19,12 +19,11 @@ namespace SharedMobileData.SQLiteUtils.Implementations
         }
 
         /// <summary>
-        /// Does nothing and always reports success. The working collection writer is
-        /// AddOrUpdateCachedDataCollection.
+        /// Same as AddOrUpdateCachedDataCollection.
         /// </summary>
         public bool AddOrUpdateCacheDataCollection<T>(string key, List<T> content)
         {
-            return true;
+            return this.AddOrUpdateCachedDataCollection(key, content);
         }
 
         public bool AddOrUpdateCachedDataCollection<T>(string key, List<T> content)
@@ -46,7 +45,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
 
         public bool AddOrUpdateCacheData<T>(string key, T content)
         {
-            return true;
+            return this.AddOrUpdateCache(key, content);
         }
 
         public bool AddOrUpdateCache<T>(string key, T content)
@@ -63,15 +62,20 @@ namespace SharedMobileData.SQLiteUtils.Implementations
 
         public bool AddOrUpdateCacheData(string key, string JsonContent)
         {
-            return true;
+            if (JsonContent == null || key == null)
+            {
+                return false;
+            }
+
+            return this._conroller.InsertOrUpdate(this.CastEntities(JsonContent, key));
         }
 
         /// <summary>
-        /// Always returns null. The working collection reader is GetCacheDataCollection.
+        /// Same as GetCacheDataCollection.
         /// </summary>
         public List<T> GetCachedDataCollection<T>(string key)
         {
-            return null;
+            return this.GetCacheDataCollection<T>(key);
         }
 
         /// <summary>
@@ -97,7 +101,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
 
         public T GetCachedData<T>(string key)
         {
-            return default;
+            return this.GetCache<T>(key);
         }
 
         /// <summary>
