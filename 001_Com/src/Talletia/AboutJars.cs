@@ -236,7 +236,7 @@ namespace Talletia {
 	}
 
 	[global::Android.Runtime.Register ("talletia/ςςςφφφς", DoNotGenerateAcw=true)]
-	public class BasePeer : global::Java.Lang.Object, global::Talletia.Iςφφφςφς
+	public partial class BasePeer : global::Java.Lang.Object, global::Talletia.Iςφφφςφς
 	{
 
 		internal static IntPtr class_ref {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Talletia {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='talletia']/interface[@name='ϔκϔϔϔϔκ']"

@@ -9,7 +9,7 @@ namespace Talletia {
 	/// Java wrapper class is generated, so instances only ever come from the Java side.
 	/// </summary>
 	[global::Android.Runtime.Register ("talletia/δδϓδδϓδ", DoNotGenerateAcw=true)]
-	internal class ΔδϓδδϓδInvoker : global::Talletia.Δδϓδδϓδ, global::Δδδϓϓϓδ.IΔϓδϓϓϓδ {
+	internal class ΔδϓδδϓδInvoker : global::Talletia.Δδϓδδϓδ, global::Talletia.Δδδϓϓϓδ.IΔϓδϓϓϓδ {
 	
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java handle. transfer says whether this wrapper

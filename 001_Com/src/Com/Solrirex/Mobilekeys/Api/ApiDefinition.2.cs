@@ -277,6 +277,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 }
 
 namespace Com.Solrirex.Mobilekeys.Api.Ble {
+#if IBLESCANNER_REPEAT // repeat of IBleScanner in Ble/IBleScanner.cs (built there with its invoker); kept out of the build
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/interface[@name='BleScanner']"
 	[Register ("com/solrirex/mobilekeys/api/ble/BleScanner", "", "Com.Solrirex.Mobilekeys.Api.Ble.IBleScannerInvoker")]
 	public partial interface IBleScanner : IJavaObject
@@ -306,6 +307,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 		[Register ("openNetwork", "(Lcom/solrirex/mobilekeys/api/ble/Reader;Lcom/solrirex/mobilekeys/api/ble/OpeningType;Z)V", "GetOpenNetwork_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_ZHandler:Com.Solrirex.Mobilekeys.Api.Ble.IBleScannerInvoker, QuaneMex")]
 		unsafe void OpenNetwork (Reader p0, OpeningType p1, bool p2);
 	}
+#endif
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/interface[@name='ReaderConnectionListener']"
 	[Register ("com/solrirex/mobilekeys/api/ble/ReaderConnectionListener", "", "Com.Solrirex.Mobilekeys.Api.Ble.IReaderConnectionListenerInvoker")]

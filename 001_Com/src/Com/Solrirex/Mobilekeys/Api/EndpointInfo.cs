@@ -9,7 +9,7 @@ using Com.Solrirex.Seos.Access.Domain;
 namespace Com.Solrirex.Mobilekeys.Api {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solrirex.mobilekeys.api']/class[@name='EndpointInfo']"
 	[global::Android.Runtime.Register ("com/solrirex/mobilekeys/api/EndpointInfo", DoNotGenerateAcw=true)]
-	public class EndpointInfo : global::MobileKeysCore.JavaPeerBase {
+	public class EndpointInfo : global::Java.Lang.Object {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api']/class[@name='EndpointInfo']/field[@name='UNPERSONALIZED_ENDPOINT_ID']"
 		[Register ("UNPERSONALIZED_ENDPOINT_ID")]
@@ -506,7 +506,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 		/// construction does not call back into this overload.
 		/// </summary>
 		[Register (".ctor", "(Ltalletia/δδϓϓδϓϓ;Lcom/solrirex/mobilekeys/api/tsm/Environment;Lcom/solrirex/seos/access/domain/EndpointParameters;Lcom/solrirex/seos/access/domain/SelectionResult;Ljava/lang/String;Ltalletia/δδέδέέδ;)V", "")]
-		public unsafe EndpointInfo (global::MobileKeysCore.SeosApiHandler p0, global::Com.Solrirex.Mobilekeys.Api.Tsm.Environment p1, global::Com.Solrirex.Seos.Access.Domain.EndpointParameters p2, global::Com.Solrirex.Seos.Access.Domain.SelectionResult p3, string p4, global::MobileKeysCore.IChallengeProvider p5) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EndpointInfo (global::Talletia.Δδϓϓδϓϓ p0, global::Com.Solrirex.Mobilekeys.Api.Tsm.Environment p1, global::Com.Solrirex.Seos.Access.Domain.EndpointParameters p2, global::Com.Solrirex.Seos.Access.Domain.SelectionResult p3, string p4, global::Talletia.IΔδέδέέδ p5) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base constructor was given IntPtr.Zero, so a non-zero Handle here means the
 			// runtime has already bound this instance to an existing Java object. Creating a

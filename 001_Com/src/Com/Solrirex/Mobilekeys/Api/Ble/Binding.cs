@@ -69,7 +69,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble
     }
 
     [global::Android.Runtime.Register ("com/solrirex/mobilekeys/api/ble/ReaderConnectionCallback", DoNotGenerateAcw=true)]
-    public class ReaderConnectionCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.Ble.IEventReceiver {
+    public class ReaderConnectionCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.IEventReceiver {
         private static readonly global::Java.Interop.JniPeerMembers _members =
             new XAPeerMembers ("com/solrirex/mobilekeys/api/ble/ReaderConnectionCallback", typeof (ReaderConnectionCallback));
 

@@ -300,12 +300,12 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='BleSessionReport']/method[@name='getReaderDisconnectCode' and count(parameter)=0]"
-		public unsafe virtual global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Λξξλλξξ ReaderDisconnectCode {
+		public unsafe virtual global::Talletia.Λξξλλξξ ReaderDisconnectCode {
 			// The descriptor string must match the Java return type exactly. Renaming the managed
 			// type does not change it.
 			[Register ("getReaderDisconnectCode", "()Ltalletia/λξξλλξξ;", "GetGetReaderDisconnectCodeHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Λξξλλξξ> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getReaderDisconnectCode.()Ltalletia/λξξλλξξ;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Talletia.Λξξλλξξ> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getReaderDisconnectCode.()Ltalletia/λξξλλξξ;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -598,14 +598,14 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.BleSessionReport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument is wrapped without taking ownership of the caller's reference.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Λξξλλξξ> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Talletia.Λξξλλξξ> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnEotReceived (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='BleSessionReport']/method[@name='onEotReceived' and count(parameter)=1 and parameter[1][@type='com.solrirex.mobilekeys.api.ble.Talletia.λξξλλξξ']]"
 		[Register ("onEotReceived", "(Ltalletia/λξξλλξξ;)V", "GetOnEotReceived_Ltalletia_λξξλλξξ_Handler")]
-		public virtual unsafe void OnEotReceived (global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Λξξλλξξ? p0)
+		public virtual unsafe void OnEotReceived (global::Talletia.Λξξλλξξ? p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -633,14 +633,14 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.BleSessionReport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument is wrapped without taking ownership of the caller's reference.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Δδϓϓϓϓδ> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Talletia.Δδϓϓϓϓδ> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnTimeout (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='BleSessionReport']/method[@name='onTimeout' and count(parameter)=1 and parameter[1][@type='com.solrirex.mobilekeys.api.ble.Talletia.δδϓϓϓϓδ']]"
 		[Register ("onTimeout", "(Ltalletia/δδϓϓϓϓδ;)V", "GetOnTimeout_Ltalletia_δδϓϓϓϓδ_Handler")]
-		public virtual unsafe void OnTimeout (global::Com.Solrirex.Mobilekeys.Api.Ble.Talletia.Δδϓϓϓϓδ? p0)
+		public virtual unsafe void OnTimeout (global::Talletia.Δδϓϓϓϓδ? p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

@@ -13,7 +13,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble;
 /// invokes them.
 /// </summary>
 [global::Android.Runtime.Register("com/solrirex/mobilekeys/api/ble/ScanStateCallback", DoNotGenerateAcw=true)]
-public class ScanStateCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.Ble.IEventReceiver
+public class ScanStateCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.IEventReceiver
 {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/solrirex/mobilekeys/api/ble/ScanStateCallback", typeof (ScanStateCallback));
 

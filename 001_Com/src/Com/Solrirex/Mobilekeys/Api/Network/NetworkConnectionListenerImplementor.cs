@@ -80,7 +80,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 				__h (sender, new NetworkSessionClosedEventArgs (p0));
 		}
 		
-		public void OnNetworkSessionInfo (string p0, global::Com.Solrirex.Mobilekeys.Api.Network.ReaderConnectionInfoType p1)
+		public void OnNetworkSessionInfo (string p0, global::Com.Solrirex.Mobilekeys.Api.ReaderConnectionInfoType p1)
 		{
 			EventHandler<NetworkSessionInfoEventArgs> __h = OnNetworkSessionInfoHandler;
 			if (__h != null)
