@@ -153,14 +153,14 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble
 				get {
 					// The field descriptor has to keep the $ form of the nested Java class name,
 					// or the static field lookup fails.
-					return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction>(_members.StaticFields.GetObjectValue ("NONE.Lcom/solrirex/mobilekeys/api/ble/OpeningTriggerAction$OpeningAction;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);}
+					return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction>(_members.StaticFields.GetObjectValue ("NONE.Lcom/solrirex/mobilekeys/api/ble/OpeningTriggerAction$OpeningAction;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);}
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='OpeningTriggerAction.OpeningAction']/field[@name='OPEN']"
 			[global::Android.Runtime.Register ("OPEN")]
 			public static global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction Open {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction>(_members.StaticFields.GetObjectValue ("OPEN.Lcom/solrirex/mobilekeys/api/ble/OpeningTriggerAction$OpeningAction;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);}
+					return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction>(_members.StaticFields.GetObjectValue ("OPEN.Lcom/solrirex/mobilekeys/api/ble/OpeningTriggerAction$OpeningAction;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);}
 			}
 
 			/// <summary>

@@ -90,7 +90,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble
             // The Java string is a local reference released in finally, even when valueOf throws.
             // Java enum valueOf accepts only exact constant names: "OUT_OF_RANGE" matches,
             // "OutOfRange" does not.
-            IntPtr intPtr = Android.Runtime.JNIEnv.NewString(p0);
+            IntPtr intPtr = global::Android.Runtime.JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* argsptr = stackalloc JniArgumentValue[1];
@@ -101,7 +101,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble
             }
             finally
             {
-                Android.Runtime.JNIEnv.DeleteLocalRef(intPtr);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(intPtr);
             }
         }
 
