@@ -665,7 +665,7 @@ namespace Talletia
             }
         }
 
-        public global::Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration ScanConfiguration
+        public unsafe global::Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration ScanConfiguration
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='talletia']/class[@name='χχεχχεε']/method[@name='getScanConfiguration' and count(parameter)=0]"
             [global::Android.Runtime.Register("getScanConfiguration", "()Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;", "")]

@@ -27,7 +27,7 @@ namespace Talletia
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		[Register ("љ0459045904590459љ0459", "()Z", "GetЉ0459045904590459љ0459Handler")]
-		public override bool Љ0459045904590459љ0459 ()
+		public override unsafe bool Љ0459045904590459љ0459 ()
 		{
 			const string __id = "љ0459045904590459љ0459.()Z";
 			// The id must match the Java method name and signature exactly; "()Z" means no
@@ -36,7 +36,7 @@ namespace Talletia
 		}
 
 		[Register ("љљљљ0459љ0459", "()V", "GetЉљљљ0459љ0459Handler")]
-		public override void Љљљљ0459љ0459 ()
+		public override unsafe void Љљљљ0459љ0459 ()
 		{
 			const string __id = "љљљљ0459љ0459.()V";
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);

@@ -167,7 +167,7 @@ namespace Talletia {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='talletia']/enum[@name='Χχχεχχχ']/method[@name='values' and count(parameter)=0]"
 		[Register ("values", "()[Ltalletia/χχχεχχχ;", "")]
-		public static Talletia.Χχχεχχχ[] Values ()
+		public static unsafe Talletia.Χχχεχχχ[] Values ()
 		{
 			// values() returns a fresh Java array, so the cast copy is a new .NET array on every
 			// call; callers may change it without affecting the enumeration.

@@ -88,7 +88,7 @@ namespace Talletia {
 		}
 
 		[global::Android.Runtime.Register ("Н041DНН041DНН", "()V", "")]
-		public void Н041DНН041DНН ()
+		public unsafe void Н041DНН041DНН ()
 		{
 			// The nonvirtual call always runs the implementation declared on this Java class and
 			// skips any Java override.
@@ -96,7 +96,7 @@ namespace Talletia {
 		}
 
 		[global::Android.Runtime.Register ("НННН041DНН", "()V", "")]
-		public void НННН041DНН ()
+		public unsafe void НННН041DНН ()
 		{
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("НННН041DНН.()V", this, null);
 		}

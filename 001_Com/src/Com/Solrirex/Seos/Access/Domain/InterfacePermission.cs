@@ -76,7 +76,7 @@ public sealed class InterfacePermission : global::Java.Lang.Enum, global::Com.So
 	/// Java byte arrives as sbyte, in the range -128 to 127.
 	/// </summary>
 	[Register ("dataReferenceQualifier", "()B", "")]
-	public sbyte DataReferenceQualifier ()
+	public unsafe sbyte DataReferenceQualifier ()
 	{
 		const string __id = "dataReferenceQualifier.()B";
 		return _members.InstanceMethods.InvokeAbstractSByteMethod (__id, this, null);

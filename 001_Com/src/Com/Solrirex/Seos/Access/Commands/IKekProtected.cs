@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Solrirex.Seos.Access.Commands {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solrirex.seos.access.commands']/interface[@name='KekProtected']"
+	[Register ("com/solrirex/seos/access/commands/KekProtected", "", "Com.Solrirex.Seos.Access.Commands.IKekProtectedInvoker")]
+	public partial interface IKekProtected : IJavaObject, IJavaPeerable {
+	}
+}
