@@ -6,7 +6,7 @@ namespace Com.Solrirex.Seos.Access {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solrirex.seos.access']/class[@name='SessionException']"
 	[global::Android.Runtime.Register ("com/solrirex/seos/access/SessionException", DoNotGenerateAcw=true)]
-	public partial class SessionException : global::Java.Lang.Object {
+	public partial class SessionException : global::Java.Lang.Exception {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/solrirex/seos/access/SessionException", typeof (SessionException));
 
 		internal static IntPtr class_ref {
