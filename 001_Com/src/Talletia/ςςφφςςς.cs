@@ -35,10 +35,6 @@ namespace Talletia {
 		{
 		}
 
-		/// <summary>
-		/// Overrides the base member; dispatched virtually through JNI, so a Java-side virtual is the
-		/// one that runs.
-		/// </summary>
 		[Register ("и043804380438и0438и", "(Ltalletia/ςφφςςςς;Lcom/solrirex/seos/access/apdu/StatusWord;)V", "")]
 		public virtual unsafe void И043804380438и0438и(Talletia.ςφφςςςς p0, Com.Solrirex.Seos.Access.Apdu.StatusWord p1)
 		{
@@ -53,9 +49,6 @@ namespace Talletia {
 			}
 		}
 
-		/// <summary>
-		/// Takes no arguments, so no argument buffer is allocated and null is passed instead.
-		/// </summary>
 		[Register ("и04380438ии0438и", "()Lcom/solrirex/seos/access/crypto/SessionEstablishmentResult;", "")]
 		public virtual unsafe Com.Solrirex.Seos.Access.Crypto.SessionEstablishmentResult И04380438ии0438и()
 		{
@@ -71,10 +64,6 @@ namespace Talletia {
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 		}
 
-		/// <summary>
-		/// The input array is written back after the call, so the caller's buffer shows any in-place
-		/// change the Java method made.
-		/// </summary>
 		[Register ("и0438иии0438и", "([B)[B", "")]
 		public virtual unsafe byte[] И0438иии0438и(byte[] p0)
 		{
@@ -105,10 +94,6 @@ namespace Talletia {
 			}
 		}
 
-		/// <summary>
-		/// Passes a command, a byte array and a boxed byte. The boxed byte may be null, and it is sent
-		/// to Java as a null reference.
-		/// </summary>
 		[Register ("ии0438ии0438и", "(Lcom/solrirex/seos/access/apdu/ApduCommand;[BLjava/lang/Byte;)L\u03c8\u03d0\u03b3\u03cc\u03d6\u03d2\u03b4\u03c1\u03d4\u03c8\u03ce\u03b2\u03c9\u03b4\u03af/\u03c2\u03c6\u03c6\u03c2\u03c2\u03c2\u03c2;", "")]
 		public virtual unsafe Talletia.ςφφςςςς Ии0438ии0438и(Com.Solrirex.Seos.Access.Apdu.ApduCommand p0, byte[] p1, Java.Lang.Byte p2)
 		{
@@ -143,10 +128,6 @@ namespace Talletia {
 			}
 		}
 
-		/// <summary>
-		/// The two input arrays are converted before the try block. If the second conversion throws,
-		/// the first local reference is not freed.
-		/// </summary>
 		[Register ("иииии0438и", "([B[B)[B", "")]
 		public virtual unsafe byte[] Иииии0438и(byte[] p0, byte[] p1)
 		{

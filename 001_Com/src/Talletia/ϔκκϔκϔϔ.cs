@@ -35,20 +35,14 @@ namespace Talletia {
 		{
 		}
 
-		/// <summary>
-		/// Overrides the member declared on ϔκκϔκϔϔ and keeps the same JNI name and signature. Java
-		/// dispatch and this class's registration therefore target one method.
-		/// </summary>
 		[global::Android.Runtime.Register ("ЬЬ042CЬЬЬЬ", "(Ltalletia/ϔκϔϔκϔϔ;)V", "GetЬЬ042CЬЬЬЬ_Ltalletia_ϔκϔϔκϔϔ_Handler")]
 		public virtual unsafe void ЬЬ042CЬЬЬЬ (global::Talletia.ϔκϔϔκϔϔ? p0)
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				// A null p0 is passed to Java as a null reference.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("ЬЬ042CЬЬЬЬ.(Ltalletia/ϔκϔϔκϔϔ;)V", this, __args);
 			} finally {
-				// Keeps p0, and through it the Java object, alive until the call returns.
 				GC.KeepAlive (p0);
 			}
 		}

@@ -38,8 +38,6 @@ namespace Talletia {
 		[global::Android.Runtime.RegisterAttribute ("љ0459љ0459љљ0459", "([BSS)V", "GetЉ0459љ0459љљ0459_arrayBSSHandler")]
 		public virtual unsafe void Љ0459љ0459љљ0459 (byte[]? p0, short p1, short p2)
 		{
-			// Copies the managed bytes into a new Java array. Changes on either side are not
-			// shared until copied back.
 			var native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
@@ -48,15 +46,10 @@ namespace Talletia {
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("љ0459љ0459љљ0459.([BSS)V", this, __args);
 			} finally {
-				// A null array produces no Java array, so there is nothing to copy back or delete.
-				// Otherwise, any bytes Java wrote are copied into the caller's array before the
-				// local reference is freed.
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
-				// Keeps the managed array reachable until the Java call and the copy-back have
-				// finished.
 				global::System.GC.KeepAlive (p0);
 			}
 		}
@@ -75,8 +68,6 @@ namespace Talletia {
 				__args [4] = new global::Java.Interop.JniArgumentValue (p4);
 				return _members.InstanceMethods.InvokeVirtualInt16Method ("љљ0459љљљ0459.([BSS[BS)S", this, __args);
 			} finally {
-				// Both arrays are copied back even when the call returns a value, because this
-				// finally block runs before the caller gets the result.
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);

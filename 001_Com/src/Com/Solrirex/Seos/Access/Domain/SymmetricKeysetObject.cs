@@ -39,21 +39,14 @@ namespace Com.Solrirex.Seos.Access.Domain {
 		[global::Android.Runtime.Register ("keys", "(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;)Ljava/util/List;", "GetKeys_Lcom_solrirex_seos_access_crypto_EncryptionAlgorithm_Handler")]
 		protected virtual unsafe global::System.Collections.Generic.IList<global::Com.Solrirex.Seos.Access.Crypto.ISymmetricKey>? Keys (global::Com.Solrirex.Seos.Access.Crypto.EncryptionAlgorithm? p0)
 		{
-			// Keys is protected, so only subclasses and the base type can call it. The raw
-			// java.util.List in the signature means JNI does not check the element type.
 			const string __id = "keys.(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;)Ljava/util/List;";
 			
 			try {
-				// The single slot holds the algorithm. A null algorithm is passed to Java as null.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				// The returned Java list is wrapped as a JavaList of ISymmetricKey, and that
-				// wrapper takes ownership of the local reference.
 				return global::Android.Runtime.JavaList<global::Com.Solrirex.Seos.Access.Crypto.ISymmetricKey>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				// This keeps the algorithm wrapper alive until the Java call has returned, because
-				// only its raw handle was passed.
 				GC.KeepAlive (p0);
 			}
 		}
