@@ -6,7 +6,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='OpeningTrigger']"
 	[global::Android.Runtime.Register ("com/solrirex/mobilekeys/api/ble/OpeningTrigger", DoNotGenerateAcw=true)]
-	public partial class OpeningTrigger : global::Java.Lang.Object {
+	public abstract partial class OpeningTrigger : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/solrirex/mobilekeys/api/ble/OpeningTrigger", typeof (OpeningTrigger));
 
 		internal static IntPtr class_ref {
