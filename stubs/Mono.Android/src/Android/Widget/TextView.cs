@@ -148,6 +148,17 @@ namespace Android.Widget
 		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	[Register ("android/widget/CheckedTextView", DoNotGenerateAcw=true)]
+	public partial class CheckedTextView : TextView
+	{
+		public CheckedTextView (Context context) : base (context) { }
+		public CheckedTextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public CheckedTextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected CheckedTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual bool Checked { get; set; }
+		public virtual void Toggle () => Checked = !Checked;
+	}
+
 	[Register ("android/widget/CompoundButton", DoNotGenerateAcw=true)]
 	public abstract partial class CompoundButton : Button
 	{
