@@ -154,7 +154,7 @@ namespace AndroidX.RecyclerView.Widget
 			public int BindingAdapterPosition => AdapterPosition;
 			public int LayoutPosition => AdapterPosition;
 			public int ItemViewType { get; internal set; }
-			public bool IsRecyclable { get; private set; } = true;
+			public bool IsRecyclable { get; set; } = true;
 			public void SetIsRecyclable (bool recyclable) => IsRecyclable = recyclable;
 		}
 

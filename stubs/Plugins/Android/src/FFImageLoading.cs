@@ -35,6 +35,22 @@ namespace FFImageLoading
 		public Task InvalidateCacheEntryAsync (string key, Cache.CacheType cacheType, bool removeSimilar = false) { lock (cache) cache.Remove (key); return Task.CompletedTask; }
 		public Task InvalidateCacheAsync (Cache.CacheType cacheType) { lock (cache) cache.Clear (); return Task.CompletedTask; }
 		internal void Loaded (string key) { lock (cache) cache.Add (key); }
+		readonly List<Action> paused = new List<Action> ();
+		public bool PauseWork { get; private set; }
+		/// <summary>While paused (a list being flung), loads into views wait; resuming runs them.</summary>
+		public void SetPauseWork (bool pauseWork)
+		{
+			PauseWork = pauseWork;
+			if (pauseWork) return;
+			Action[] waiting;
+			lock (paused) { waiting = paused.ToArray (); paused.Clear (); }
+			foreach (var a in waiting) a ();
+		}
+		internal void Schedule (Action load)
+		{
+			if (PauseWork) { lock (paused) paused.Add (load); return; }
+			new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (load);
+		}
 		public bool IsCached (string key) { lock (cache) return cache.Contains (key); }
 	}
 }
@@ -101,13 +117,13 @@ namespace FFImageLoading.Work
 		/// <summary>Runs on the UI looper, as the library posts its result.</summary>
 		public IScheduledWork Into (ImageView imageView)
 		{
-			new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => Run (d => imageView.SetImageDrawable (d)));
+			ImageService.Instance.Schedule (() => Run (d => imageView.SetImageDrawable (d)));
 			return null;
 		}
 		public Task IntoAsync (ImageView imageView)
 		{
 			var done = new TaskCompletionSource<bool> ();
-			new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => { Run (d => imageView.SetImageDrawable (d)); done.SetResult (true); });
+			ImageService.Instance.Schedule (() => { Run (d => imageView.SetImageDrawable (d)); done.SetResult (true); });
 			return done.Task;
 		}
 		public Task PreloadAsync () { Run (null); return Task.CompletedTask; }

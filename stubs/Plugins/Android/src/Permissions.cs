@@ -82,6 +82,20 @@ namespace Xamarin.Essentials
 	}
 }
 
+namespace Xamarin.Essentials
+{
+	/// <summary>The vibrator: there is none to shake, so vibrations are counted (Count, LastDuration).</summary>
+	public static partial class Vibration
+	{
+		public static int Count { get; private set; }
+		public static TimeSpan LastDuration { get; private set; }
+		public static void Vibrate () => Vibrate (TimeSpan.FromMilliseconds (500));
+		public static void Vibrate (double duration) => Vibrate (TimeSpan.FromMilliseconds (duration));
+		public static void Vibrate (TimeSpan duration) { Count++; LastDuration = duration; }
+		public static void Cancel () { }
+	}
+}
+
 namespace Plugin.Permissions.Abstractions
 {
 	public interface IPermissions

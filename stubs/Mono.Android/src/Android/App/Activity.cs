@@ -212,3 +212,12 @@ namespace Android.Views
 		public ContextThemeWrapper (Context @base, int themeResId) : base (@base) { }
 	}
 }
+
+namespace Android.App
+{
+	/// <summary>The platform action bar (the app names it; AppCompat's is AndroidX.AppCompat.App.ActionBar).</summary>
+	[Register ("android/app/ActionBar", DoNotGenerateAcw=true)]
+	public abstract partial class ActionBar : Java.Lang.Object
+	{
+	}
+}

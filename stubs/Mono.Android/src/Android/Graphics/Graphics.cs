@@ -261,3 +261,12 @@ namespace Android.Graphics
 	}
 	public enum BlendMode { SrcAtop = 9, SrcIn = 5, Multiply = 24 }
 }
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Matrix", DoNotGenerateAcw=true)]
+	public partial class Matrix : Java.Lang.Object
+	{
+		public Matrix () { }
+	}
+}

@@ -71,6 +71,25 @@ namespace Android.Views
 		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => (Parent as IViewParent)?.RequestDisallowInterceptTouchEvent (disallowIntercept);
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
 
+		protected virtual void MeasureChild (View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
+		{
+			var lp = child.LayoutParameters;
+			child.Measure (ChildSpec (parentWidthMeasureSpec, PaddingLeft + PaddingRight, lp?.Width ?? LayoutParams.WrapContent),
+				ChildSpec (parentHeightMeasureSpec, PaddingTop + PaddingBottom, lp?.Height ?? LayoutParams.WrapContent));
+		}
+		protected void MeasureChildren (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			foreach (var c in children.ToArray ()) if (c.Visibility != ViewStates.Gone) MeasureChild (c, widthMeasureSpec, heightMeasureSpec);
+		}
+		/// <summary>The child's measure spec from the parent's, as ViewGroup.getChildMeasureSpec.</summary>
+		public static int ChildSpec (int spec, int padding, int childDimension)
+		{
+			int size = Math.Max (0, MeasureSpec.GetSize (spec) - padding);
+			if (childDimension >= 0) return MeasureSpec.MakeMeasureSpec (childDimension, MeasureSpecMode.Exactly);
+			var mode = MeasureSpec.GetMode (spec);
+			if (childDimension == LayoutParams.MatchParent && mode != MeasureSpecMode.Unspecified) return MeasureSpec.MakeMeasureSpec (size, mode);
+			return MeasureSpec.MakeMeasureSpec (size, mode == MeasureSpecMode.Unspecified ? MeasureSpecMode.Unspecified : MeasureSpecMode.AtMost);
+		}
 		protected virtual bool CheckLayoutParams (LayoutParams p) => p != null;
 		public virtual LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
 		protected virtual LayoutParams GenerateLayoutParams (LayoutParams p) => p;

@@ -33,9 +33,12 @@ namespace Android.Webkit
 		public void AddJavascriptInterface (Java.Lang.Object obj, string interfaceName) { }
 		public void EvaluateJavascript (string script, IValueCallback resultCallback) { }
 
-		public void LoadUrl (string url)
+		/// <summary>The extra request headers given with the last LoadUrl.</summary>
+		public System.Collections.Generic.IDictionary<string, string> Headers { get; private set; }
+		public void LoadUrl (string url) => LoadUrl (url, null);
+		public void LoadUrl (string url, System.Collections.Generic.IDictionary<string, string> additionalHttpHeaders)
 		{
-			Url = url; Data = null; BaseUrl = null;
+			Url = url; Data = null; BaseUrl = null; Headers = additionalHttpHeaders;
 			Loaded (url);
 		}
 		public void LoadData (string data, string mimeType, string encoding) => LoadDataWithBaseURL (null, data, mimeType, encoding, null);

@@ -139,6 +139,8 @@ namespace Android.Widget
 		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public void SmoothScrollTo (int x, int y) => ScrollTo (x, y);
 		public bool FullScroll (FocusSearchDirection direction) { ScrollTo (0, direction == FocusSearchDirection.Up ? 0 : ScrollY); return true; }
+		/// <summary>A fling: there is no momentum here, so it only stands for the gesture.</summary>
+		public virtual void Fling (int velocityY) { }
 		public bool FillViewport { get; set; }
 	}
 
