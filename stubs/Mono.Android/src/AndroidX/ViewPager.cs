@@ -47,8 +47,6 @@ namespace AndroidX.ViewPager.Widget
 		protected ViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public event EventHandler<PageSelectedEventArgs> PageSelected;
-		public event EventHandler<PageScrolledEventArgs> PageScrolled;
-		public event EventHandler<PageScrollStateChangedEventArgs> PageScrollStateChanged;
 		public int OffscreenPageLimit { get; set; } = 1;
 		public int PageMargin { get; set; }
 		public void SetPageMarginDrawable (int resId) { }
@@ -146,13 +144,5 @@ namespace AndroidX.ViewPager.Widget
 		}
 		public partial interface IPageTransformer : IJavaObject { void TransformPage (View page, float position); }
 		public partial class PageSelectedEventArgs : EventArgs { public PageSelectedEventArgs (int position) { Position = position; } public int Position { get; } }
-		public partial class PageScrolledEventArgs : EventArgs
-		{
-			public PageScrolledEventArgs (int position, float positionOffset, int positionOffsetPixels) { Position = position; PositionOffset = positionOffset; PositionOffsetPixels = positionOffsetPixels; }
-			public int Position { get; }
-			public float PositionOffset { get; }
-			public int PositionOffsetPixels { get; }
-		}
-		public partial class PageScrollStateChangedEventArgs : EventArgs { public PageScrollStateChangedEventArgs (int state) { State = state; } public int State { get; } }
 	}
 }

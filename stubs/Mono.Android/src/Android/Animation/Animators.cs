@@ -220,7 +220,6 @@ namespace Android.Views.Animations
 		public bool HasEnded { get; private set; }
 		public event EventHandler<AnimationStartEventArgs> AnimationStart;
 		public event EventHandler<AnimationEndEventArgs> AnimationEnd;
-		public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
 		IAnimationListener listener;
 		public void SetAnimationListener (IAnimationListener listener) => this.listener = listener;
 		public void SetInterpolator (IInterpolator i) => Interpolator = i;
@@ -251,7 +250,6 @@ namespace Android.Views.Animations
 		}
 		public partial class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
 		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
-		public partial class AnimationRepeatEventArgs : EventArgs { public AnimationRepeatEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
 	}
 
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw=true)]

@@ -245,7 +245,6 @@ namespace Android.Gms.Maps
 		public MapStyleOptions Style { get; private set; }
 		public CameraPosition CameraPosition { get; private set; } = new CameraPosition (new LatLng (0, 0), 2f, 0, 0);
 		public event EventHandler<MarkerClickEventArgs> MarkerClick;
-		public event EventHandler<MapClickEventArgs> MapClick;
 
 		public Marker AddMarker (MarkerOptions options) { var m = new Marker (this, options); markers.Add (m); return m; }
 		public void Clear () => markers.Clear ();
@@ -270,11 +269,6 @@ namespace Android.Gms.Maps
 			public MarkerClickEventArgs (bool handled, Marker marker) { Handled = handled; Marker = marker; }
 			public bool Handled { get; set; }
 			public Marker Marker { get; }
-		}
-		public partial class MapClickEventArgs : EventArgs
-		{
-			public MapClickEventArgs (LatLng point) { Point = point; }
-			public LatLng Point { get; }
 		}
 	}
 

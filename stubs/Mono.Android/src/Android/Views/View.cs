@@ -139,7 +139,6 @@ namespace Android.Views
 		public event EventHandler<TouchEventArgs> Touch;
 		public event EventHandler<FocusChangeEventArgs> FocusChange;
 		public event EventHandler<ScrollChangeEventArgs> ScrollChange;
-		public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 		IOnClickListener clickListener;
 		IOnTouchListener touchListener;
 		IOnScrollChangeListener scrollListener;
@@ -288,7 +287,6 @@ namespace Android.Views
 			public int OldScrollX { get; }
 			public int OldScrollY { get; }
 		}
-		public partial class LayoutChangeEventArgs : EventArgs { }
 
 		public static partial class MeasureSpec
 		{
