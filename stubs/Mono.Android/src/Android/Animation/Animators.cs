@@ -1,6 +1,6 @@
-// Stand-in for android.animation and android.view.animation: nothing is drawn, so an animation runs to
-// its end on the next turn of the UI looper: one Update with the end value, the property set, then
-// AnimationEnd. Callers that wait for the end go on as they would.
+// Stand-in for android.animation and android.view.animation: nothing is drawn, so an animation runs
+// on the next turn of the UI looper in ten frames (each reported as an Update, the property set),
+// then AnimationEnd. Callers that wait for the end go on as they would.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -29,30 +29,49 @@ namespace Android.Animation
 		public bool IsStarted => IsRunning;
 		bool cancelled;
 
+		/// <summary>Starts: the frames run on the next turn of the UI looper, then the end is reported.</summary>
 		public virtual void Start ()
+		{
+			Begin ();
+			Looper.MainLooper.Enqueue (Run);
+		}
+		internal void Begin ()
 		{
 			IsRunning = true; cancelled = false;
 			foreach (var l in listeners.ToArray ()) l.OnAnimationStart (this);
 			AnimationStart?.Invoke (this, EventArgs.Empty);
-			Looper.MainLooper.Enqueue (() => { if (IsRunning && !cancelled) End (); });
 		}
-		public virtual void End ()
+		internal void Run ()
 		{
-			if (!IsRunning) return;
-			RunToEnd ();
+			if (!Live) return;
+			Frames ();
+			if (Live) Finish ();
+		}
+		internal bool Live => IsRunning && !cancelled;
+		void Finish ()
+		{
 			IsRunning = false;
 			foreach (var l in listeners.ToArray ()) l.OnAnimationEnd (this);
 			AnimationEnd?.Invoke (this, EventArgs.Empty);
 		}
+		/// <summary>Jumps to the end values and reports the end.</summary>
+		public virtual void End ()
+		{
+			if (!IsRunning) return;
+			JumpToEnd ();
+			Finish ();
+		}
+		/// <summary>Stops where it is; the cancel and then the end are reported.</summary>
 		public virtual void Cancel ()
 		{
 			if (!IsRunning) return;
 			cancelled = true;
 			foreach (var l in listeners.ToArray ()) l.OnAnimationCancel (this);
 			AnimationCancel?.Invoke (this, EventArgs.Empty);
-			End ();
+			Finish ();
 		}
-		internal virtual void RunToEnd () { }
+		internal virtual void Frames () { }
+		internal virtual void JumpToEnd () { }
 
 		public partial interface IAnimatorListener : IJavaObject
 		{
@@ -95,19 +114,40 @@ namespace Android.Animation
 		public void AddUpdateListener (IAnimatorUpdateListener listener) => updateListeners.Add (listener);
 		public void RemoveAllUpdateListeners () => updateListeners.Clear ();
 
+		/// <summary>The frames: ten steps of the animated fraction, from 0.1 to 1, each reported to the update listeners.</summary>
+		public const int FrameCount = 10;
 		public override void Start ()
 		{
 			if (values != null && values.Length > 0) AnimatedValue = new JavaValue (values [0]);
 			base.Start ();
 		}
-		internal override void RunToEnd ()
+		internal override void Frames ()
+		{
+			for (int k = 1; k <= FrameCount && Live; k++)
+				Step (k / (float) FrameCount);
+		}
+		internal override void JumpToEnd () => Step (1f);
+		void Step (float fraction)
 		{
 			if (values == null || values.Length == 0) return;
-			AnimatedValue = new JavaValue (values [values.Length - 1]);
-			AnimatedFraction = 1f;
-			Apply (values [values.Length - 1]);
+			var v = Evaluate (fraction);
+			AnimatedFraction = fraction;
+			AnimatedValue = new JavaValue (v);
+			Apply (v);
 			foreach (var l in updateListeners.ToArray ()) l.OnAnimationUpdate (this);
 			Update?.Invoke (this, new AnimatorUpdateEventArgs (this));
+		}
+		/// <summary>The value at a fraction along the key values (linear between neighbours; ints rounded).</summary>
+		object Evaluate (float fraction)
+		{
+			if (values.Length == 1) return values [0];
+			float pos = fraction * (values.Length - 1);
+			int i = Math.Min ((int) pos, values.Length - 2);
+			float t = pos - i;
+			if (values [i] is int a && values [i + 1] is int b)
+				return (int) Math.Round (a + (b - a) * t);
+			float fa = Convert.ToSingle (values [i]), fb = Convert.ToSingle (values [i + 1]);
+			return fa + (fb - fa) * t;
 		}
 		internal virtual void Apply (object value) { }
 
@@ -156,7 +196,9 @@ namespace Android.Animation
 		public void PlaySequentially (params Animator[] items) { foreach (var a in items) Add (a); }
 		public new AnimatorSet SetDuration (long duration) { Duration = duration; foreach (var c in children) c.SetDuration (duration); return this; }
 		void Add (Animator a) { if (!children.Contains (a)) children.Add (a); }
-		internal override void RunToEnd () { foreach (var c in children) { if (!c.IsRunning) c.Start (); c.End (); } }
+		/// <summary>Runs each child (start, frames, end) in turn; the set ends after them.</summary>
+		internal override void Frames () { foreach (var c in children.ToArray ()) { if (!Live) return; c.Begin (); c.Run (); } }
+		internal override void JumpToEnd () { foreach (var c in children) { if (!c.IsRunning) c.Begin (); c.End (); } }
 
 		public sealed partial class Builder : Java.Lang.Object
 		{
