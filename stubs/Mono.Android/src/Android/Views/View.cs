@@ -127,6 +127,9 @@ namespace Android.Views
 		public virtual void SetPadding (int left, int top, int right, int bottom) { paddingLeft = left; paddingTop = top; paddingRight = right; paddingBottom = bottom; }
 		public virtual void SetPaddingRelative (int start, int top, int end, int bottom) => SetPadding (start, top, end, bottom);
 
+		/// <summary>View.inflate: inflates the layout, into root when there is one.</summary>
+		public static View Inflate (Context context, int resource, ViewGroup root) => LayoutInflater.From (context).Inflate (resource, root);
+
 		public View FindViewById (int id) => id == NoId ? null : FindViewTraversal (id);
 		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
 		internal virtual View FindViewTraversal (int id) => Id == id ? this : null;

@@ -26,9 +26,6 @@ namespace Android.Widget
 		public bool MeasureAllChildren { get; set; }
 		public Drawable Foreground { get; set; }
 
-		/// <summary>View.inflate: inflates the layout into root.</summary>
-		public static View Inflate (Context context, int resource, ViewGroup root) => LayoutInflater.From (context).Inflate (resource, root);
-
 		[Register ("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw=true)]
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
