@@ -63,7 +63,18 @@ namespace Android.OS
 			}
 		}
 
-		/// <summary>Runs queued work until nothing has arrived for quietMillis (or maxMillis passed). Returns the number of items run.</summary>
+		int asyncOperations;
+		/// <summary>async void methods started on the UI thread (lifecycle methods, handlers) that have not finished.</summary>
+		public int PendingAsyncOperations => Volatile.Read (ref asyncOperations);
+		internal void AsyncOperation (int delta)
+		{
+			Interlocked.Add (ref asyncOperations, delta);
+			lock (gate)
+				Monitor.PulseAll (gate);
+		}
+
+		/// <summary>Runs queued work until nothing has arrived for quietMillis while no async void method is still running
+		/// (or maxMillis passed). Returns the number of items run.</summary>
 		public int Pump (int quietMillis = 200, int maxMillis = 30000)
 		{
 			int ran = 0;
@@ -78,10 +89,12 @@ namespace Android.OS
 					continue;
 				}
 				long now = Environment.TickCount64;
-				if (now >= quietEnd)
+				if (PendingAsyncOperations > 0)
+					quietEnd = now + quietMillis;
+				else if (now >= quietEnd)
 					break;
 				lock (gate)
-					Monitor.Wait (gate, (int) Math.Min (wait, quietEnd - now));
+					Monitor.Wait (gate, (int) Math.Max (1, Math.Min (Math.Min (wait, quietEnd - now), end - now)));
 			}
 			return ran;
 		}
@@ -123,6 +136,8 @@ namespace Android.OS
 			}
 		}
 		public override SynchronizationContext CreateCopy () => this;
+		public override void OperationStarted () => looper.AsyncOperation (1);
+		public override void OperationCompleted () => looper.AsyncOperation (-1);
 	}
 
 	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
