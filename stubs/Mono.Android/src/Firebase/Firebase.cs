@@ -36,6 +36,19 @@ namespace Firebase.Iid
 		public FirebaseInstanceIdService () { }
 		protected FirebaseInstanceIdService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual void OnTokenRefresh () { }
+
+		/// <summary>Firebase issues the device a new token and tells the app's instance id service (INSTANCE_ID_EVENT), on the UI looper.</summary>
+		public static void RefreshToken ()
+		{
+			FirebaseInstanceId.Instance.DeleteInstanceId ();
+			var type = ActivityHost.FindService ("com.google.firebase.INSTANCE_ID_EVENT");
+			if (type == null) return;
+			new Android.OS.Handler ().Post (() => {
+				var service = (FirebaseInstanceIdService) Activator.CreateInstance (type, true);
+				service.OnCreate ();
+				service.OnTokenRefresh ();
+			});
+		}
 	}
 }
 
@@ -71,10 +84,11 @@ namespace Firebase.Messaging
 		public virtual void OnMessageReceived (RemoteMessage message) { }
 		public virtual void OnNewToken (string token) { }
 
-		/// <summary>Delivers a push message to a messaging service of the app (created and started as Android would), on the UI looper.</summary>
-		public static void Deliver (Type serviceType, RemoteMessage message)
+		/// <summary>Delivers a push message to the app's messaging service (the one filtering MESSAGING_EVENT), created and started as Android would, on the UI looper.</summary>
+		public static void Deliver (RemoteMessage message)
 		{
-			Android.OS.Looper.MainLooper.Enqueue (() => {
+			var serviceType = ActivityHost.FindService ("com.google.firebase.MESSAGING_EVENT") ?? throw new InvalidOperationException ("No service filters com.google.firebase.MESSAGING_EVENT");
+			new Android.OS.Handler ().Post (() => {
 				var service = (FirebaseMessagingService) Activator.CreateInstance (serviceType, true);
 				service.OnCreate ();
 				service.OnMessageReceived (message);

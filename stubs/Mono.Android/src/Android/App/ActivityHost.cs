@@ -59,6 +59,32 @@ namespace Android.App
 		}
 		public static Activity Start (Type activityType) => Start (new Intent (Application.Context, activityType));
 
+		/// <summary>Starts the app's launcher activity (the one marked [Activity (MainLauncher = true)]) as the home screen does.</summary>
+		public static Activity StartMainLauncher ()
+		{
+			var type = AppTypes (t => typeof (Activity).IsAssignableFrom (t) && (t.GetCustomAttributes (typeof (ActivityAttribute), false).FirstOrDefault () as ActivityAttribute)?.MainLauncher == true)
+				?? throw new InvalidOperationException ("No activity is marked MainLauncher");
+			var intent = new Intent (Intent.ActionMain) { Component = type };
+			intent.AddCategory (Intent.CategoryLauncher);
+			return Start (intent);
+		}
+
+		/// <summary>The app's service class whose [IntentFilter] names the action (as the system routes service intents).</summary>
+		public static Type FindService (string action) =>
+			AppTypes (t => typeof (Service).IsAssignableFrom (t) && t.GetCustomAttributes (typeof (IntentFilterAttribute), false).Cast<IntentFilterAttribute> ().Any (f => f.Actions.Contains (action)));
+
+		static Type AppTypes (Func<Type, bool> match)
+		{
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				if (asm.IsDynamic || asm == typeof (ActivityHost).Assembly) continue;
+				Type[] types;
+				try { types = asm.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
+				var found = types.FirstOrDefault (t => !t.IsAbstract && match (t));
+				if (found != null) return found;
+			}
+			return null;
+		}
+
 		/// <summary>Runs the UI queue until it has been quiet for quietMillis.</summary>
 		public static int Pump (int quietMillis = 200, int maxMillis = 30000) => Looper.MainLooper.Pump (quietMillis, maxMillis);
 		public static bool PumpUntil (Func<bool> condition, int timeoutMillis = 10000) => Looper.MainLooper.PumpUntil (condition, timeoutMillis);

@@ -104,11 +104,27 @@ namespace Android.Content.Res
 						foreach (var file in System.IO.Directory.GetFiles (dir, "*.xml"))
 							foreach (var e in XDocument.Load (file).Root.Elements ()) {
 								var n = (string) e.Attribute ("name");
-								if (n != null) values [e.Name.LocalName + "/" + n] = e.Value;
+								if (n != null) values [e.Name.LocalName + "/" + n] = e.Name.LocalName == "string" ? Unescape (e.Value) : e.Value.Trim ();
 							}
 				}
 				return values.TryGetValue (kind + "/" + name, out var v) ? v : null;
 			}
+		}
+
+		/// <summary>A string resource's text as aapt gives it: surrounding quotes dropped, \n \t \' \" \\ unescaped.</summary>
+		static string Unescape (string s)
+		{
+			s = s.Trim ();
+			if (s.Length >= 2 && s [0] == '"' && s [s.Length - 1] == '"') s = s.Substring (1, s.Length - 2);
+			var sb = new global::System.Text.StringBuilder ();
+			for (int i = 0; i < s.Length; i++) {
+				if (s [i] == '\\' && i + 1 < s.Length) {
+					char c = s [++i];
+					sb.Append (c == 'n' ? '\n' : c == 't' ? '\t' : c);
+				}
+				else sb.Append (s [i]);
+			}
+			return sb.ToString ();
 		}
 
 		/// <summary>A literal or "@string/x" / "@dimen/x" / "@color/x" value resolved to its text.</summary>
@@ -167,7 +183,10 @@ namespace Android.Content.Res
 		public int GetColor (int id, Theme theme)
 		{
 			var name = ResourceTable.NameOf ("Color", id) ?? throw new NotFoundException ("Color resource ID #0x" + id.ToString ("x"));
-			return Android.Graphics.Color.ParseColor (ResourceTable.Resolve (ResourceTable.Value ("color", name))).ToArgb ();
+			var v = ResourceTable.Resolve (ResourceTable.Value ("color", name)) ?? throw new NotFoundException ("Color resource " + name);
+			// Resources also take #RGB and #ARGB.
+			if (v.Length == 4 || v.Length == 5) v = "#" + string.Concat (v.Substring (1).Select (c => new string (c, 2)));
+			return Android.Graphics.Color.ParseColor (v).ToArgb ();
 		}
 		public bool GetBoolean (int id) => bool.Parse (ResourceTable.Value ("bool", ResourceTable.NameOf ("Boolean", id) ?? "") ?? "false");
 		public int GetInteger (int id) => int.Parse (ResourceTable.Value ("integer", ResourceTable.NameOf ("Integer", id) ?? "") ?? "0");
