@@ -44,6 +44,7 @@ namespace Android.Views
 
 		public virtual int Id { get; set; } = NoId;
 		public Context Context => context;
+		internal void SetContext (Context context) => this.context = context;
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
 		public Java.Lang.Object Tag { get; set; }
 		public Java.Lang.Object GetTag (int key) => keyedTags != null && keyedTags.TryGetValue (key, out var v) ? v : null;

@@ -74,8 +74,14 @@ namespace Android.Content.Res
 			var type = Find (name) ?? throw new InvalidOperationException ("Binary XML: Error inflating class " + name);
 			var ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (Context), typeof (IAttributeSet) }, null);
 			View view;
-			if (ctor != null)
+			if (ctor != null) {
 				view = (View) ctor.Invoke (new object [] { context, attrs });
+				// A binding's view (made through its Java peer constructor) has not read the element yet.
+				if (view.Context == null) {
+					view.SetContext (context);
+					attrs.ApplyTo (view);
+				}
+			}
 			else {
 				ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (Context) }, null)
 					?? throw new InvalidOperationException ("Binary XML: " + type.FullName + " has no (Context, IAttributeSet) constructor");
