@@ -1,0 +1,61 @@
+// Stand-in for the hotel server the app talks to: BaseNetworkConfig.BaseAPI ({lang}/api/...),
+// the static-content server of Development/ServerServices and the card form's server
+// (api/CreditCard/InputCreditCardCredentials). A small working ASP.NET Core server on 127.0.0.1:
+// state in memory, seeded at start from backend-data.json beside this assembly.
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+
+namespace Backend
+{
+    public static class BackendServer
+    {
+        internal static readonly JsonSerializerOptions Json = new JsonSerializerOptions(JsonSerializerDefaults.Web)
+        {
+            Converters = { new JsonStringEnumConverter() },
+            Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping
+        };
+
+        /// <summary>
+        /// Starts the server in this process on 127.0.0.1 (port 0: a free one) and returns its
+        /// base address, e.g. "http://127.0.0.1:5123/". Each call starts a server with fresh state.
+        /// </summary>
+        public static string Start(int port = 0)
+        {
+            var app = Build(port, out var store);
+            app.StartAsync().GetAwaiter().GetResult();
+            var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            return store.BaseUrl = address.TrimEnd('/') + "/";
+        }
+
+        static WebApplication Build(int port, out Store store)
+        {
+            var builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
+            builder.Logging.ClearProviders();
+            builder.WebHost.UseKestrel(o => o.Listen(System.Net.IPAddress.Loopback, port));
+            var app = builder.Build();
+            var dataFile = Path.Combine(Path.GetDirectoryName(typeof(BackendServer).Assembly.Location), "backend-data.json");
+            store = new Store(File.ReadAllText(dataFile));
+            Api.Map(app, store);
+            return app;
+        }
+
+        public static async Task Main(string[] args)
+        {
+            var port = args.Length > 0 ? int.Parse(args[0]) : 0;
+            Console.WriteLine("Backend listening on " + Start(port));
+            Console.WriteLine("Ctrl+C stops it.");
+            await Task.Delay(System.Threading.Timeout.Infinite);
+        }
+    }
+}
