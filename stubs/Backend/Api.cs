@@ -37,6 +37,15 @@ namespace Backend
         Api(WebApplication app, Store store)
         {
             s = store;
+            // Before the languages are loaded the app leaves the language segment empty
+            // ("//api/..."): such a request is served in the default language.
+            app.Use((c, next) =>
+            {
+                if (c.Request.Path.Value.StartsWith("//"))
+                    c.Request.Path = "/" + s.DefaultLanguage + c.Request.Path.Value.Substring(1);
+                return next(c);
+            });
+            app.UseRouting();
             g = app.MapGroup("{lang}/api");
             MapIdentity();
             MapHotels(app);

@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace Backend
@@ -30,9 +31,11 @@ namespace Backend
         /// Starts the server in this process on 127.0.0.1 (port 0: a free one) and returns its
         /// base address, e.g. "http://127.0.0.1:5123/". Each call starts a server with fresh state.
         /// </summary>
-        public static string Start(int port = 0)
+        public static string Start(int port = 0) => Start(port, out _);
+
+        static string Start(int port, out WebApplication app)
         {
-            var app = Build(port, out var store);
+            app = Build(port, out var store);
             app.StartAsync().GetAwaiter().GetResult();
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             return store.BaseUrl = address.TrimEnd('/') + "/";
@@ -53,9 +56,9 @@ namespace Backend
         public static async Task Main(string[] args)
         {
             var port = args.Length > 0 ? int.Parse(args[0]) : 0;
-            Console.WriteLine("Backend listening on " + Start(port));
+            Console.WriteLine("Backend listening on " + Start(port, out var app));
             Console.WriteLine("Ctrl+C stops it.");
-            await Task.Delay(System.Threading.Timeout.Infinite);
+            await app.WaitForShutdownAsync();
         }
     }
 }
