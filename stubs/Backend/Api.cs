@@ -181,9 +181,9 @@ namespace Backend
                 var u = s.UserByEmail(b?.Email);
                 if (u == null)
                     return Fail(s.Text(x.Lang, "EmailNotFound"), 404);
-                // No mail server here: the reset link the guest would be mailed goes to the log.
+                // No mail server here: the reset token the guest would be mailed goes to the log.
                 u.ResetToken = Store.NewToken();
-                Console.WriteLine($"Password reset for {u.Email}: {x.BaseUrl}{x.Lang}/api/identity/resetpassword?token={u.ResetToken}");
+                Console.WriteLine($"Password reset requested for {u.Email}; reset token {u.ResetToken} (not mailed: no mail server here).");
                 return Ok(s.Text(x.Lang, "AfterButtonResetText"));
             });
             // The Google, Facebook and Apple sign-ins need those providers to verify the access
