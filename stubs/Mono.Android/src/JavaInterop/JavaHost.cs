@@ -435,6 +435,11 @@ namespace Java.Interop
 		static bool TryConnector (JavaHostObject o, string id, object[] args, out object result)
 		{
 			result = null;
+			// Only a Java object made for a managed class (its callable wrapper) calls into
+			// managed code; a bound Java class (DoNotGenerateAcw) and its Invoker never do.
+			var acw = FindType (o.ClassName);
+			if (acw == null || acw.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true)
+				return false;
 			int dot = id.IndexOf ('.');
 			string name = id.Substring (0, dot), sig = id.Substring (dot + 1);
 			var type = o.peer.GetType ();
