@@ -15,6 +15,15 @@ namespace Android.App
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
 		static readonly List<(Activity caller, int requestCode, Intent intent)> pending = new List<(Activity, int, Intent)> ();
 		static readonly List<Intent> sent = new List<Intent> ();
+		static readonly HashSet<string> granted = new HashSet<string> ();
+
+		/// <summary>Permissions granted so far (each request is granted).</summary>
+		public static bool IsGranted (string permission) { lock (granted) return granted.Contains (permission); }
+		internal static void Grant (string[] permissions) { lock (granted) granted.UnionWith (permissions); }
+		static readonly Dictionary<string, Func<Intent, (Result, Intent)>> answers = new Dictionary<string, Func<Intent, (Result, Intent)>> ();
+
+		/// <summary>Makes requests for an action (another app's screen) answer at once with what the function gives.</summary>
+		public static void Answer (string action, Func<Intent, (Result resultCode, Intent data)> answer) { lock (answers) answers [action] = answer; }
 
 		/// <summary>Activities alive now, bottom first.</summary>
 		public static Activity[] Activities => stack.ToArray ();
@@ -34,6 +43,7 @@ namespace Android.App
 			if (packageName != null)
 				Application.PackageNameValue = packageName;
 			stack.Clear (); pending.Clear (); sent.Clear (); receivers.Clear ();
+			lock (granted) granted.Clear ();
 			var app = application ?? new Application ();
 			Application.Context = app;
 			app.OnCreate ();
@@ -93,7 +103,13 @@ namespace Android.App
 		{
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)) {
 				sent.Add (intent);
-				if (requestCode >= 0 && caller != null)
+				Func<Intent, (Result, Intent)> answer = null;
+				lock (answers) if (intent.Action != null) answers.TryGetValue (intent.Action, out answer);
+				if (answer != null && requestCode >= 0 && caller != null) {
+					var (result, data) = answer (intent);
+					Looper.MainLooper.Enqueue (() => caller.DoActivityResult (requestCode, result, data));
+				}
+				else if (requestCode >= 0 && caller != null)
 					pending.Add ((caller, requestCode, intent));
 				return;
 			}
@@ -183,6 +199,7 @@ namespace Android.App
 
 		internal static void GrantPermissions (Activity activity, string[] permissions, int requestCode)
 		{
+			Grant (permissions);
 			var results = permissions.Select (_ => Android.Content.PM.Permission.Granted).ToArray ();
 			Looper.MainLooper.Enqueue (() => activity.OnRequestPermissionsResult (requestCode, permissions, results));
 		}
