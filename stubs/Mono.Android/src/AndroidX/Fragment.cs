@@ -128,6 +128,7 @@ namespace AndroidX.Fragment.App
 		/// <summary>Answered (granted) through this fragment's OnRequestPermissionsResult.</summary>
 		public void RequestPermissions (string[] permissions, int requestCode)
 		{
+			ActivityHost.Grant (permissions);
 			var results = permissions.Select (_ => Android.Content.PM.Permission.Granted).ToArray ();
 			Looper.MainLooper.Enqueue (() => OnRequestPermissionsResult (requestCode, permissions, results));
 		}
@@ -243,7 +244,7 @@ namespace AndroidX.Fragment.App
 			View root = parent != null ? parent.View : activity?.Window.DecorView;
 			var container = root?.FindViewById (f.containerId) as ViewGroup;
 			if (container == null)
-				throw new ArgumentException ("No view found for id 0x" + f.containerId.ToString ("x") + " (" + (Android.Content.Res.ResourceTable.NameOf ("Id", f.containerId) ?? "unknown") + ") for fragment " + f);
+				throw new Java.Lang.IllegalArgumentException ("No view found for id 0x" + f.containerId.ToString ("x") + " (" + (Android.Content.Res.ResourceTable.NameOf ("Id", f.containerId) ?? "unknown") + ") for fragment " + f);
 			return container;
 		}
 
