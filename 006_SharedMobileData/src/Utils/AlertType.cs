@@ -5,6 +5,7 @@ namespace SharedMobileData.Utils {
     public enum AlertType {
         Success,
         Fail,
-        Warning
+        Warning,
+        Error, succes, close, Happy
     };
 }

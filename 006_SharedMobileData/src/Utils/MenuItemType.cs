@@ -15,6 +15,7 @@ namespace SharedMobileData.Utils {
         ChatWithUs,
         Settings,
         TermsAndConditions,
-        Payments
+        Payments,
+        Dashboard, Hotels, Features, Payment, News, Notification, Trips, Amenities, Setting
     }
 }

@@ -6,6 +6,7 @@ namespace SharedMobileData.Utils {
         CheckIn,
         CheckOut,
         Reservations,
-        None
+        None,
+        ReadQr
     };
 }

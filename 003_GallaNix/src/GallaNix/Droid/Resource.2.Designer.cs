@@ -8,7 +8,6 @@ namespace GallaNix.Droid {
 	///  aapt tool from the resource data it found.  It
 	///  should not be modified by hand.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.1.0.11")]
 	public partial class Resource {
 		
 		

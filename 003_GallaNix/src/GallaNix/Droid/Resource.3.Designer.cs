@@ -744,7 +744,7 @@ namespace GallaNix.Droid {
                         16843057,
                         2130903564,
                         2130903632};
-                MIVIRIALottieView = new int[] {
+                MPDCLottieView = new int[] {
                         2130903086,
                         2130903091,
                         2130903394,

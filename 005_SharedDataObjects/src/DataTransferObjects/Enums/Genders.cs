@@ -8,6 +8,7 @@ namespace SharedDataObjects.DataTransferObjects.Enums
         None,
         Male,
         Female,
-        Other
+        Other,
+        Empty
     }
 }

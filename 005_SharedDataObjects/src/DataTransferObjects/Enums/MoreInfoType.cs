@@ -9,6 +9,7 @@ namespace SharedDataObjects.DataTransferObjects.Enums
         Email,
         Phone,
         Url,
-        Text
+        Text,
+        Website
     }
 }

@@ -7,6 +7,7 @@ namespace SharedDataObjects.DataTransferObjects.Enums
     {
         PersonalNotification = 1,
         News = 2,
-        Gift = 3
+        Gift = 3,
+        point, news, message
     }
 }

@@ -36,6 +36,7 @@ using AndroidX.CardView.Widget;
 using GallaNix.Droid.Gifts.ViewModel;
 using MPDC.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using System.Timers;
 
 namespace NorlaRen.Droid.Fragments

@@ -17,6 +17,7 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Theme;
 using MPDCWebClient.ResponseClasses;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using AndroidX.CardView.Widget;
 using AndroidX.RecyclerView.Widget;
 using MPDC.Extentions;

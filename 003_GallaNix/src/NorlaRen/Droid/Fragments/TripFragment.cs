@@ -10,6 +10,7 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.Implementations.Models.PlanYourTripModels;
 using SharedMobileData.Utils;

@@ -17,6 +17,7 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.ViewPager;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using MPDC.Container;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Language;

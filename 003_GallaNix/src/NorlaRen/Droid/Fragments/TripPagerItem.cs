@@ -8,6 +8,7 @@ using GallaNix.Droid.Trips.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.Implementations.Models.PlanYourTripModels;
 using SharedMobileUI;

@@ -16,6 +16,7 @@ using GallaNix.Droid.Trips.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using MPDC.Container;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Language;

@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using SharedMobileData;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;

@@ -18,6 +18,7 @@ using GallaNix.Droid.Wrappers.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using FFImageLoading;
 using MPDC.Container;
 using Plugin.Permissions;

@@ -15,5 +15,6 @@ namespace SharedMobileData.Abstractions.Models.LanguageModels
         bool IsDefault { get; set; }
         DateTime UpdatedAt { get; set; }
         bool IsSelected { get; set; }
+        string LanguageCode { get; }
     }
 }

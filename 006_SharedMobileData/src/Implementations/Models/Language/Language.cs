@@ -25,5 +25,7 @@ namespace SharedMobileData.Implementations.Models.Language
 
         public bool IsSelected { get; set; }
 
+        public string LanguageCode => CountryCode;
+
     }
 }

@@ -19,7 +19,7 @@ namespace SolsaTo.Droid.Lib.Views
     [Register("episode.views.episodeLoadingView")]
     public class EpisodeLoadingView : FrameLayout
     {
-        private MIVIRIALottieView lottie;
+        private MPDCLottieView lottie;
         /// <summary>
         /// Progress is carried from EndLoading to the next StartLoading so a restarted loader
         /// resumes where it stopped. ClearProgress resets it to 0.
@@ -50,7 +50,7 @@ namespace SolsaTo.Droid.Lib.Views
         {
             // A new Lottie view is made on each call, and EndLoading removes it with
             // RemoveAllViews.
-            lottie = new MIVIRIALottieView(Context) { IgnoreThemeChanges = false, Infinite = true, LottieWidth = 100, LottieHeight = 100 };
+            lottie = new MPDCLottieView(Context) { IgnoreThemeChanges = false, Infinite = true, LottieWidth = 100, LottieHeight = 100 };
             lottie.SetProgress(currentProgress);
 
             lottie.SetAnimation("progressbar_dark", "progressbar_light");

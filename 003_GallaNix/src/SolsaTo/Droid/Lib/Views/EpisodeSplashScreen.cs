@@ -53,7 +53,7 @@ namespace SolsaTo.Droid.Lib.Views
 
         public void StartLoading(Action<bool> onLoadingEndListener)
         {
-            MIVIRIALottieView lottie = new MIVIRIALottieView(Context) { IgnoreThemeChanges = true, Infinite = true, LottieHeight = 100 };
+            MPDCLottieView lottie = new MPDCLottieView(Context) { IgnoreThemeChanges = true, Infinite = true, LottieHeight = 100 };
             lottie.SetAnimation("progress_light", "progress_dark");
             var background = new FrameLayout(Context) { LayoutParameters = new LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent) };
             SetBackgroundColor(Color.White);
