@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Util;
 using Firebase.Iid;
-using SharedMobileData.Notifications;
 using NorlaRen.Droid.Notifications;
 
 namespace FCMClient

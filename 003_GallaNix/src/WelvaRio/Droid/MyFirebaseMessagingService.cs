@@ -6,7 +6,6 @@ using Android.OS;
 using AndroidX.Core.App;
 using Firebase.Iid;
 using FCMClient;
-using SharedMobileData.Notifications;
 using NorlaRen.Droid.Notifications;
 using SharedMobileData.ProjectSettings;
 using GallaNix.Droid;

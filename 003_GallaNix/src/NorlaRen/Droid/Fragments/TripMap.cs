@@ -103,7 +103,7 @@ namespace NorlaRen.Droid.Fragments
                 Trips.Add(o);
             });
 
-            _mapPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, _fragments.Values.ToArray());
+            _mapPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, _fragments.Values.ToArray(), null);
 
             // A new map fragment is added to the container on every call, so each publish stacks
             // another map over the previous one.
@@ -127,7 +127,7 @@ namespace NorlaRen.Droid.Fragments
                 });
             });
 
-            _mapPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, _fragments.Values.ToArray());
+            _mapPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, _fragments.Values.ToArray(), null);
 
             InitMap();
         }

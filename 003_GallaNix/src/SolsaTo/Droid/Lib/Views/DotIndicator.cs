@@ -8,7 +8,6 @@ using Android.Widget;
 using AndroidX.CardView.Widget;
 using AndroidX.ViewPager.Widget;
 using SolsaTo.Droid.Lib.Extentions;
-using SharedMobileUI.CustomControls;
 
 namespace SolsaTo.Droid.Lib.Views
 {

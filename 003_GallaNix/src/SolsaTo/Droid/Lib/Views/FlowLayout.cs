@@ -37,7 +37,7 @@ namespace SolsaTo.Droid.Lib.Views
                 var child = GetChildAt(i);
                 if (child.Visibility == ViewStates.Gone)
                     continue;
-                MeasureChild(child, widthMeasureSpec, heightMeasureSpec);
+                child.Measure(widthMeasureSpec, heightMeasureSpec);
                 if (x + child.MeasuredWidth > width - PaddingRight && x > PaddingLeft)
                 {
                     x = PaddingLeft;

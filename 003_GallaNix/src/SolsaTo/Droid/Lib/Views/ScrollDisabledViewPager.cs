@@ -10,7 +10,7 @@ namespace SolsaTo.Droid.Lib.Views
     /// ViewPager that ignores swipes unless ScrollEnabled is true; it starts out false.
     /// </summary>
     [global::Android.Runtime.Register("epidode.views.ScrollDisabledViewPager")]
-    public class ScrollDisabledViewPager : ViewPager
+    public class ScrollDisabledViewPager : AndroidX.ViewPager.Widget.ViewPager
     {
         public bool ScrollEnabled { get; set; }
         public ScrollDisabledViewPager(Context context) : base(context)
