@@ -26,9 +26,6 @@ namespace Android.Widget
 		public bool MeasureAllChildren { get; set; }
 		public Drawable Foreground { get; set; }
 
-		/// <summary>View.inflate: inflates the layout into root.</summary>
-		public static View Inflate (Context context, int resource, ViewGroup root) => LayoutInflater.From (context).Inflate (resource, root);
-
 		[Register ("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw=true)]
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
@@ -139,6 +136,8 @@ namespace Android.Widget
 		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public void SmoothScrollTo (int x, int y) => ScrollTo (x, y);
 		public bool FullScroll (FocusSearchDirection direction) { ScrollTo (0, direction == FocusSearchDirection.Up ? 0 : ScrollY); return true; }
+		/// <summary>A fling: there is no momentum here, so it only stands for the gesture.</summary>
+		public virtual void Fling (int velocityY) { }
 		public bool FillViewport { get; set; }
 	}
 
