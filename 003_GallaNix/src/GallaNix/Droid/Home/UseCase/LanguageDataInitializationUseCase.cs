@@ -18,9 +18,9 @@ namespace GallaNix.Droid.Home.UseCase
     /// Loads the guest's language-specific content, preloads its images, then hands the result to
     /// resultHandler.
     /// </summary>
-    class LanguageDataInitializationUseCase : IBaseUseCase<UseCase.None, IInitializationByLanguage>
+    class LanguageDataInitializationUseCase : IBaseUseCase<SolsaTo.Droid.Lib.Base.UseCase.None, IInitializationByLanguage>
     {
-        public async Task Execute(UseCase.None param, Func<LoadingState, Task> stateHandler, Action<IInitializationByLanguage> resultHandler, Action<ActionError> errorHandler, Func<Task> refreshHandler = null)
+        public async Task Execute(SolsaTo.Droid.Lib.Base.UseCase.None param, Func<LoadingState, Task> stateHandler, Action<IInitializationByLanguage> resultHandler, Action<ActionError> errorHandler, Func<Task> refreshHandler = null)
         {
             try
             {
