@@ -17,7 +17,7 @@ namespace GallaNix.Droid.CityGuides.ViewModel
     /// Shared by the city guide list and detail screens; selectedItemId carries the chosen guide
     /// between them.
     /// </summary>
-    public class CityGuideViewModel : BaseViewModel
+    public partial class CityGuideViewModel : BaseViewModel
     {
 
         public LiveData<IEnumerable<ICityGuideCategory>> Guides = new LiveData<IEnumerable<ICityGuideCategory>>();
