@@ -230,7 +230,7 @@ namespace GallaNix.Droid.Navigation
             this.homeViewModel.HandleSelectionForActivities();
         }
 
-        internal void Auth(bool isProfile)
+        internal void Auth(bool isProfile = false)
         {
             // Remembered so that GoToPostAuthFragment, after login finishes, opens the profile
             // instead of home.

@@ -216,7 +216,7 @@ namespace GallaNix.Droid.Auth.Presentation
         void CreateFragments() {
             LoginFragment = new LoginFragment(viewModel);
             RegistrationFragment = new RegistrationFragment(viewModel);
-            _pager.Adapter = new EpisodeViewPagerAdapter(SupportFragmentManager, new BaseFragment[] { LoginFragment, RegistrationFragment });
+            _pager.Adapter = new EpisodeViewPagerAdapter(SupportFragmentManager, new BaseFragment[] { LoginFragment, RegistrationFragment }, null);
             _pager.AddOnPageChangeListener(this);
         }
 

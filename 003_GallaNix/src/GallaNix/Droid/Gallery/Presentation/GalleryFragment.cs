@@ -120,7 +120,7 @@ namespace GallaNix.Droid.Gallery.Presentation
             }
             // ChildFragmentManager ties the page fragments to this fragment's lifecycle rather
             // than the activity's.
-            _pager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, visitPhotoFragments.ToArray());
+            _pager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, visitPhotoFragments.ToArray(), null);
             // The adapter must be set before SetCurrentItem, or there are no pages to move to.
             _pager.SetCurrentItem(index, true);
             // The indicator needs the dot count and start position; count matches the number of
