@@ -21,6 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Location = Xamarin.Essentials.Location;
+using IPlanYourTrip = SharedMobileData.Abstractions.Models.TripModels.IPlanYourTrip;
 
 namespace GallaNix.Droid.Trips.ViewModel
 {
