@@ -3,7 +3,7 @@ using AndroidX.ViewPager.Widget;
 using Android.OS;
 using Android.Widget;
 using GallaNix.Droid.Gifts.ViewModel;
-using GallaNix.Droid.HotelSelection.Presentation.HotelFilterFragmnet;
+using static GallaNix.Droid.HotelSelection.Presentation.HotelFilterFragmnet;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.ViewPager;
 using SolsaTo.Droid.Lib.Views;

@@ -6,7 +6,7 @@ using Android.Content;
 using Android.Views;
 using Android.Views.Animations;
 using Android.Widget;
-using GallaNix.Droid.HotelSelection.Presentation.HotelFilterFragmnet;
+using static GallaNix.Droid.HotelSelection.Presentation.HotelFilterFragmnet;
 using GallaNix.Droid.Trips.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;

@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
 using GallaNix.Droid.Auth.ViewModel;
-using GallaNix.Droid.Dashboard;
 using GallaNix.Droid.Profile;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;

@@ -6,7 +6,6 @@ using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedDataObjects.Requests;
 using SharedMobileData;
 using SharedMobileData.Abstractions;
-using SharedMobileData.Abstractions.Container;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Utils;
 

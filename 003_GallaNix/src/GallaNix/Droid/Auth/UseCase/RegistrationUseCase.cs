@@ -7,7 +7,6 @@ using MPDCWebClient.ResponseClasses;
 using SharedDataObjects.Requests;
 using SharedMobileData;
 using SharedMobileData.Abstractions;
-using SharedMobileData.Abstractions.Container;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Utils;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using MPDC.Container;
 using SolsaTo.Droid.Lib.Base;
-using SharedMobileUI.DataAccess;
 using Xamarin.Essentials;
 using Location = Xamarin.Essentials.Location;
 using SharedMobileData.Abstractions.Services;

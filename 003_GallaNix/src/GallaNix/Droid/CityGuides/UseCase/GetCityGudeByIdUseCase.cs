@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using MPDC.Container;
 using SolsaTo.Droid.Lib.Base;
-using SharedMobileUI.DataAccess;
 using Xamarin.Essentials;
 using Location = Xamarin.Essentials.Location;
 using SharedMobileData.Abstractions.Services;

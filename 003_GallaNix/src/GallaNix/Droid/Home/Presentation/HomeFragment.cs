@@ -5,7 +5,6 @@ using Android.Widget;
 using AndroidX.CardView.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
-using GallaNix.Droid.Home.Adapter;
 using GallaNix.Droid.Home.ViewModel;
 using GallaNix.Droid.Navigation;
 using GallaNix.Droid.Reservations.ViewModel;
@@ -17,9 +16,7 @@ using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.ProjectSettings;
 using SharedMobileUI;
 using SharedMobileData.Utils;
-using SharedMobileUI.Themes;
 using SolsaTo.Droid.Lib.Extentions;
-using SharedMobileData.ViewModel;
 
 namespace GallaNix.Droid.Home.Presentation
 {

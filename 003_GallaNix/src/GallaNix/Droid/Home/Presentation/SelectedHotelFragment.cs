@@ -20,7 +20,6 @@ using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.Implementations.Models.Mews;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
-using SharedMobileData.ViewModel;
 using SharedMobileUI;
 
 namespace GallaNix.Droid.Home.Presentation

@@ -6,7 +6,6 @@ using SolsaTo.Droid.Lib.Base;
 using FFImageLoading;
 using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedMobileData;
-using SharedMobileData.Abstractions.Models.Catalog;
 using SharedMobileData.Abstractions.Models.InitializationModels;
 using SharedMobileData.Abstractions.Models.LanguageModels;
 using SharedMobileData.Implementations.Models.Language;

@@ -14,7 +14,6 @@ using SolsaTo.Droid.Lib.Views;
 using Google.Android.Material.BottomSheet;
 using Google.Android.Material.Internal;
 using MPDC.Container;
-using SharedMobileData.Abstractions.Enums;
 using SharedMobileData.Abstractions.Models.LocationModels;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models;

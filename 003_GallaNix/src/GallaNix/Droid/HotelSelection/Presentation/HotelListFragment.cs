@@ -29,10 +29,6 @@ using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Recycler;
 using SolsaTo.Droid.Lib.Theme;
 using Google.Android.Material.Snackbar;
-using SharedMobileData.Implementations.Models.Contact;
-using SharedMobileData.Implementations.Models.Hotel;
-using SharedMobileData.Implementations.Models.Location;
-using SharedMobileData.Implementations.Models.Settings;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
 using QuateTo;
@@ -45,15 +41,12 @@ using SolsaTo.Droid.Lib.ObjectExtentions;
 using SharedMobileUI;
 using SharedMobileData.Implementations.Models.LoacationModels;
 using SolsaTo.Droid.Lib.Managers;
-using SharedDataObjects.DataTransferObjects.Foundations;
-using SharedMobileData.Implementations.Repositories.HotelRepository;
 using Android.Views.InputMethods;
 using SharedMobileData.Implementations.Models.Language;
 using AndroidX.Fragment.App;
 using ViewPager = AndroidX.ViewPager.Widget.ViewPager;
 using SharedMobileData.Abstractions.Models;
 using SharedMobileData.Abstractions.Models.Hotel;
-using SharedMobileData.Implementations.Models.FilterOption;
 using SolsaTo.Droid.Lib.Anim;
 
 namespace GallaNix.Droid.HotelSelection.Presentation

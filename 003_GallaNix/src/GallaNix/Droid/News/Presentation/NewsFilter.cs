@@ -23,7 +23,6 @@ using SolsaTo.Droid.Lib.Views;
 using Google.Android.Material.Internal;
 using MaterialCalendarLibrary;
 using SharedDataObjects.DataTransferObjects.Enums;
-using SharedMobileData.Abstractions.DataTransferObjects;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.Utils;
 using static GallaNix.Droid.HotelSelection.Presentation.HotelFilterFragmnet;

@@ -1,6 +1,5 @@
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.LiveData;
-using SharedDataObjects.Extentions;
 using System.Collections.Generic;
 using System.Linq;
 using System;

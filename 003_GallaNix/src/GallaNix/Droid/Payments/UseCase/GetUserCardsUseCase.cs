@@ -4,7 +4,6 @@ using MPDC.Container;
 using MPDCWebClient.ResponseClasses;
 using MPDCWebClient.WebClient;
 using SharedMobileData.Abstractions.Services;
-using SharedMobileData.Implementations.Enums;
 using SharedMobileData.Implementations.Models.Cards;
 using System;
 using System.Collections.Generic;

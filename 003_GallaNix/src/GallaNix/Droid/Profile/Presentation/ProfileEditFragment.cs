@@ -21,7 +21,6 @@ using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
-using SharedMobileUI.Views;
 using System;
 using Android.Icu.Util;
 using AndroidX.RecyclerView.Widget;

@@ -9,7 +9,6 @@ using SolsaTo.Droid.Lib.Base;
 using SharedMobileData.Implementations.Models.Language;
 using SolsaTo.Droid.Lib.Theme;
 using SharedMobileData.Abstractions.Services;
-using SharedMobileData.Implementations.Models.Hotels;
 using SharedMobileData.Utils;
 using SolsaTo.Droid.Lib.Views;
 

@@ -9,7 +9,6 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
-using SharedDataObjects.Abstractions.Models;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileUI;
 using System.Collections.Generic;
@@ -17,8 +16,6 @@ using SolsaTo.Droid.Lib.LiveData;
 using GallaNix.Droid.Navigation;
 using System;
 using SharedMobileData.Implementations.Models.Mews;
-using SharedMobileData.Abstractions.Models.Global;
-using SharedMobileData.Implementations.Models.Global;
 using SharedMobileData.ProjectSettings;
 
 namespace GallaNix.Droid.Reservations.Presentation

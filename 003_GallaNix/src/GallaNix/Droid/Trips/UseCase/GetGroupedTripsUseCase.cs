@@ -1,4 +1,3 @@
-using SharedDataObjects.DataTransferObjects.Classes;
 using System;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
@@ -7,7 +6,6 @@ using MPDCWebClient.Abstractions.PlanYourTrip.Models;
 using SharedMobileData.Abstractions.Models.TripModels;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.PlanYourTripModels;
-using SharedMobileData.Implementations.Models.Rest;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

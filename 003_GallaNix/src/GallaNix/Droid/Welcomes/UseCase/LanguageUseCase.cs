@@ -4,9 +4,7 @@ using SolsaTo.Droid.Lib.Base;
 
 using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedMobileData.Abstractions.Models.LanguageModels;
-using SharedMobileData.DataServices.BusinessModel.ViewModel;
 using SharedMobileData.Utils;
-using SharedMobileData.Wrappers;
 
 using System;
 using System.Collections.Generic;

@@ -2,13 +2,7 @@ using SolsaTo.Droid.Lib.Base;
 
 using SharedDataObjects.DataTransferObjects.Abstrations;
 
-using SharedMobileData.DataServices.BusinessModel;
-using SharedMobileData.DataServices.BusinessModel.ViewModel;
-using SharedMobileData.DataServices.Network;
-using SharedMobileData.DTOModels;
-using SharedMobileData.Implementations.ContentModels;
 using SharedMobileData.Utils;
-using SharedMobileData.Wrappers;
 
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using GallaNix.Droid.Welcomes;
 using SolsaTo.Droid.Lib.Base;
 
 using SharedDataObjects.DataTransferObjects.Abstrations;
-using SharedMobileData.DataServices.BusinessModel.ViewModel;
 using SharedMobileData.Utils;
 
 using System;

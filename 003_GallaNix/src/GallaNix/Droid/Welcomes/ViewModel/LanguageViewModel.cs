@@ -9,7 +9,6 @@ using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.LiveData;
 
 using SharedMobileData.Abstractions.Models.LanguageModels;
-using SharedMobileData.Implementations.ContentModels;
 using SharedMobileData.Utils;
 
 using System.Collections.Generic;

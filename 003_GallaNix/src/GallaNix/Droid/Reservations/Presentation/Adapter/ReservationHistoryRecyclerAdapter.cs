@@ -5,7 +5,6 @@ using GallaNix.Droid.Reservations.ViewModel;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
-using SharedDataObjects.Abstractions.Models;
 using SharedMobileData.Abstractions.Models.Mews;
 using SharedMobileData.Utils;
 using System;
