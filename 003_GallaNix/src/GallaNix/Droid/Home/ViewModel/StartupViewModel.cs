@@ -17,6 +17,8 @@ namespace GallaNix.Droid.Home.ViewModel
     {
         readonly MainActivity activity;
         readonly LanguageDataInitializationUseCase languageDataInitializationUseCase = new LanguageDataInitializationUseCase();
+        bool shouldStop;
+        ActionError startError;
 
         public StartupViewModel(MainActivity activity) : base(activity)
         {
@@ -24,31 +26,42 @@ namespace GallaNix.Droid.Home.ViewModel
         }
 
         #region methods
+        /// <summary>
+        /// Passed as the retry of its own errors; a retry plays the splash again.
+        /// </summary>
         public async Task Init()
         {
+            startError = null;
+            activity.SplashScreen.EndLoading = false;
             activity.SplashScreen.StartLoading(OnSplashEnd);
 
             // True means the server reports construction, or a first launch got no data.
-            var shouldStop = await DataInitializationConroller.Instance.InitializeAsync();
+            shouldStop = await DataInitializationConroller.Instance.InitializeAsync();
 
             if (shouldStop && !AppCore.Instance.InternetAvailable)
             {
-                ErrorHandler(new ActionError(ActionErrorType.NETWORK_ERROR, null, null, Init));
-                return;
+                startError = new ActionError(ActionErrorType.NETWORK_ERROR, null, null, Init);
             }
-
-            // Welcome and tutorials are only shown on a first launch, so only then are they loaded.
-            if (!shouldStop && ApplicationSettings.Instance.IsFirstLaunch)
+            else if (!shouldStop && ApplicationSettings.Instance.IsFirstLaunch)
             {
-                await languageDataInitializationUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, result => { }, ErrorHandler, Init);
+                // Welcome and tutorials are only shown on a first launch, so only then are they
+                // loaded.
+                await languageDataInitializationUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, result => { }, error => startError = error, Init);
             }
 
+            // The splash ends only after the loading above, and the next screen is chosen then.
             activity.SplashScreen.EndLoading = true;
         }
 
         async void OnSplashEnd(bool isUnderConstruction)
         {
-            if (isUnderConstruction)
+            if (startError != null)
+            {
+                ErrorHandler(startError);
+                return;
+            }
+
+            if (isUnderConstruction || shouldStop)
             {
                 NavController.Instance.UnderContruction();
                 return;
