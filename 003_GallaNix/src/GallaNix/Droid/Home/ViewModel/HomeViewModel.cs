@@ -33,6 +33,7 @@ namespace GallaNix.Droid.Home.ViewModel
         /// activity show the same entry selected.
         /// </summary>
         MenuItemType selectedItemType = MenuItemType.Hotels;
+        bool menuHasHotel;
 
         public HomeViewModel(Context context) : base(context)
         {
@@ -62,7 +63,8 @@ namespace GallaNix.Droid.Home.ViewModel
         public void CreateMenu()
         {
             var content = LanguageController.Instance.StaticContent?.LangaugeStaticContent;
-            var hasHotel = UserManager.Instance.User != null && UserManager.Instance.SelectedHotel != null;
+            var hasHotel = HasHotel();
+            menuHasHotel = hasHotel;
             var items = new List<MenuItem>();
 
             if (hasHotel)
@@ -87,6 +89,11 @@ namespace GallaNix.Droid.Home.ViewModel
             MenuItems.Push(items);
         }
 
+        static bool HasHotel()
+        {
+            return UserManager.Instance.User != null && UserManager.Instance.SelectedHotel != null;
+        }
+
         MenuItem CreateItem(MenuItemType type, string title, string icon)
         {
             return new MenuItem() { ItemType = type, Title = title, IconUrl = icon, IsSelected = type == selectedItemType };
@@ -94,12 +101,19 @@ namespace GallaNix.Droid.Home.ViewModel
 
         /// <summary>
         /// Marks the entry of the page being opened. NavController calls it for every menu page.
+        /// After a login, a log out or a hotel selection the entries change, so the menu is built
+        /// again.
         /// </summary>
         public void SelectMenuItem(MenuItemType type)
         {
             selectedItemType = type;
             if (MenuItems.Data == null)
                 return;
+            if (HasHotel() != menuHasHotel)
+            {
+                CreateMenu();
+                return;
+            }
             MenuItems.Data.ForEach(o => o.IsSelected = o.ItemType == type);
             MenuItems.NotifyObserver();
         }
