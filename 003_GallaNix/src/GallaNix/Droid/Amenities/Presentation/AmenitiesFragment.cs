@@ -1,6 +1,7 @@
 using Android.OS;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
+using GallaNix.Droid.Amenities.ViewModel;
 using GallaNix.Droid.HotelSelection.Presentation.Adapters;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Theme;
@@ -23,17 +24,23 @@ namespace GallaNix.Droid.Amenities.Presentation
         [Inject(Resource.Id.amenities_recycler)]
         readonly RecyclerView servicesRecycler;
 
+        AmenitiesViewModel viewModel;
+
         public override bool IsRootFragment { get; set; } = true;
         protected override int LayoutResource => Resource.Layout.fragment_amenities;
 
-        public override void OnViewCreated(View view, Bundle savedInstanceState)
+        public override async void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
             toolbar.AdjustHeight();
             toolbar.BackIcon.Visibility = ViewStates.Gone;
 
-            // The menu lists this page only while a hotel is selected.
-            var hotel = UserManager.Instance.SelectedHotel?.Hotel;
+            // The menu lists this page only while a hotel is selected; UserManager keeps it once
+            // loaded, and loads it again after a language change.
+            viewModel = new AmenitiesViewModel(Context);
+            await viewModel.StateHandler(LoadingState.STATE_LOADING);
+            var hotel = (await UserManager.Instance.GetSelectedHotelAsync())?.Hotel;
+            await viewModel.StateHandler(LoadingState.STATE_LOADED);
             description.Text = hotel?.ServicesText;
             servicesRecycler.SetLayoutManager(new GridLayoutManager(Context, 2));
             servicesRecycler.SetAdapter(new HotelServiceRecyclerAdapter(hotel?.HotelServices));

@@ -5,7 +5,6 @@ using Android.Content;
 using GallaNix.Droid.Auth.UseCase;
 using GallaNix.Droid.Navigation;
 using GallaNix.Droid.Notifications.UseCase;
-using GallaNix.Droid.Startup.UseCase;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
 using SolsaTo.Droid.Lib.LiveData;
@@ -23,7 +22,6 @@ namespace GallaNix.Droid.Home.ViewModel
     internal class HomeViewModel : BaseViewModel
     {
         readonly SilentLoginUseCase silentLoginUseCase = new SilentLoginUseCase();
-        readonly GetSelectedHotelUseCase getSelectedHotelUseCase = new GetSelectedHotelUseCase();
         readonly GetNotificationByIduseCase getNotificationByIduseCase = new GetNotificationByIduseCase();
 
         public LiveData<List<MenuItem>> MenuItems = new LiveData<List<MenuItem>>();
@@ -41,17 +39,12 @@ namespace GallaNix.Droid.Home.ViewModel
 
         #region login
         /// <summary>
-        /// Logs in with the stored identity; only a logged-in user has a selected hotel to load.
+        /// Logs in with the stored identity. A failed login leaves the guest signed out, which
+        /// the home screen handles by opening the hotel list.
         /// </summary>
         public async Task TrySilentLoginAsync()
         {
-            var isLoggedIn = false;
-            await silentLoginUseCase.Execute(None.Empty(), StateHandler, result => isLoggedIn = result, ErrorHandler);
-
-            if (isLoggedIn)
-            {
-                await getSelectedHotelUseCase.Execute(None.Empty(), StateHandler, result => { }, ErrorHandler, TrySilentLoginAsync);
-            }
+            await silentLoginUseCase.Execute(None.Empty(), StateHandler, result => { }, ErrorHandler);
         }
         #endregion
 

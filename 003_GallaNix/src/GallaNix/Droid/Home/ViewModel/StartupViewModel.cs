@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using GallaNix.Droid.Home.UseCase;
 using GallaNix.Droid.Navigation;
+using GallaNix.Droid.Startup.UseCase;
 using SolsaTo.Droid.Lib.Base;
 using SharedMobileData;
 using SharedMobileData.ProjectSettings;
@@ -9,14 +10,15 @@ using SharedMobileData.Utils;
 namespace GallaNix.Droid.Home.ViewModel
 {
     /// <summary>
-    /// Runs the start behind the splash screen: loads languages, themes and alerts, and on a first
-    /// launch the onboarding content. When the splash ends it opens the onboarding, the
-    /// under-construction screen or home.
+    /// Runs the start behind the splash screen: loads languages, themes and alerts, then the
+    /// onboarding content on a first launch or the selected hotel otherwise. When the splash ends
+    /// it opens the onboarding, the under-construction screen or home.
     /// </summary>
     internal class StartupViewModel : BaseViewModel
     {
         readonly MainActivity activity;
         readonly LanguageDataInitializationUseCase languageDataInitializationUseCase = new LanguageDataInitializationUseCase();
+        readonly GetSelectedHotelUseCase getSelectedHotelUseCase = new GetSelectedHotelUseCase();
         bool shouldStop;
         ActionError startError;
 
@@ -47,6 +49,12 @@ namespace GallaNix.Droid.Home.ViewModel
                 // Welcome and tutorials are only shown on a first launch, so only then are they
                 // loaded.
                 await languageDataInitializationUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, result => { }, error => startError = error, Init);
+            }
+            else if (!shouldStop)
+            {
+                // The stored hotel decides between home and the hotel list; offline with none
+                // stored is a network error.
+                await getSelectedHotelUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, result => { }, error => startError = error, Init);
             }
 
             // The splash ends only after the loading above, and the next screen is chosen then.
