@@ -2,7 +2,6 @@ using System;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
 using MPDC.Container;
-using MPDCWebClient.Abstractions.PlanYourTrip.Models;
 using SharedMobileData.Abstractions.Models.TripModels;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.PlanYourTripModels;

@@ -8,7 +8,6 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.LiveData;
 using SolsaTo.Droid.Lib.ViewModels;
 using MPDC.Container;
-using MPDCWebClient.Abstractions.PlanYourTrip.Models;
 using SharedDataObjects.DataTransferObjects.Abstrations.PlanYourTripModels;
 using SharedMobileData;
 using SharedMobileData.Abstractions.Models.TripModels;
