@@ -12,7 +12,6 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
-using Google.Android.Material.Internal;
 using MPDC.Container;
 using SharedDataObjects.DataTransferObjects.Abstrations.PlanYourTripModels;
 using SharedDataObjects.DataTransferObjects.Enums;

@@ -5,7 +5,6 @@ using GallaNix.Droid.Auth.Presentation;
 using GallaNix.Droid.Auth.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
-using SolsaTo.Droid.Lib.Repositories;
 using SolsaTo.Droid.Lib.Views;
 using Google.Android.Material.TextField;
 using SharedDataObjects.DataTransferObjects.Enums;

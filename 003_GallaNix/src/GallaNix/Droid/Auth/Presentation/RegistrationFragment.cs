@@ -4,7 +4,6 @@ using Android.Widget;
 using Android.Views.InputMethods;
 using System;
 using Google.Android.Material.TextField;
-using SolsaTo.Droid.Lib.Repositories;
 using GallaNix.Droid.Auth.Presentation;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;

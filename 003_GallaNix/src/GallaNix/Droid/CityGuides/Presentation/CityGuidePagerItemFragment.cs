@@ -78,7 +78,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
         {
             base.OnDestroy();
             viewModel.ScrollToTop.RemoveObservers();
-            scrollView.SetOnScrollChangeListener((NestedScrollView.IOnScrollChangeListener)null);
+            scrollView.SetOnScrollChangeListener((View.IOnScrollChangeListener)null);
             scrollView.SetOnTouchListener(null);
         }
 

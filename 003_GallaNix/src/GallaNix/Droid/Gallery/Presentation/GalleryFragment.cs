@@ -6,8 +6,6 @@ using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
 using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Base;
-using SolsaTo.Droid.Lib.DialogManager;
-using SolsaTo.Droid.Lib.Exceptions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.ViewPager;
 using SolsaTo.Droid.Lib.Views;

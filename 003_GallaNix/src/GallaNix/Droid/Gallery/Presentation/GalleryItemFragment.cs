@@ -1,8 +1,6 @@
 using Android.Views;
 using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Base;
-using SolsaTo.Droid.Lib.DialogManager;
-using SolsaTo.Droid.Lib.Exceptions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
 using SharedMobileData.Implementations.Models.Language;

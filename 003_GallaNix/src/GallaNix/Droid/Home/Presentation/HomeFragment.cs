@@ -11,7 +11,6 @@ using GallaNix.Droid.Reservations.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
-using Google.Android.Material.Tabs;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.ProjectSettings;
 using SharedMobileUI;

@@ -12,7 +12,6 @@ using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
 using Google.Android.Material.BottomSheet;
-using Google.Android.Material.Internal;
 using MPDC.Container;
 using SharedMobileData.Abstractions.Models.LocationModels;
 using SharedMobileData.Abstractions.Services;

@@ -19,16 +19,13 @@ using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid;
 using Android.Locations;
 using SolsaTo.Droid.Lib.Extentions;
-using SolsaTo.Droid.Lib.Preferences;
 using SolsaTo.Droid.Lib.Views;
 using AndroidX.AppCompat.Widget;
-using AndroidX.Core.View;
 using GallaNix.Droid.HotelSelection.Presentation.Adapters;
 using GallaNix.Droid.HotelSelection.ViewModel;
 using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Recycler;
 using SolsaTo.Droid.Lib.Theme;
-using Google.Android.Material.Snackbar;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
 using QuateTo;
@@ -36,18 +33,14 @@ using SolsaTo.Droid.Lib.Map;
 using Android.Graphics.Drawables;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
-using SolsaTo.Droid.Lib.Maps.MapFragments;
-using SolsaTo.Droid.Lib.ObjectExtentions;
 using SharedMobileUI;
 using SharedMobileData.Implementations.Models.LoacationModels;
-using SolsaTo.Droid.Lib.Managers;
 using Android.Views.InputMethods;
 using SharedMobileData.Implementations.Models.Language;
 using AndroidX.Fragment.App;
 using ViewPager = AndroidX.ViewPager.Widget.ViewPager;
 using SharedMobileData.Abstractions.Models;
 using SharedMobileData.Abstractions.Models.Hotel;
-using SolsaTo.Droid.Lib.Anim;
 
 namespace GallaNix.Droid.HotelSelection.Presentation
 {

@@ -160,7 +160,7 @@ namespace GallaNix.Droid.HotelService.Presentation
                 {
                     var itemView = new GalleryItemView(Context);
                     AddView(itemView);
-                    itemView.Init(true, service?.Gallery?.Count - 4);
+                    itemView.Init(true, service.Gallery.Count - 4);
                     itemView.Image.LoadImageUrl(service?.Gallery[3]?.PhotoUrl, false);
                     itemView.LayoutParameters = new LayoutParams(Context.ConvertDpToPx(itemWidth), Context.ConvertDpToPx(itemWidth));
                     (itemView.LayoutParameters as LayoutParams).RightMargin = Context.ConvertDpToPx(8);

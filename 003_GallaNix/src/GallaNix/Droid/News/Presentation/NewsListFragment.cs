@@ -13,7 +13,6 @@ using GallaNix.Droid.News.ViewModel;
 using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
-using SolsaTo.Droid.Lib.Media;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
 using Plugin.Permissions;

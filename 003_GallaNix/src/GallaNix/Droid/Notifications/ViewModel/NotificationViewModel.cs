@@ -5,7 +5,6 @@ using SolsaTo.Droid.Lib.Alerts;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
 using SolsaTo.Droid.Lib.LiveData;
-using SolsaTo.Droid.Lib.Utils;
 using Plugin.Connectivity.Abstractions;
 using SharedMobileData.Implementations.Models.Notifications;
 using SharedMobileData.Utils;

@@ -1,7 +1,6 @@
 using Android.Animation;
 using Android.App;
 using Android.Graphics;
-using Android.Nfc;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -25,11 +24,9 @@ using System;
 using Android.Icu.Util;
 using AndroidX.RecyclerView.Widget;
 using Android.Content.Res;
-using static Android.App.ActionBar;
 using Application = Android.App.Application;
 using Android.Text;
 using Fragment = AndroidX.Fragment.App.Fragment;
-using Matrix = Android.Graphics.Matrix;
 
 namespace GallaNix.Droid.Profile.Presentation
 {

@@ -6,7 +6,6 @@ using GallaNix.Droid.Reservations.Presentation.Adapter;
 using GallaNix.Droid.Reservations.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
-using SolsaTo.Droid.Lib.Recycler.Item;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
 using SharedMobileData.Abstractions.Models.Mews;

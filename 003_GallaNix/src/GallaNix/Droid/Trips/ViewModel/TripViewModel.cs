@@ -6,7 +6,6 @@ using GallaNix.Droid.Trips.UseCase;
 using SolsaTo.Droid.Lib.Alerts;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.LiveData;
-using SolsaTo.Droid.Lib.ViewModels;
 using MPDC.Container;
 using SharedDataObjects.DataTransferObjects.Abstrations.PlanYourTripModels;
 using SharedMobileData;

@@ -92,7 +92,7 @@ namespace GallaNix.Droid.News.Presentation.Adapter
                 {
                     // Tapping "All" applies the date filter and then resets every category, so the
                     // next bind sees no selected category and highlights "All".
-                    MPDCContainer.Instance.Get<IBlogService>().ApplyDateFiltr();
+                    MPDCContainer.Instance.Get<IBlogService>().ApplyDateFiltr(null, null);
                     MPDCContainer.Instance.Get<IBlogService>().ResetCategories();
                 }
                 else
