@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
 using GallaNix.Droid.Auth.ViewModel;
-using GallaNix.Droid.Dashboard;
 using GallaNix.Droid.Profile;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Extentions;
@@ -216,7 +215,7 @@ namespace GallaNix.Droid.Auth.Presentation
         void CreateFragments() {
             LoginFragment = new LoginFragment(viewModel);
             RegistrationFragment = new RegistrationFragment(viewModel);
-            _pager.Adapter = new EpisodeViewPagerAdapter(SupportFragmentManager, new BaseFragment[] { LoginFragment, RegistrationFragment });
+            _pager.Adapter = new EpisodeViewPagerAdapter(SupportFragmentManager, new BaseFragment[] { LoginFragment, RegistrationFragment }, null);
             _pager.AddOnPageChangeListener(this);
         }
 
