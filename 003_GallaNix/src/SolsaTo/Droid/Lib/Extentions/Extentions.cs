@@ -1,3 +1,4 @@
+using System.IO;
 using System.Threading.Tasks;
 using Android.Animation;
 using Android.App;
@@ -84,6 +85,18 @@ namespace SolsaTo.Droid.Lib.Extentions
             ImageService.Instance.LoadUrl(url)
                 .WithCustomDataResolver(new SvgDataResolver(size, size, true))
                 .Into(imageView);
+        }
+
+        /// <summary>
+        /// The bitmap as JPEG bytes, for uploading.
+        /// </summary>
+        public static byte[] BitmapToArray(this Bitmap bitmap)
+        {
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
+                return stream.ToArray();
+            }
         }
 
         #endregion
