@@ -11,13 +11,10 @@ using SolsaTo.Droid.Lib.Views;
 using MPDC.Container;
 using MPDCWebClient.ResponseClasses;
 using SharedDataObjects.DataTransferObjects.Enums;
-using SharedDataObjects.Requests.UserRequests;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.Gifts;
 using SharedMobileData.Implementations.Models.Language;
-using SharedMobileData.Implementations.Models.Screens;
 using SharedMobileData.Utils;
-using SharedMobileData.Utils.Keyboard;
 using SharedMobileUI;
 using System;
 using System.Collections.Generic;
@@ -34,8 +31,8 @@ using Android.Graphics.Drawables;
 using Android.Graphics;
 using AndroidX.CardView.Widget;
 using GallaNix.Droid.Gifts.ViewModel;
-using MPDC.Extentions;
 using SolsaTo.Droid.Lib.Views;
+using SolsaTo.Droid.Lib;
 using System.Timers;
 
 namespace NorlaRen.Droid.Fragments

@@ -6,8 +6,6 @@ using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
 using GallaNix.Droid.Navigation;
 using SolsaTo.Droid.Lib.Base;
-using SolsaTo.Droid.Lib.DialogManager;
-using SolsaTo.Droid.Lib.Exceptions;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.ViewPager;
 using SolsaTo.Droid.Lib.Views;
@@ -120,7 +118,7 @@ namespace GallaNix.Droid.Gallery.Presentation
             }
             // ChildFragmentManager ties the page fragments to this fragment's lifecycle rather
             // than the activity's.
-            _pager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, visitPhotoFragments.ToArray());
+            _pager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, visitPhotoFragments.ToArray(), null);
             // The adapter must be set before SetCurrentItem, or there are no pages to move to.
             _pager.SetCurrentItem(index, true);
             // The indicator needs the dot count and start position; count matches the number of

@@ -1,13 +1,10 @@
-using SharedDataObjects.DataTransferObjects.Classes;
 using System;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
 using MPDC.Container;
-using MPDCWebClient.Abstractions.PlanYourTrip.Models;
 using SharedMobileData.Abstractions.Models.TripModels;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations.Models.PlanYourTripModels;
-using SharedMobileData.Implementations.Models.Rest;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

@@ -6,9 +6,7 @@ using GallaNix.Droid.Trips.UseCase;
 using SolsaTo.Droid.Lib.Alerts;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.LiveData;
-using SolsaTo.Droid.Lib.ViewModels;
 using MPDC.Container;
-using MPDCWebClient.Abstractions.PlanYourTrip.Models;
 using SharedDataObjects.DataTransferObjects.Abstrations.PlanYourTripModels;
 using SharedMobileData;
 using SharedMobileData.Abstractions.Models.TripModels;
@@ -21,6 +19,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Location = Xamarin.Essentials.Location;
+using IPlanYourTrip = SharedMobileData.Abstractions.Models.TripModels.IPlanYourTrip;
 
 namespace GallaNix.Droid.Trips.ViewModel
 {
