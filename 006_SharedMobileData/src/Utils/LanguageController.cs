@@ -173,15 +173,4 @@ namespace SharedMobileData.Utils
             return result;
         }
     }
-
-    public static class LanguageExtensions
-    {
-        /// <summary>
-        /// The language's code, as the server's language segment and the static texts name it.
-        /// </summary>
-        extension(ILanguage language)
-        {
-            public string LanguageCode => language.CountryCode;
-        }
-    }
 }

@@ -8,6 +8,14 @@ namespace SharedDataObjects.DataTransferObjects.Enums
         Dark,
         Light,
         Both,
+        FlowerPower,
+        Station,
+        VicenzaTheme,
+        Minimal,
+        White,
+        LIGHT,
+        DarkTheme,
+        DAY_THEME,
         None
     }
 }
