@@ -1,0 +1,255 @@
+// Stands in for Android's launcher and for the person at the screen. Boot does what the launcher
+// and the system do when the app's icon is tapped: the app's Application class (the [Application]
+// type, else a plain one) is created and started, then the MainLauncher activity is started by an
+// Intent (OnCreate with no saved state, OnStart, OnResume) and the UI looper is pumped. Screen shows
+// what is on screen as text, Run does one typed command (tap ID, tap ID N, type ID TEXT, back).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.App;
+using Android.Content;
+using Android.Content.Res;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using AndroidX.RecyclerView.Widget;
+using AndroidX.ViewPager.Widget;
+using SharedMobileData.ProjectSettings;
+
+namespace Launcher
+{
+    public static class AppLauncher
+    {
+        /// <summary>
+        /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
+        /// gives the device the mobile-keys SDK's Java side, boots the Android stand-in with the
+        /// app and launches its MainLauncher activity. Returns that activity once the UI is quiet.
+        /// </summary>
+        public static Activity Boot(string server)
+        {
+            ApplicationSettings.Instance.ServerAddress = server;
+            MobileKeysSdk.Sdk.Register(server);
+
+            var app = typeof(GallaNix.Droid.MainActivity).Assembly.GetTypes();
+            var applicationType = app.FirstOrDefault(t => t.IsDefined(typeof(ApplicationAttribute)) && typeof(Application).IsAssignableFrom(t));
+            var application = applicationType == null ? null : (Application)Activator.CreateInstance(applicationType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }, null);
+            ActivityHost.Boot(null, application);
+
+            var main = app.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            var intent = new Intent(Application.Context, main);
+            intent.SetAction(Intent.ActionMain);
+            intent.AddCategory(Intent.CategoryLauncher);
+            var activity = ActivityHost.Start(intent);
+            ActivityHost.Pump();
+            return activity;
+        }
+
+        /// <summary>
+        /// The current activity's visible views, then each dialog's: "Type idName "text"" for each
+        /// view with an id or a text; the items of a list (RecyclerView, a dialog's list) numbered
+        /// from 1 with what each shows; of a pager only the page on screen.
+        /// </summary>
+        public static string Screen()
+        {
+            var text = new StringBuilder();
+            var activity = ActivityHost.Current;
+            if (activity == null)
+            {
+                return "(no activity)\n";
+            }
+
+            text.AppendLine("== " + activity.GetType().Name);
+            var roots = ActivityHost.Screen();
+            for (int i = 0; i < roots.Length; i++)
+            {
+                if (i > 0)
+                {
+                    text.AppendLine("-- dialog");
+                }
+                Write(roots[i], text, 0);
+            }
+            return text.ToString();
+        }
+
+        /// <summary>
+        /// Does one command and pumps the UI until it is quiet. Returns null, or what went wrong.
+        /// </summary>
+        public static string Run(string command)
+        {
+            var words = command.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            string error;
+            if (words.Length == 1 && words[0] == "back")
+            {
+                ActivityHost.Back();
+                error = null;
+            }
+            else if (words.Length == 2 && words[0] == "tap")
+            {
+                var view = Find(words[1]);
+                error = view == null ? "no " + words[1] + " on screen" : Tap(view) ? null : words[1] + " did nothing";
+            }
+            else if (words.Length == 3 && words[0] == "tap" && int.TryParse(words[2], out int n))
+            {
+                error = TapItem(words[1], n);
+            }
+            else if (words.Length == 3 && words[0] == "type")
+            {
+                var field = Find(words[1]) as EditText;
+                if (field != null)
+                {
+                    field.Text = words[2];
+                }
+                error = field == null ? "no text field " + words[1] + " on screen" : null;
+            }
+            else
+            {
+                return "commands: tap ID, tap ID N, type ID TEXT, back, quit";
+            }
+
+            ActivityHost.Pump();
+            return error;
+        }
+
+        #region Screen
+
+        static void Write(View view, StringBuilder text, int depth)
+        {
+            var line = Describe(view);
+            if (line != null)
+            {
+                text.Append(' ', depth * 2).AppendLine(line);
+                depth++;
+            }
+
+            if (IsList(view))
+            {
+                int n = 0;
+                foreach (var item in Children(view))
+                {
+                    var shown = Shown(item).Select(Describe).Where(o => o != null).ToList();
+                    text.Append(' ', depth * 2).Append(++n).Append(". ").AppendLine(shown.Count > 0 ? string.Join(", ", shown) : item.GetType().Name);
+                }
+                return;
+            }
+            foreach (var child in Children(view))
+            {
+                Write(child, text, depth);
+            }
+        }
+
+        static string Describe(View view)
+        {
+            var id = IdName(view.Id);
+            var value = (view as TextView)?.Text;
+            if (string.IsNullOrEmpty(value) && view is EditText field && !string.IsNullOrEmpty(field.Hint))
+            {
+                value = "(" + field.Hint + ")";
+            }
+            if (id == null && string.IsNullOrEmpty(value))
+            {
+                return null;
+            }
+
+            var line = view.GetType().Name + (id == null ? "" : " " + id) + (string.IsNullOrEmpty(value) ? "" : " \"" + value.Replace("\n", " ") + "\"");
+            if (view is CompoundButton check)
+            {
+                line += check.Checked ? " [on]" : " [off]";
+            }
+            if (view is ViewPager pager && pager.Adapter != null)
+            {
+                line += " page " + (pager.CurrentItem + 1) + "/" + pager.Adapter.Count;
+            }
+            if (!view.Enabled)
+            {
+                line += " (disabled)";
+            }
+            return line;
+        }
+
+        static bool IsList(View view) => view is RecyclerView || view.Id == Android.Resource.Id.List;
+
+        /// <summary>The visible children in drawing order; of a pager, the page on screen.</summary>
+        static IEnumerable<View> Children(View view)
+        {
+            if (view is ViewPager pager)
+            {
+                var page = pager.CurrentPageView;
+                return page != null && page.Visibility == ViewStates.Visible ? new[] { page } : new View[0];
+            }
+            if (view is ViewGroup group)
+            {
+                return Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt).Where(o => o != null && o.Visibility == ViewStates.Visible);
+            }
+            return new View[0];
+        }
+
+        /// <summary>The view and its visible descendants, in drawing order.</summary>
+        static IEnumerable<View> Shown(View view) => new[] { view }.Concat(Children(view).SelectMany(Shown));
+
+        #endregion
+
+        #region Commands
+
+        /// <summary>The topmost visible view with that id name: dialogs before the activity, later children before earlier.</summary>
+        static View Find(string idName)
+        {
+            return ActivityHost.Screen().Reverse().SelectMany(o => Shown(o).Reverse()).FirstOrDefault(o => o.Id != View.NoId && IdName(o.Id) == idName);
+        }
+
+        static string TapItem(string idName, int n)
+        {
+            var view = Find(idName);
+            if (view == null)
+            {
+                return "no " + idName + " on screen";
+            }
+            if (view is ViewPager pager && pager.Adapter != null)
+            {
+                if (n < 1 || n > pager.Adapter.Count)
+                {
+                    return idName + " has no page " + n;
+                }
+                pager.CurrentItem = n - 1;
+                return null;
+            }
+
+            var item = IsList(view) ? Children(view).Skip(n - 1).FirstOrDefault() : null;
+            if (item == null || n < 1)
+            {
+                return idName + " has no item " + n;
+            }
+            // The finger lands on the item: the item takes the tap, else what in it is clickable.
+            return Tap(item) || Shown(item).Skip(1).Any(Tap) ? null : idName + " " + n + " did nothing";
+        }
+
+        /// <summary>A finger down and up on the view; true when the view handled it.</summary>
+        static bool Tap(View view)
+        {
+            if (!view.Enabled)
+            {
+                return false;
+            }
+            view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 0, 0, 0));
+            return view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, 0, 0, 0));
+        }
+
+        static string IdName(int id)
+        {
+            if (id == View.NoId)
+            {
+                return null;
+            }
+            var name = ResourceTable.NameOf("Id", id);
+            if (name != null)
+            {
+                return name;
+            }
+            var android = typeof(Android.Resource.Id).GetFields().FirstOrDefault(o => o.IsLiteral && (int)o.GetValue(null) == id);
+            return android == null ? null : android.Name.ToLowerInvariant();
+        }
+
+        #endregion
+    }
+}
