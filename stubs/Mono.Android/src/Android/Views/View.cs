@@ -44,6 +44,7 @@ namespace Android.Views
 
 		public virtual int Id { get; set; } = NoId;
 		public Context Context => context;
+		internal void SetContext (Context context) => this.context = context;
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
 		public Java.Lang.Object Tag { get; set; }
 		public Java.Lang.Object GetTag (int key) => keyedTags != null && keyedTags.TryGetValue (key, out var v) ? v : null;
@@ -127,6 +128,9 @@ namespace Android.Views
 		public virtual void SetPadding (int left, int top, int right, int bottom) { paddingLeft = left; paddingTop = top; paddingRight = right; paddingBottom = bottom; }
 		public virtual void SetPaddingRelative (int start, int top, int end, int bottom) => SetPadding (start, top, end, bottom);
 
+		/// <summary>View.inflate: inflates the layout, into root when there is one.</summary>
+		public static View Inflate (Context context, int resource, ViewGroup root) => LayoutInflater.From (context).Inflate (resource, root);
+
 		public View FindViewById (int id) => id == NoId ? null : FindViewTraversal (id);
 		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
 		internal virtual View FindViewTraversal (int id) => Id == id ? this : null;
@@ -139,7 +143,6 @@ namespace Android.Views
 		public event EventHandler<TouchEventArgs> Touch;
 		public event EventHandler<FocusChangeEventArgs> FocusChange;
 		public event EventHandler<ScrollChangeEventArgs> ScrollChange;
-		public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 		IOnClickListener clickListener;
 		IOnTouchListener touchListener;
 		IOnScrollChangeListener scrollListener;
@@ -288,7 +291,6 @@ namespace Android.Views
 			public int OldScrollX { get; }
 			public int OldScrollY { get; }
 		}
-		public partial class LayoutChangeEventArgs : EventArgs { }
 
 		public static partial class MeasureSpec
 		{
