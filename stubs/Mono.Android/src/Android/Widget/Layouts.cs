@@ -223,7 +223,7 @@ namespace Android.Widget
 		public int Progress { get; set; }
 		public int Max { get; set; } = 100;
 		public Android.Content.Res.ColorStateList IndeterminateTintList { get; set; }
-		public Drawable IndeterminateDrawable { get; set; }
+		public Drawable IndeterminateDrawable { get; set; } = new GradientDrawable ();
 	}
 
 	[Register ("android/widget/Space", DoNotGenerateAcw=true)]

@@ -196,7 +196,7 @@ namespace Android.Widget
 			Toggle ();
 			return base.PerformClick ();
 		}
-		public Drawable ButtonDrawable { get; set; }
+		public Drawable ButtonDrawable { get; set; } = new GradientDrawable ();
 		public Android.Content.Res.ColorStateList ButtonTintList { get; set; }
 
 		public partial class CheckedChangeEventArgs : EventArgs
@@ -214,8 +214,9 @@ namespace Android.Widget
 		public Switch (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public Switch (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected Switch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Drawable ThumbDrawable { get; set; }
-		public Drawable TrackDrawable { get; set; }
+		/// <summary>The theme's thumb and track (shape drawables) until others are set.</summary>
+		public Drawable ThumbDrawable { get; set; } = new GradientDrawable ();
+		public Drawable TrackDrawable { get; set; } = new GradientDrawable ();
 		public Android.Content.Res.ColorStateList ThumbTintList { get; set; }
 		public Android.Content.Res.ColorStateList TrackTintList { get; set; }
 	}
