@@ -44,7 +44,7 @@ namespace GallaNix.Droid
             container.Register<ICityGuideService>(new CityGuideService());
             container.Register<IFilterService>(new FilterService());
             container.Register<IGiftService>(new GiftService());
-            container.Register<IHotelService>(new HotelService());
+            container.Register<IHotelService>(new SharedMobileData.Implementations.Services.HotelService());
             container.Register<IInitializationService>(new InitializationService());
             container.Register<IMobileKeysService>(new MobileKeysService());
             container.Register<INewsSubscriptionService>(new NewsSubscriptionService());
