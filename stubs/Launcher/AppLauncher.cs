@@ -88,7 +88,7 @@ namespace Launcher
             else if (words.Length == 2 && words[0] == "tap")
             {
                 var view = Find(words[1]);
-                error = view == null ? "no " + words[1] + " on screen" : Tap(view) ? null : words[1] + " did nothing";
+                error = view == null ? "no " + words[1] + " on screen" : TapOrParent(view) ? null : words[1] + " did nothing";
             }
             else if (words.Length == 3 && words[0] == "tap" && int.TryParse(words[2], out int n))
             {
@@ -215,10 +215,15 @@ namespace Launcher
                 return null;
             }
 
-            var item = IsList(view) ? Children(view).Skip(n - 1).FirstOrDefault() : null;
+            // Not a list: the Nth view on screen with that id (rows inflated from one layout share ids).
+            var item = IsList(view) ? Children(view).Skip(n - 1).FirstOrDefault() : n < 1 ? null : ActivityHost.Screen().SelectMany(Shown).Where(o => o.Id == view.Id).Skip(n - 1).FirstOrDefault();
             if (item == null || n < 1)
             {
                 return idName + " has no item " + n;
+            }
+            if (!IsList(view))
+            {
+                return TapOrParent(item) ? null : idName + " " + n + " did nothing";
             }
             // The finger lands on the item: the item takes the tap, else what in it is clickable.
             return Tap(item) || Shown(item).Skip(1).Any(Tap) ? null : idName + " " + n + " did nothing";
@@ -233,6 +238,19 @@ namespace Launcher
             }
             view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 0, 0, 0));
             return view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, 0, 0, 0));
+        }
+
+        /// <summary>As Android routes a touch: a view that does not take it passes it to its parent.</summary>
+        static bool TapOrParent(View view)
+        {
+            for (var v = view; v != null; v = v.Parent as View)
+            {
+                if (Tap(v))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         static string IdName(int id)

@@ -24,6 +24,7 @@ namespace Android.App
 
 		/// <summary>Makes requests for an action (another app's screen) answer at once with what the function gives.</summary>
 		public static void Answer (string action, Func<Intent, (Result resultCode, Intent data)> answer) { lock (answers) answers [action] = answer; }
+		static ActivityHost () => DeviceApps.Register ();
 
 		/// <summary>Activities alive now, bottom first.</summary>
 		public static Activity[] Activities => stack.ToArray ();
