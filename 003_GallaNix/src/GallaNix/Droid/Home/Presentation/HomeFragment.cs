@@ -5,21 +5,17 @@ using Android.Widget;
 using AndroidX.CardView.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
-using GallaNix.Droid.Home.Adapter;
 using GallaNix.Droid.Home.ViewModel;
 using GallaNix.Droid.Navigation;
 using GallaNix.Droid.Reservations.ViewModel;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Theme;
 using SolsaTo.Droid.Lib.Views;
-using Google.Android.Material.Tabs;
 using SharedMobileData.Implementations.Models.Language;
 using SharedMobileData.ProjectSettings;
 using SharedMobileUI;
 using SharedMobileData.Utils;
-using SharedMobileUI.Themes;
 using SolsaTo.Droid.Lib.Extentions;
-using SharedMobileData.ViewModel;
 
 namespace GallaNix.Droid.Home.Presentation
 {
