@@ -1,0 +1,81 @@
+using System;
+using MPDCWebClient.WebClient;
+using SharedMobileData.Implementations.Models.AuthenticationModels;
+using SharedMobileData.Utils;
+using Xunit;
+using static Security.Tests.Auth.AuthSteps;
+
+namespace Security.Tests.Auth
+{
+    /// <summary>The profile screen's jobs and the edit sheet's, typed as at the Launcher after logging in.</summary>
+    [Collection("SharedMobileData")]
+    public class ProfileTests
+    {
+        static User ServerUser() => Await(MpdcWebClient.Instance.DownloadDataAsync<User>(BaseNetworkConfig.BaseAPI + "Identity/GetUser")).Data;
+
+        [Fact]
+        public void APhotoFromTheCameraOrTheGalleryIsUploaded()
+        {
+            Boot();
+            SignUpAndLogIn("photo@example.com");
+
+            Run("tap editImageView", "tap list 1");
+            var fromCamera = ServerUser().ImageUrl;
+            Run("tap editImageView", "tap list 2");
+            var fromGallery = ServerUser().ImageUrl;
+
+            Assert.NotNull(fromCamera);
+            Assert.NotNull(fromGallery);
+            Assert.NotEqual(fromCamera, fromGallery);
+        }
+
+        [Fact]
+        public void ChangingThePasswordSignsOutAndTheNewOneWorks()
+        {
+            Boot();
+            SignUpAndLogIn("change@example.com");
+            Run("tap contentTitle 4", "type alert_first_input " + Password, "type alert_second_input Better2?", "tap alert_positive");
+
+            Assert.Null(UserManager.Instance.User);
+            Assert.Contains("hotelRecycler", Screen);
+            Assert.True(ServerAccepts("change@example.com", "Better2?"));
+        }
+
+        [Fact]
+        public void LogOutReturnsToTheHotelList()
+        {
+            Boot();
+            SignUpAndLogIn("logout@example.com");
+            Run("tap contentTitle 5", "tap button1");
+
+            Assert.Null(UserManager.Instance.User);
+            Assert.Contains("hotelRecycler", Screen);
+        }
+
+        [Fact]
+        public void EditingTheProfileSavesNamePhoneAndBirthDate()
+        {
+            Boot();
+            SignUpAndLogIn("edit@example.com");
+            Run("tap editButton", "type fullName Ana Smith", "type mobile 777", "tap day", "tap button1", "tap confirmButton");
+
+            var user = ServerUser();
+            Assert.Equal("Smith", user.LastName);
+            Assert.Equal("777", user.PhoneNumber);
+            Assert.Equal(DateTime.Today, user.BirthDate?.Date);
+            Assert.Contains("name \"Ana Smith\"", Screen);
+        }
+
+        [Fact]
+        public void DeletingTheAccountRemovesTheGuest()
+        {
+            Boot();
+            SignUpAndLogIn("delete@example.com");
+            Run("tap editButton", "tap deleteAccount", "tap button1");
+
+            Assert.Null(UserManager.Instance.User);
+            Assert.Contains("hotelRecycler", Screen);
+            Assert.False(ServerAccepts("delete@example.com", Password));
+        }
+    }
+}

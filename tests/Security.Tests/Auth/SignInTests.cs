@@ -1,0 +1,88 @@
+using SharedMobileData.Utils;
+using Xunit;
+using static Security.Tests.Auth.AuthSteps;
+
+namespace Security.Tests.Auth
+{
+    /// <summary>Sign up, log in, silent login, password recovery and the social sign-ins, typed as at the Launcher.</summary>
+    [Collection("SharedMobileData")]
+    public class SignInTests
+    {
+        [Fact]
+        public void SignUpRegistersTheGuestAndReturnsToSignIn()
+        {
+            Boot();
+            SignUp("signup@example.com");
+
+            Assert.Contains("Thank you", Screen);
+            Run("tap button1");
+            Assert.Contains("signInPager page 1/2", Screen);
+            Assert.True(ServerAccepts("signup@example.com", Password));
+        }
+
+        [Fact]
+        public void SignUpWithPasswordsThatDifferShowsTheMismatchAndSendsNothing()
+        {
+            Boot();
+            SignUp("mismatch@example.com", "Other1!x");
+
+            Assert.Contains(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch, Screen);
+            Assert.False(ServerAccepts("mismatch@example.com", Password));
+        }
+
+        [Fact]
+        public void LogInOpensTheProfile()
+        {
+            Boot();
+            SignUpAndLogIn("login@example.com");
+
+            Assert.StartsWith("== MainActivity", Screen);
+            Assert.Contains("name \"Ana Lee\"", Screen);
+            Assert.Equal("login@example.com", UserManager.Instance.User.Email);
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheServersMessage()
+        {
+            Boot();
+            SignUp("wrong@example.com");
+            Run("tap button1", "type emailEdit wrong@example.com", "type passEdit Wrong1!x", "tap btn_signIn");
+
+            Assert.Contains("The email or password is incorrect.", Screen);
+            Assert.Null(UserManager.Instance.User);
+        }
+
+        [Fact]
+        public void TheNextStartLogsInSilently()
+        {
+            var server = Boot();
+            SignUpAndLogIn("silent@example.com");
+
+            Boot(server);
+
+            Assert.Equal("silent@example.com", UserManager.Instance.User?.Email);
+        }
+
+        [Fact]
+        public void PasswordRecoveryTellsTheGuestAMailIsSent()
+        {
+            Boot();
+            SignUp("forgot@example.com");
+            Run("tap button1", "tap forgotPassButton", "type alert_first_input forgot@example.com", "tap alert_positive");
+
+            Assert.Contains("Thank you", Screen);
+        }
+
+        [Fact]
+        public void GoogleAndFacebookSignInAnswerWithNoAccount()
+        {
+            Boot();
+            Run("tap menu_button", "tap menu_recycler 6", "tap googleContainerButton");
+            Assert.Contains(LanguageController.Instance.StaticContent.LangaugeStaticContent.ErrorDescribtion, Screen);
+
+            Run("tap fbContainerButton");
+            Assert.StartsWith("== AuthActivity", Screen);
+            Assert.Null(UserManager.Instance.User);
+        }
+    }
+}
