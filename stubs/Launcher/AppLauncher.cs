@@ -24,13 +24,12 @@ namespace Launcher
     {
         /// <summary>
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
-        /// gives the device the mobile-keys SDK's Java side, boots the Android stand-in with the
-        /// app and launches its MainLauncher activity. Returns that activity once the UI is quiet.
+        /// boots the Android stand-in with the app and launches its MainLauncher activity. Returns
+        /// that activity once the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
             ApplicationSettings.Instance.ServerAddress = server;
-            MobileKeysSdk.Sdk.Register(server);
 
             var app = typeof(GallaNix.Droid.MainActivity).Assembly.GetTypes();
             var applicationType = app.FirstOrDefault(t => t.IsDefined(typeof(ApplicationAttribute)) && typeof(Application).IsAssignableFrom(t));
@@ -41,9 +40,9 @@ namespace Launcher
             var intent = new Intent(Application.Context, main);
             intent.SetAction(Intent.ActionMain);
             intent.AddCategory(Intent.CategoryLauncher);
-            var activity = ActivityHost.Start(intent);
-            ActivityHost.Pump();
-            return activity;
+            Application.Context.StartActivity(intent);
+            Settle();
+            return ActivityHost.Current;
         }
 
         /// <summary>
@@ -108,8 +107,17 @@ namespace Launcher
                 return "commands: tap ID, tap ID N, type ID TEXT, back, quit";
             }
 
-            ActivityHost.Pump();
+            Settle();
             return error;
+        }
+
+        /// <summary>
+        /// Runs the UI looper until it has been quiet for 200 ms, or for at most 3 s: a screen
+        /// with an endless animation is looked at while it plays.
+        /// </summary>
+        static void Settle()
+        {
+            ActivityHost.Pump(200, 3000);
         }
 
         #region Screen

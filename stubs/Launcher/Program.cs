@@ -1,7 +1,10 @@
 // The one command that starts the app: the hotel server stand-in on 127.0.0.1, then the app on the
-// Android stand-in (AppLauncher), then the screen as text after each command read from standard
-// input, until quit, the end of input or the app's last activity finishing.
+// Android stand-in (AppLauncher) with the mobile-keys SDK's Java side, then the screen as text after
+// each command read from standard input, until quit, the end of input or the app's last activity
+// finishing. What the app writes to the console goes to app.log beside the Launcher, as a phone's
+// log does not show on its screen.
 using System;
+using System.IO;
 using Android.App;
 using Backend;
 
@@ -11,11 +14,19 @@ namespace Launcher
     {
         static void Main()
         {
+            var screen = Console.Out;
+            var log = Path.Combine(AppContext.BaseDirectory, "app.log");
+            var logWriter = new StreamWriter(log) { AutoFlush = true };
+            Console.SetOut(logWriter);
+            Console.SetError(logWriter);
+
             var server = BackendServer.Start();
-            Console.WriteLine("server " + server);
-            Console.WriteLine("commands: tap ID, tap ID N, type ID TEXT, back, quit");
+            screen.WriteLine("server " + server + ", app log " + log);
+            screen.WriteLine("commands: tap ID, tap ID N, type ID TEXT, back, quit");
+            // The phone has the mobile-keys SDK's Java side, set up against the same server.
+            MobileKeysSdk.Sdk.Register(server);
             AppLauncher.Boot(server);
-            Console.Write(AppLauncher.Screen());
+            screen.Write(AppLauncher.Screen());
 
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -33,14 +44,14 @@ namespace Launcher
                 var error = AppLauncher.Run(line);
                 if (error != null)
                 {
-                    Console.WriteLine(error);
+                    screen.WriteLine(error);
                 }
                 if (ActivityHost.Current == null)
                 {
-                    Console.WriteLine("the app has closed");
+                    screen.WriteLine("the app has closed");
                     break;
                 }
-                Console.Write(AppLauncher.Screen());
+                screen.Write(AppLauncher.Screen());
             }
         }
     }

@@ -7,12 +7,14 @@ using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations;
 using SharedMobileData.Implementations.Services;
 using SharedMobileData.Utils;
+using SolsaTo.Droid.Lib.Theme;
 
 namespace GallaNix.Droid
 {
     /// <summary>
     /// Created before any activity: registers the shared services every screen gets from
-    /// MPDCContainer, one instance each, and loads the offline copy of the languages.
+    /// MPDCContainer, one instance each, joins the views' theme to the shared one and loads the
+    /// offline copy of the languages.
     /// </summary>
     [Application]
     public class MainApplication : Application
@@ -26,6 +28,7 @@ namespace GallaNix.Droid
             base.OnCreate();
 
             RegisterServices();
+            ThemeControllerAdapter.Instance.Init();
 
             await LanguageController.Instance.InitAsync();
         }

@@ -1,0 +1,58 @@
+using Backend;
+using Launcher;
+using SharedMobileData.ProjectSettings;
+using Xunit;
+
+namespace Security.Tests.Start
+{
+    /// <summary>
+    /// The app started as the Launcher starts it (MainApplication, then MainActivity on the Android
+    /// stand-in) against the backend stand-in in this process, and driven by taps.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class StartTests
+    {
+        static void Tap(string target) => Assert.Null(AppLauncher.Run("tap " + target));
+
+        [Fact]
+        public void FirstLaunchGoesFromLanguageThroughWelcomeAndTutorialToTheHotelList()
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = true;
+            AppLauncher.Boot(BackendServer.Start());
+
+            Assert.Contains("\"English\"", AppLauncher.Screen());
+            Tap("fragment_language_list 1");
+            Tap("fragment_language_select_button");
+            Assert.Contains("\"Welcome\"", AppLauncher.Screen());
+            Tap("next_button");
+            Tap("fragment_neulander_pager 3");
+            Tap("fragment_tutorial_next_button");
+
+            var screen = AppLauncher.Screen();
+            Assert.Contains("hotelRecycler", screen);
+            Assert.Contains("\"Harbor Stay Seaside\"", screen);
+            Assert.False(ApplicationSettings.Instance.IsFirstLaunch);
+        }
+
+        // Blocked: a second start shows an empty screen in this process, and in a new process
+        // (the Launcher run again) Home() throws in NavController.HomeScreen, whose menu view model
+        // is not set yet: the splash-end handler runs more than once on the stand-ins.
+        [Fact(Skip = "second start: NavController.HomeScreen runs before SetMenu (splash end handled more than once)")]
+        public void SecondStartGoesStraightToTheHotelList()
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = true;
+            var server = BackendServer.Start();
+            AppLauncher.Boot(server);
+            Tap("fragment_language_list 1");
+            Tap("fragment_language_select_button");
+            Tap("next_button");
+            Tap("fragment_tutorial_skip_button");
+
+            AppLauncher.Boot(server);
+
+            var screen = AppLauncher.Screen();
+            Assert.Contains("hotelRecycler", screen);
+            Assert.DoesNotContain("fragment_language_list", screen);
+        }
+    }
+}
