@@ -1,6 +1,7 @@
 using Backend;
 using Launcher;
 using SharedMobileData.ProjectSettings;
+using SharedMobileData.Utils;
 using Xunit;
 
 namespace Security.Tests.Start
@@ -17,7 +18,9 @@ namespace Security.Tests.Start
         [Fact]
         public void FirstLaunchGoesFromLanguageThroughWelcomeAndTutorialToTheHotelList()
         {
+            // A fresh install: onboarding not done, no language chosen (the default one is current).
             ApplicationSettings.Instance.IsFirstLaunch = true;
+            LanguageController.Instance.CurrentLanguage = null;
             AppLauncher.Boot(BackendServer.Start());
 
             Assert.Contains("\"English\"", AppLauncher.Screen());
