@@ -30,7 +30,8 @@ namespace Security.Tests.Auth
         {
             foreach (var command in commands)
             {
-                Assert.Null(AppLauncher.Run(command));
+                var error = AppLauncher.Run(command);
+                Assert.True(error == null, error + "\n" + Screen);
             }
         }
 

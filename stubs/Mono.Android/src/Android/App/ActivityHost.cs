@@ -43,8 +43,8 @@ namespace Android.App
 				Android.Content.Res.ResourceTable.Register (resourceType);
 			if (packageName != null)
 				Application.PackageNameValue = packageName;
+			// Permissions granted stay granted across starts of the app, as on a device.
 			stack.Clear (); pending.Clear (); sent.Clear (); receivers.Clear ();
-			lock (granted) granted.Clear ();
 			var app = application ?? new Application ();
 			Application.Context = app;
 			app.OnCreate ();
