@@ -9,18 +9,6 @@ namespace Security.Tests.Auth
     public class SignInTests
     {
         [Fact]
-        public void SignUpRegistersTheGuestAndReturnsToSignIn()
-        {
-            Boot();
-            SignUp("signup@example.com");
-
-            Assert.Contains("Thank you", Screen);
-            Run("tap button1");
-            Assert.Contains("signInPager page 1/2", Screen);
-            Assert.True(ServerAccepts("signup@example.com", Password));
-        }
-
-        [Fact]
         public void SignUpWithPasswordsThatDifferShowsTheMismatchAndSendsNothing()
         {
             Boot();
@@ -31,10 +19,12 @@ namespace Security.Tests.Auth
         }
 
         [Fact]
-        public void LogInOpensTheProfile()
+        public void SignUpThenLogInOpensTheProfile()
         {
             Boot();
-            SignUpAndLogIn("login@example.com");
+            SignUp("login@example.com");
+            Assert.Contains("Thank you", Screen);
+            Run("tap button1", "type emailEdit login@example.com", "type passEdit " + Password, "tap btn_signIn");
 
             Assert.StartsWith("== MainActivity", Screen);
             Assert.Contains("name \"Ana Lee\"", Screen);
