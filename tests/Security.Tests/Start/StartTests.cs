@@ -39,7 +39,8 @@ namespace Security.Tests.Start
 
         // Blocked: a second start shows an empty screen in this process, and in a new process
         // (the Launcher run again) Home() throws in NavController.HomeScreen, whose menu view model
-        // is not set yet: the splash-end handler runs more than once on the stand-ins.
+        // is not set yet: the splash's Lottie view keeps playing after the splash removes it (on
+        // Android a detached LottieAnimationView pauses), so the splash end is handled again.
         [Fact(Skip = "second start: NavController.HomeScreen runs before SetMenu (splash end handled more than once)")]
         public void SecondStartGoesStraightToTheHotelList()
         {
