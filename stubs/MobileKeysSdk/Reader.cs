@@ -1,7 +1,8 @@
 // Stand-in for the mobile-keys SDK's reader side (com/solrirex/mobilekeys/api/ReaderConnectionController,
 // the tap opening trigger, ReaderConnectionCallback) and for the door reader: while the SDK scans
 // with a tap trigger, the door reader of a room appears when the phone is held to it (Tap) and
-// opens with a key for that room.
+// opens with a key for that room. The guest stands at their own door: when scanning starts, the
+// phone is held to the reader of the room the endpoint holds a key for.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -19,7 +20,13 @@ namespace MobileKeysSdk
 				// HCE answers NFC readers; the door reader here is reached over Bluetooth.
 				.Method ("enableHce.()V", (s, a) => null)
 				.Method ("startScanning.()V", (s, a) => {
-					scanning = true;
+					string room;
+					lock (gate) {
+						scanning = true;
+						room = (string) keys.FirstOrDefault ()?.State;
+					}
+					if (room != null)
+						Tap (room);
 					return null;
 				})
 				.Method ("stopScanning.()V", (s, a) => {
@@ -55,6 +62,7 @@ namespace MobileKeysSdk
 				opened = keys.Any (k => (string) k.State == room);
 				to = listeners.ToList ();
 			}
+			System.Console.WriteLine ("(door reader " + room + ": " + (opened ? "opened" : "refused") + ")");
 			var reader = JavaHost.New ("com/solrirex/mobilekeys/api/ble/Reader", room);
 			var type = Constant ("com/solrirex/mobilekeys/api/ble/OpeningType", "PROXIMITY");
 			foreach (var (listener, context) in to)

@@ -13,8 +13,8 @@ using Xunit;
 
 namespace Security.Tests.MobileKeys
 {
-    // One collection: the SDK is one per process.
-    [Collection("MobileKeysSdk")]
+    // The SDK is one per process, and the app's tests use it too.
+    [Collection("SharedMobileData")]
     public class MobileKeysSdkTests
     {
         /// <summary>The app's side of the SDK: its transaction callback and its reader listener.</summary>
@@ -86,8 +86,8 @@ namespace Security.Tests.MobileKeys
             Assert.Null(await app.AnswerAsync());
             Assert.Single(api.MobileKeys.ListMobileKeys());
 
+            // The guest is at the door of 204: scanning brings its reader in range.
             api.ReaderConnectionController.StartScanning();
-            Assert.True(Sdk.Tap("204"));
             Assert.True(await app.Opened.Task.WaitAsync(TimeSpan.FromSeconds(10)));
             Assert.True(await app.Closed.Task.WaitAsync(TimeSpan.FromSeconds(10)));
         }
