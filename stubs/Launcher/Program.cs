@@ -18,7 +18,7 @@ namespace Launcher
             Console.Write(AppLauncher.Screen());
 
             string line;
-            while ((line = Console.ReadLine()) != null)
+            while ((line = ReadLine()) != null)
             {
                 line = line.Trim();
                 if (line.Length == 0)
@@ -42,6 +42,34 @@ namespace Launcher
                 }
                 Console.Write(AppLauncher.Screen());
             }
+        }
+
+        /// <summary>
+        /// Reads the next command while the UI looper keeps running, as the device does while the
+        /// person reads the screen (timers and answers from the server land meanwhile); the screen
+        /// is printed again when that changed it. Null at the end of input or when the app closed.
+        /// </summary>
+        static string ReadLine()
+        {
+            var shown = AppLauncher.Screen();
+            var next = System.Threading.Tasks.Task.Run(Console.ReadLine);
+            while (!next.Wait(100))
+            {
+                if (ActivityHost.Pump(200, 1000) > 0)
+                {
+                    if (ActivityHost.Current == null)
+                    {
+                        Console.WriteLine("the app has closed");
+                        return null;
+                    }
+                    var now = AppLauncher.Screen();
+                    if (now != shown)
+                    {
+                        Console.Write(shown = now);
+                    }
+                }
+            }
+            return next.Result;
         }
     }
 }
