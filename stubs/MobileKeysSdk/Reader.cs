@@ -26,7 +26,7 @@ namespace MobileKeysSdk
 						room = (string) keys.FirstOrDefault ()?.State;
 					}
 					if (room != null)
-						Tap (room);
+						Deliver (SynchronizationContext.Current, () => Tap (room));
 					return null;
 				})
 				.Method ("stopScanning.()V", (s, a) => {

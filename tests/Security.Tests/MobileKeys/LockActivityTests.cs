@@ -47,6 +47,7 @@ namespace Security.Tests.MobileKeys
             await MPDCContainer.Instance.Get<IReservationImportService>().ImportReservationAsync(new ReservationImportRequestModel { userLastname = "Beridze", reservationConfirmationNumber = "HS1001", reservationStart = new DateTime(2026, 12, 13) });
             var stay = (await hotels.GetUserReservationsByHotelIdAsync(1)).reservations.Single();
             Assert.False((await hotels.CheckInAndPayByReservationIdAsync(new CheckInAndPayByReservationModel { ReservationId = stay.Id })).IsError);
+            await UserManager.Instance.GetSelectedHotelAsync();
             await UserManager.Instance.RefreshReservationHistoryAsync();
         }
 
