@@ -46,27 +46,26 @@ namespace Launcher
 
         /// <summary>
         /// Reads the next command while the UI looper keeps running, as the device does while the
-        /// person reads the screen (timers and answers from the server land meanwhile); the screen
-        /// is printed again when that changed it. Null at the end of input or when the app closed.
+        /// person reads the screen (timers and answers from the server land meanwhile); when that
+        /// brings up another activity, the screen is printed again. Null at the end of input or
+        /// when the app has closed.
         /// </summary>
         static string ReadLine()
         {
-            var shown = AppLauncher.Screen();
+            var shown = ActivityHost.Current;
             var next = System.Threading.Tasks.Task.Run(Console.ReadLine);
             while (!next.Wait(100))
             {
-                if (ActivityHost.Pump(200, 1000) > 0)
+                ActivityHost.Pump(200, 1000);
+                if (ActivityHost.Current == null)
                 {
-                    if (ActivityHost.Current == null)
-                    {
-                        Console.WriteLine("the app has closed");
-                        return null;
-                    }
-                    var now = AppLauncher.Screen();
-                    if (now != shown)
-                    {
-                        Console.Write(shown = now);
-                    }
+                    Console.WriteLine("the app has closed");
+                    return null;
+                }
+                if (ActivityHost.Current != shown)
+                {
+                    shown = ActivityHost.Current;
+                    Console.Write(AppLauncher.Screen());
                 }
             }
             return next.Result;
