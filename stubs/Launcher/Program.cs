@@ -29,7 +29,7 @@ namespace Launcher
             screen.Write(AppLauncher.Screen());
 
             string line;
-            while ((line = ReadLine()) != null)
+            while ((line = ReadLine(screen)) != null)
             {
                 line = line.Trim();
                 if (line.Length == 0)
@@ -61,7 +61,7 @@ namespace Launcher
         /// brings up another activity, the screen is printed again. Null at the end of input or
         /// when the app has closed.
         /// </summary>
-        static string ReadLine()
+        static string ReadLine(TextWriter screen)
         {
             var shown = ActivityHost.Current;
             var next = System.Threading.Tasks.Task.Run(Console.ReadLine);
@@ -70,13 +70,13 @@ namespace Launcher
                 ActivityHost.Pump(200, 1000);
                 if (ActivityHost.Current == null)
                 {
-                    Console.WriteLine("the app has closed");
+                    screen.WriteLine("the app has closed");
                     return null;
                 }
                 if (ActivityHost.Current != shown)
                 {
                     shown = ActivityHost.Current;
-                    Console.Write(AppLauncher.Screen());
+                    screen.Write(AppLauncher.Screen());
                 }
             }
             return next.Result;
