@@ -29,7 +29,7 @@ namespace Launcher
             screen.Write(AppLauncher.Screen());
 
             string line;
-            while ((line = Console.ReadLine()) != null)
+            while ((line = ReadLine(screen)) != null)
             {
                 line = line.Trim();
                 if (line.Length == 0)
@@ -53,6 +53,33 @@ namespace Launcher
                 }
                 screen.Write(AppLauncher.Screen());
             }
+        }
+
+        /// <summary>
+        /// Reads the next command while the UI looper keeps running, as the device does while the
+        /// person reads the screen (timers and answers from the server land meanwhile); when that
+        /// brings up another activity, the screen is printed again. Null at the end of input or
+        /// when the app has closed.
+        /// </summary>
+        static string ReadLine(TextWriter screen)
+        {
+            var shown = ActivityHost.Current;
+            var next = System.Threading.Tasks.Task.Run(Console.ReadLine);
+            while (!next.Wait(100))
+            {
+                ActivityHost.Pump(200, 1000);
+                if (ActivityHost.Current == null)
+                {
+                    screen.WriteLine("the app has closed");
+                    return null;
+                }
+                if (ActivityHost.Current != shown)
+                {
+                    shown = ActivityHost.Current;
+                    screen.Write(AppLauncher.Screen());
+                }
+            }
+            return next.Result;
         }
     }
 }
