@@ -26,6 +26,8 @@ namespace GallaNix.Droid
             base.OnCreate();
 
             RegisterServices();
+            // Android-side colours follow the shared theme from here on.
+            SolsaTo.Droid.Lib.Theme.ThemeControllerAdapter.Instance.Init();
 
             await LanguageController.Instance.InitAsync();
         }

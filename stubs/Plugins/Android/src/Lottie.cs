@@ -59,6 +59,12 @@ namespace Com.Airbnb.Lottie
 		}
 		public void ResumeAnimation () => PlayAnimation ();
 		public void PauseAnimation () { running = null; IsAnimating = false; }
+		/// <summary>Like Lottie, a view taken off the window stops animating.</summary>
+		protected override void OnDetachedFromWindow ()
+		{
+			if (IsAnimating) CancelAnimation ();
+			base.OnDetachedFromWindow ();
+		}
 		public void CancelAnimation ()
 		{
 			var r = running;
