@@ -215,7 +215,8 @@ namespace Launcher
                 return null;
             }
 
-            var item = IsList(view) ? Children(view).Skip(n - 1).FirstOrDefault() : null;
+            // Of a list its items; of any other group (a flow of chips, a strip of photos) its children.
+            var item = view is ViewGroup ? Children(view).Skip(n - 1).FirstOrDefault() : null;
             if (item == null || n < 1)
             {
                 return idName + " has no item " + n;

@@ -238,10 +238,47 @@ namespace Android.Widget
 	public partial class SearchView : LinearLayout
 	{
 		IOnQueryTextListener listener;
-		public SearchView (Context context) : base (context) { }
-		public SearchView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public SearchView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		AutoCompleteTextView queryText;
+		public SearchView (Context context) : base (context) { Build (); }
+		public SearchView (Context context, IAttributeSet attrs) : base (context, attrs) { Build (); }
+		public SearchView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { Build (); }
 		protected SearchView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>
+		/// Android's own search_view layout: search_bar holding search_badge, search_button and
+		/// search_edit_frame (search_mag_icon, search_plate with search_src_text and search_close_btn,
+		/// submit_area with search_go_btn); ids by name from the app's resources. Text typed into
+		/// search_src_text is the query, reported to the query listener as Android does.
+		/// </summary>
+		void Build ()
+		{
+			LinearLayout Group (string id, params View[] children)
+			{
+				var group = new LinearLayout (Context);
+				Name (group, id);
+				foreach (var child in children) group.AddView (child);
+				return group;
+			}
+			T Name<T> (T view, string id) where T : View
+			{
+				int value = Android.Content.Res.ResourceTable.IdOf ("Id", id);
+				if (value != 0) view.Id = value;
+				return view;
+			}
+			queryText = Name (new AutoCompleteTextView (Context), "search_src_text");
+			queryText.TextChanged += (s, e) => {
+				Query = queryText.Text ?? "";
+				listener?.OnQueryTextChange (Query);
+				QueryTextChange?.Invoke (this, new QueryTextChangeEventArgs (true, Query));
+			};
+			AddView (Group ("search_bar",
+				Name (new AndroidX.AppCompat.Widget.AppCompatTextView (Context), "search_badge"),
+				Name (new AndroidX.AppCompat.Widget.AppCompatImageView (Context), "search_button"),
+				Group ("search_edit_frame",
+					Name (new AndroidX.AppCompat.Widget.AppCompatImageView (Context), "search_mag_icon"),
+					Group ("search_plate", queryText, Name (new AndroidX.AppCompat.Widget.AppCompatImageView (Context), "search_close_btn")),
+					Group ("submit_area", Name (new AndroidX.AppCompat.Widget.AppCompatImageView (Context), "search_go_btn")))));
+		}
 
 		public string Query { get; private set; } = "";
 		public string QueryHint { get; set; }
@@ -252,9 +289,7 @@ namespace Android.Widget
 		public void SetOnQueryTextListener (IOnQueryTextListener listener) => this.listener = listener;
 		public void SetQuery (string query, bool submit)
 		{
-			Query = query ?? "";
-			listener?.OnQueryTextChange (Query);
-			QueryTextChange?.Invoke (this, new QueryTextChangeEventArgs (true, Query));
+			queryText.Text = query ?? "";
 			if (submit) {
 				listener?.OnQueryTextSubmit (Query);
 				QueryTextSubmit?.Invoke (this, new QueryTextSubmitEventArgs (true, Query));
