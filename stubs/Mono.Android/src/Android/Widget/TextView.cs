@@ -190,11 +190,12 @@ namespace Android.Widget
 			}
 		}
 		public virtual void Toggle () => Checked = !Checked;
-		/// <summary>A click toggles the state first, as on Android.</summary>
+		/// <summary>A click toggles the state first, as on Android; the toggle handles the click.</summary>
 		public override bool PerformClick ()
 		{
 			Toggle ();
-			return base.PerformClick ();
+			base.PerformClick ();
+			return true;
 		}
 		public Drawable ButtonDrawable { get; set; } = new GradientDrawable ();
 		public Android.Content.Res.ColorStateList ButtonTintList { get; set; }

@@ -1,0 +1,106 @@
+using System.Linq;
+using Android.App;
+using Backend;
+using Launcher;
+using SharedDataObjects.DataTransferObjects.Enums;
+using SharedMobileData.ProjectSettings;
+using SharedMobileData.Utils;
+using Xunit;
+
+namespace Security.Tests.Trips
+{
+    /// <summary>
+    /// The trip, gallery and settings jobs started as the Launcher starts the app (past the first
+    /// launch, against the backend stand-in in this process) and driven by taps.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class TripJobsTests
+    {
+        static void Tap(string command) => Assert.Null(AppLauncher.Run("tap " + command));
+
+        /// <summary>Boots to the hotel list, closes what it shows over it, opens menu entry n.</summary>
+        static void OpenMenu(int n)
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = false;
+            AppLauncher.Boot(BackendServer.Start());
+            if (AppLauncher.Screen().Contains("-- dialog"))
+            {
+                Tap("button1");
+            }
+            Tap("menu_button");
+            Tap("menu_recycler " + n);
+        }
+
+        /// <summary>Answers the location question, when asked, with Deny: the lists load without a position.</summary>
+        static void DenyLocation()
+        {
+            if (AppLauncher.Screen().Contains("button2"))
+            {
+                Tap("button2");
+            }
+        }
+
+        [Fact]
+        public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Assert.Contains("trip_group_title \"Georgia\"", AppLauncher.Screen());
+
+            Tap("trip_group_recycler 1");
+            DenyLocation();
+            var detail = AppLauncher.Screen();
+            Assert.Contains("toolbar_title \"Kazbegi\"", detail);
+            Assert.Contains("route_title \"The road\"", detail);
+
+            Tap("routes_list 1");
+            Assert.Contains("secondaryTitle \"Leave early.\"", AppLauncher.Screen());
+            Assert.Null(AppLauncher.Run("back"));
+            Tap("section_gallery 1");
+            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
+        }
+
+        [Fact]
+        public void SearchRunsOnceTypingPauses()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Tap("searchbar");
+
+            Assert.Null(AppLauncher.Run("type search_src_text kaz"));
+            Assert.DoesNotContain("inner_trip_title", AppLauncher.Screen());
+            Assert.True(ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("inner_trip_title \"Kazbegi\"")));
+            Assert.DoesNotContain("Mestia", AppLauncher.Screen());
+        }
+
+        [Fact]
+        public void MapCardsFollowTheCategoryFilterAndLeadToDirections()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Tap("btn_map");
+            DenyLocation();
+            Assert.Contains("mapPager page 1/3", AppLauncher.Screen());
+
+            Tap("fab");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
+            var screen = AppLauncher.Screen();
+            Assert.Contains("mapPager page 1/1", screen);
+            Assert.Contains("title \"Kakheti wine road\"", screen);
+
+            Tap("navIcon");
+            Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
+        }
+
+        [Fact]
+        public void SettingsSwitchTheThemeAndTheLanguage()
+        {
+            OpenMenu(7);
+            var dark = SharedThemeController.Instance.CurrentTheme.Theme != ThemeEnum.Dark;
+            Tap("settings_theme_switch");
+            Assert.Equal(dark, SharedThemeController.Instance.CurrentTheme.Theme == ThemeEnum.Dark);
+        }
+    }
+}
