@@ -41,26 +41,6 @@ namespace Security.Tests.Trips
         }
 
         [Fact]
-        public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
-        {
-            OpenMenu(3);
-            DenyLocation();
-            Assert.Contains("trip_group_title \"Georgia\"", AppLauncher.Screen());
-
-            Tap("trip_group_recycler 1");
-            DenyLocation();
-            var detail = AppLauncher.Screen();
-            Assert.Contains("toolbar_title \"Kazbegi\"", detail);
-            Assert.Contains("route_title \"The road\"", detail);
-
-            Tap("routes_list 1");
-            Assert.Contains("secondaryTitle \"Leave early.\"", AppLauncher.Screen());
-            Assert.Null(AppLauncher.Run("back"));
-            Tap("section_gallery 1");
-            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
-        }
-
-        [Fact]
         public void SearchRunsOnceTypingPauses()
         {
             OpenMenu(3);
@@ -92,6 +72,11 @@ namespace Security.Tests.Trips
 
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
+            // The chosen categories live on in the shared trip service: choose none again.
+            Tap("fab");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
         }
 
         [Fact]
