@@ -22,6 +22,7 @@ namespace Security.Tests.Trips
         static void OpenMenu(int n)
         {
             ApplicationSettings.Instance.IsFirstLaunch = false;
+            ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
             AppLauncher.Boot(BackendServer.Start());
             if (AppLauncher.Screen().Contains("-- dialog"))
             {
@@ -38,6 +39,26 @@ namespace Security.Tests.Trips
             {
                 Tap("button2");
             }
+        }
+
+        [Fact]
+        public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Assert.Contains("trip_group_title \"Georgia\"", AppLauncher.Screen());
+
+            Tap("trip_group_recycler 1");
+            DenyLocation();
+            var detail = AppLauncher.Screen();
+            Assert.Contains("toolbar_title \"Kazbegi\"", detail);
+            Assert.Contains("route_title \"The road\"", detail);
+
+            Tap("routes_list 1");
+            Assert.Contains("secondaryTitle \"Leave early.\"", AppLauncher.Screen());
+            Assert.Null(AppLauncher.Run("back"));
+            Tap("section_gallery 1");
+            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
         }
 
         [Fact]
