@@ -58,13 +58,20 @@ namespace Com.Airbnb.Lottie
 			animator.Start ();
 		}
 		public void ResumeAnimation () => PlayAnimation ();
-		public void PauseAnimation () { running = null; IsAnimating = false; }
-		/// <summary>Like Lottie, a view taken off the window stops animating.</summary>
+		bool wasAnimatingWhenDetached;
+		/// <summary>As Lottie does: a view taken off the window stops playing, and plays again when put back.</summary>
 		protected override void OnDetachedFromWindow ()
 		{
-			if (IsAnimating) CancelAnimation ();
 			base.OnDetachedFromWindow ();
+			wasAnimatingWhenDetached = IsAnimating;
+			if (IsAnimating) CancelAnimation ();
 		}
+		protected override void OnAttachedToWindow ()
+		{
+			base.OnAttachedToWindow ();
+			if (wasAnimatingWhenDetached) { wasAnimatingWhenDetached = false; ResumeAnimation (); }
+		}
+		public void PauseAnimation () { running = null; IsAnimating = false; }
 		public void CancelAnimation ()
 		{
 			var r = running;
