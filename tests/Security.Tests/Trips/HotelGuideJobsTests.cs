@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Backend;
+using Launcher;
+using MPDC.Container;
+using SharedDataObjects.Requests;
+using SharedMobileData.Abstractions.Services;
+using SharedMobileData.ProjectSettings;
+using SharedMobileData.Utils;
+using Xunit;
+
+namespace Security.Tests.Trips
+{
+    /// <summary>
+    /// The city-guide, amenity and chat jobs, which need a signed-in guest with a selected hotel:
+    /// the app started as the Launcher starts it, the guest signed up on the backend stand-in,
+    /// signed in and the hotel selected through the app's screens.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class HotelGuideJobsTests
+    {
+        static void Tap(string command) => Assert.Null(AppLauncher.Run("tap " + command));
+
+        /// <summary>Opens the menu and taps the entry with that title.</summary>
+        static void OpenMenu(string title)
+        {
+            Tap("menu_button");
+            var entry = AppLauncher.Screen().Split('\n').First(o => o.Contains("menu_item_title \"" + title + "\""));
+            Tap("menu_recycler " + entry.Trim().Split('.')[0]);
+        }
+
+        /// <summary>
+        /// Boots to the hotel list, then (as the sign-in and hotel jobs would) signs a new guest up
+        /// and in and selects the first hotel through the shared services.
+        /// </summary>
+        static void SignInWithAHotel()
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = false;
+            ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
+            AppLauncher.Boot(BackendServer.Start());
+            if (AppLauncher.Screen().Contains("-- dialog"))
+            {
+                Tap("button1");
+            }
+            var email = Guid.NewGuid().ToString("N") + "@example.com";
+            Task.Run(async () =>
+            {
+                await MPDCContainer.Instance.Get<IAuthenticationService>().RegisterUserAsync(new UserRegistrationRequest { Name = "Nino", LastName = "Guest", Email = email, Password = "Secret1!" });
+                Assert.True(await UserManager.Instance.LoginWithIdentityAsync(new LoginRequest { Email = email, Password = "Secret1!" }));
+                var hotels = await MPDCContainer.Instance.Get<IHotelService>().GetAllHotelsAsync(null);
+                await UserManager.Instance.SelectHotelAsync(hotels.First());
+                await UserManager.Instance.GetSelectedHotelAsync();
+            }).Wait();
+        }
+
+        [Fact]
+        public void CityGuidesPageByCategoryAndOpenOneGuide()
+        {
+            SignInWithAHotel();
+            OpenMenu("City guide title");
+            var list = AppLauncher.Screen();
+            Assert.Contains("mainPager page 1/2", list);
+            Assert.Contains("city_guide_item_title \"Narikala Fortress\"", list);
+
+            Tap("mainPager 2");
+            Assert.Contains("categoryDescription \"Where to eat\"", AppLauncher.Screen());
+            Tap("contentRecycler 1");
+            Tap("actionButton");
+            Assert.Equal("tel:+995 32 210 00 02", ActivityHost.SentIntents.Last().Data.ToString());
+            Tap("partner");
+            Assert.EndsWith("partner/2", ActivityHost.SentIntents.Last().Data.ToString());
+            Tap("navButton");
+            Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
+            Tap("gallerryContainer 1");
+            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
+        }
+    
+        [Fact]
+        public void AmenitiesListTheSelectedHotelsServices()
+        {
+            SignInWithAHotel();
+            OpenMenu("Settings");
+            OpenMenu("Hotel services");
+            var screen = AppLauncher.Screen();
+            Assert.Contains("hotel_service_item_title \"Spa\"", screen);
+            Assert.Contains("hotel_service_item_title \"Restaurant\"", screen);
+            Tap("amenities_recycler 1");
+            Assert.Contains("service_detail_description \"Pool, sauna and massage.\"", AppLauncher.Screen());
+        }
+
+        [Fact]
+        public void ChatShowsTheHotelsChatPage()
+        {
+            SignInWithAHotel();
+            OpenMenu("Settings");
+            OpenMenu("Chat with us");
+            var chat = Assert.IsType<GallaNix.Droid.Chat.Presentation.ChatActivity>(ActivityHost.Current);
+            var page = chat.FindViewById<Android.Views.ViewGroup>(Android.Resource.Id.Content).GetChildAt(0) as Android.Webkit.WebView;
+            Assert.EndsWith("chat/1", page.Url);
+        }
+    }
+}
