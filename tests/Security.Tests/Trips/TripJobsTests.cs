@@ -108,5 +108,18 @@ namespace Security.Tests.Trips
             Tap("settings_theme_switch");
             Assert.Equal(dark, SharedThemeController.Instance.CurrentTheme.Theme == ThemeEnum.Dark);
         }
+    
+        [Fact]
+        public void AFirstStartWithoutContentShowsTheUnderConstructionScreenWithoutRefresh()
+        {
+            // A first start that gets no content from the server stops at this screen.
+            ApplicationSettings.Instance.IsFirstLaunch = true;
+            AppLauncher.Boot("http://127.0.0.1:9/");
+
+            var screen = AppLauncher.Screen();
+            Assert.Contains("card_no_data_title \"Under consturction\"", screen);
+            Assert.Contains("no_data_swipe (disabled)", screen);
+            Assert.DoesNotContain("card_no_data_refresh", screen);
+        }
     }
 }
