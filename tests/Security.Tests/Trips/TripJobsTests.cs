@@ -107,6 +107,18 @@ namespace Security.Tests.Trips
             var dark = SharedThemeController.Instance.CurrentTheme.Theme != ThemeEnum.Dark;
             Tap("settings_theme_switch");
             Assert.Equal(dark, SharedThemeController.Instance.CurrentTheme.Theme == ThemeEnum.Dark);
+
+            // A language confirmed on its page restarts the screens in it, then back to English.
+            Tap("settings_language_row");
+            Tap("fragment_language_list 2");
+            Tap("fragment_language_select_button");
+            Assert.Contains("hotel_item_name \"ჰარბორ სტეი ძველი ქალაქი\"", AppLauncher.Screen());
+            Tap("menu_button");
+            Tap("menu_recycler 7");
+            Tap("settings_language_row");
+            Tap("fragment_language_list 1");
+            Tap("fragment_language_select_button");
+            Assert.Contains("hotel_item_name \"Harbor Stay Old Town\"", AppLauncher.Screen());
         }
     
         [Fact]
