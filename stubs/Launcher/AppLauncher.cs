@@ -223,8 +223,9 @@ namespace Launcher
                 return null;
             }
 
-            // Not a list: the Nth view on screen with that id (rows inflated from one layout share ids).
-            var item = IsList(view) ? Children(view).Skip(n - 1).FirstOrDefault() : n < 1 ? null : ActivityHost.Screen().SelectMany(Shown).Where(o => o.Id == view.Id).Skip(n - 1).FirstOrDefault();
+            // Of a list its items; of any other group (a flow of chips, a strip of photos) its children;
+            // else the Nth view on screen with that id (rows inflated from one layout share ids).
+            var item = view is ViewGroup ? Children(view).Skip(n - 1).FirstOrDefault() : n < 1 ? null : ActivityHost.Screen().SelectMany(Shown).Where(o => o.Id == view.Id).Skip(n - 1).FirstOrDefault();
             if (item == null || n < 1)
             {
                 return idName + " has no item " + n;
