@@ -59,6 +59,8 @@ namespace Com.Airbnb.Lottie
 		}
 		public void ResumeAnimation () => PlayAnimation ();
 		public void PauseAnimation () { running = null; IsAnimating = false; }
+		/// <summary>Taken off the window, the view stops its animation (as Lottie does).</summary>
+		protected override void OnDetachedFromWindow () { base.OnDetachedFromWindow (); CancelAnimation (); }
 		public void CancelAnimation ()
 		{
 			var r = running;
