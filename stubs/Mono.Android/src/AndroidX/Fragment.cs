@@ -83,6 +83,8 @@ namespace AndroidX.Fragment.App
 		public FragmentManager ChildFragmentManager => childManager ??= new FragmentManager (null, this);
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
 		public LayoutInflater LayoutInflater => LayoutInflater.From (Activity);
+		/// <summary>The inflater the view is made with, asked for just before OnCreateView.</summary>
+		public virtual LayoutInflater OnGetLayoutInflater (Bundle savedInstanceState) => LayoutInflater.From (Activity);
 		public bool IsAdded => manager != null && !removing;
 		public bool IsHidden { get; internal set; }
 		public bool IsVisible => IsAdded && !IsHidden && View != null && View.IsAttachedToWindow && View.Visibility == ViewStates.Visible;
@@ -259,7 +261,7 @@ namespace AndroidX.Fragment.App
 					break;
 				case FragmentState.Created:
 					var container = Container (f);
-					f.View = f.OnCreateView (LayoutInflater.From (activity), container, null);
+					f.View = f.OnCreateView (f.OnGetLayoutInflater (null), container, null);
 					f.state = FragmentState.ViewCreated;
 					if (f.View != null) {
 						if (container != null) {
@@ -456,15 +458,22 @@ namespace AndroidX.Fragment.App
 		public virtual void OnDismiss (IDialogInterface dialog) { if (!dismissed) DismissInternal (true); }
 		public virtual void OnCancel (IDialogInterface dialog) { }
 
+		/// <summary>As on Android, the dialog is made here, before OnCreateView; the view goes into it once made.</summary>
+		public override LayoutInflater OnGetLayoutInflater (Bundle savedInstanceState)
+		{
+			if (ShowsDialog && Dialog == null) {
+				Dialog = OnCreateDialog (savedInstanceState);
+				Dialog.DismissEvent += (s, e) => OnDismiss (Dialog);
+				Dialog.CancelEvent += (s, e) => OnCancel (Dialog);
+			}
+			return base.OnGetLayoutInflater (savedInstanceState);
+		}
 		public override void OnActivityCreated (Bundle savedInstanceState)
 		{
 			base.OnActivityCreated (savedInstanceState);
-			if (!ShowsDialog) return;
-			Dialog = OnCreateDialog (savedInstanceState);
+			if (!ShowsDialog || Dialog == null) return;
 			Dialog.SetCancelable (Cancelable);
 			if (View != null) Dialog.SetContentView (View);
-			Dialog.DismissEvent += (s, e) => OnDismiss (Dialog);
-			Dialog.CancelEvent += (s, e) => OnCancel (Dialog);
 		}
 		public override void OnStart () { base.OnStart (); Dialog?.Show (); }
 		public override void OnStop () { base.OnStop (); if (Dialog != null && Dialog.IsShowing) Dialog.Hide (); }

@@ -121,6 +121,13 @@ namespace Google.Android.Material.BottomSheet
 	{
 		public BottomSheetDialog (Context context) : base (context) { }
 		public BottomSheetDialog (Context context, int theme) : base (context, theme) { }
+		/// <summary>As Material does, the content goes into the sheet frame (id design_bottom_sheet).</summary>
+		public override void SetContentView (View view)
+		{
+			var sheet = new FrameLayout (Context) { Id = global::Android.Content.Res.ResourceTable.IdOf ("Id", "design_bottom_sheet"), LayoutParameters = new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
+			sheet.AddView (view, view.LayoutParameters ?? new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent));
+			base.SetContentView (sheet);
+		}
 		public BottomSheetBehavior Behavior => BottomSheetBehavior.From (Window.DecorView);
 	}
 
