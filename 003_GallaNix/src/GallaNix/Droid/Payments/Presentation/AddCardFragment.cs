@@ -87,7 +87,7 @@ namespace GallaNix.Droid.Payments.Presentation
             webView.Settings.SetPluginState(WebSettings.PluginState.On);
             webView.Settings.DefaultTextEncodingName = "utf-8";
 
-            var url = "https://cards-api.example/api/CreditCard/InputCreditCardCredentials";
+            var url = MpdcWebClient.Instance.BaseURL + "api/" + MpdcWebClient.creditCardController + "/InputCreditCardCredentials";
             var token = "Bearer " + MpdcWebClient.Instance.Token;
             var headers = new Dictionary<string, string>();
             headers["Authorization"] = token;
