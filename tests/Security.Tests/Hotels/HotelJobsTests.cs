@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+using Backend;
+using Launcher;
+using MPDC.Container;
+using SharedDataObjects.Requests;
+using SharedMobileData.Abstractions.Services;
+using SharedMobileData.ProjectSettings;
+using SharedMobileData.Utils;
+using Xunit;
+
+namespace Security.Tests.Hotels
+{
+    /// <summary>
+    /// The hotel, home, reservation and payment jobs driven through the app's own screens, started
+    /// as the Launcher starts it (not a first launch) against the backend stand-in in this process.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class HotelJobsTests
+    {
+        string server;
+
+        static readonly Type Nav = typeof(GallaNix.Droid.MainActivity).Assembly.GetType("GallaNix.Droid.Navigation.NavController");
+
+        static void Tap(string command) => Assert.Null(AppLauncher.Run("tap " + command));
+        static string Screen => AppLauncher.Screen();
+
+        void Start(bool signedIn)
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = false;
+            // A fresh process has a fresh navigator: the one of an earlier boot in this process forgets its pages.
+            var nav = Nav.GetProperty("Instance").GetValue(null);
+            Nav.GetProperty("CurrentFragment").SetValue(nav, null);
+            ((System.Collections.IEnumerable)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).GetType().GetMethod("Clear").Invoke(Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav), null);
+            try
+            {
+                var filter = (global::SharedMobileData.Implementations.Services.FilterService)MPDCContainer.Instance.Get<IFilterService>();
+                filter.ResetFilter();
+                filter.CommitCitySelection(filter.GetCountries());
+            }
+            catch (InvalidOperationException) { }
+            if (UserManager.Instance.User != null)
+                Task.Run(() => UserManager.Instance.LogOut()).Wait();
+            server = BackendServer.Start();
+            AppLauncher.Boot(server);
+            if (signedIn)
+            {
+                var email = Guid.NewGuid().ToString("N") + "@example.org";
+                Task.Run(async () =>
+                {
+                    await MPDCContainer.Instance.Get<IAuthenticationService>().RegisterUserAsync(new UserRegistrationRequest { Name = "Nino", LastName = "Beridze", Email = email, Password = "Secret123!" });
+                    Assert.True(await UserManager.Instance.LoginWithIdentityAsync(new LoginRequest { Email = email, Password = "Secret123!" }));
+                }).Wait();
+            }
+        }
+
+        static IEnumerable<View> All(View view) => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => All(g.GetChildAt(i))) : new View[0]);
+        static T Find<T>() where T : View => ActivityHost.Screen().SelectMany(All).OfType<T>().Last();
+
+        void SelectFirstHotel()
+        {
+            Tap("hotelRecycler 1");
+            Tap("HotelSelection_HotelDetail_Content_Header_Information_Button");
+        }
+
+        [Fact]
+        public void HotelListShowsBrandCitiesAndHotelsAndTheMapPinsThem()
+        {
+            Start(false);
+            var screen = Screen;
+            Assert.Contains("brandName \"Harbor Stay\"", screen);
+            Assert.Contains("txt_name \"Batumi\"", screen);
+            Assert.Contains("Harbor Stay Rustaveli", screen);
+
+            Tap("map_button");
+            Assert.Contains("map_pager page 1/3", Screen);
+        }
+
+        [Fact]
+        public void FilterSheetCityLeavesOnlyThatCitysHotels()
+        {
+            Start(false);
+            Tap("filterButton");
+            Tap("Card");        // the country
+            Tap("Card");        // its last city, Batumi
+            Tap("Confirm");
+
+            var screen = Screen;
+            Assert.Contains("1 Seaside Blvd, Batumi", screen);
+            Assert.DoesNotContain("Tbilisi\"", screen.Split("cityRecycler")[0]);
+        }
+
+        [Fact]
+        public void HotelDetailShowsServicesAndServiceAndBrandDetails()
+        {
+            Start(false);
+            Tap("details");
+            Assert.Contains("Hotels by the sea and in the old towns.", Screen);
+            AppLauncher.Run("back");
+
+            Start(false);
+            Tap("hotelRecycler 1");
+            Assert.Contains("rooms, spa and a view.", Screen);
+            Tap("HotelSelection_HotelDetail_Content_Main_ProvidedServices_Recycler 1");
+            Assert.Contains("service_detail_description \"Pool, sauna and massage.\"", Screen);
+        }
+
+        [Fact]
+        public void SelectingAHotelAsksForSignInThenOpensHome()
+        {
+            Start(false);
+            SelectFirstHotel();
+            Assert.Equal("AuthActivity", ActivityHost.Current.GetType().Name);
+
+            Start(true);
+            SelectFirstHotel();
+            Assert.Equal(1, UserManager.Instance.SelectedHotel.Hotel.Id);
+            Assert.Contains("serviceRecycler", Screen);
+            Assert.Contains("checkInLabel", Screen);
+        }
+
+        [Fact]
+        public void ImportedStayIsListedOpenedAndCancelled()
+        {
+            Start(true);
+            SelectFirstHotel();
+            Tap("checkInLabel");
+            Tap("fragment_history_my_stays_button");
+            AppLauncher.Run("type filed1 Beridze");
+            AppLauncher.Run("type filed2 HS1001");
+            Tap("yearEditText");
+            Find<DatePicker>().UpdateDate(2026, 11, 13);
+            Tap("button1");
+            Tap("pos_button");
+
+            Tap("fragment_history_recycler 1");
+            Assert.Contains("room_name_label \"204\"", Screen);
+            Tap("cancel");
+            Tap("button1");
+            Assert.Equal("Canceled", UserManager.Instance.Reservatons.reservations.Single().State.ToString());
+        }
+
+        [Fact]
+        public void CardAddedThroughTheFormIsListed()
+        {
+            Start(true);
+            SelectFirstHotel();
+            // The side menu's Payments item.
+            Nav.GetMethod("PaymentFragment", Type.EmptyTypes).Invoke(Nav.GetProperty("Instance").GetValue(null), null);
+            ActivityHost.Pump();
+            Tap("fragment_payment_add_new_card");
+            var web = Find<WebView>();
+            Assert.StartsWith(server, web.Url);
+
+            // The page does what the person at it does: posts the card and follows the redirect.
+            var success = Task.Run(async () =>
+            {
+                using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+                var request = new HttpRequestMessage(HttpMethod.Get, web.Url);
+                request.Headers.Add("Authorization", web.Headers["Authorization"]);
+                var form = await (await http.SendAsync(request)).Content.ReadAsStringAsync();
+                var token = Regex.Match(form, "name=\"formToken\" value=\"([^\"]+)\"").Groups[1].Value;
+                var posted = await http.PostAsync(web.Url, new FormUrlEncodedContent(new Dictionary<string, string> { ["formToken"] = token, ["number"] = "4111111111111111", ["expiry"] = "12/39" }));
+                return new Uri(new Uri(server), posted.Headers.Location).ToString();
+            }).Result;
+            web.Navigate(success);
+            ActivityHost.Pump();
+
+            Assert.Contains("1111", Screen);
+        }
+    }
+}
