@@ -31,7 +31,7 @@ namespace Security.Tests.Hotels
 
         static readonly Type Nav = typeof(GallaNix.Droid.MainActivity).Assembly.GetType("GallaNix.Droid.Navigation.NavController");
 
-        static void Tap(string command) => Assert.Null(AppLauncher.Run("tap " + command));
+        static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
         static string Screen => AppLauncher.Screen();
 
         void Start(bool signedIn)

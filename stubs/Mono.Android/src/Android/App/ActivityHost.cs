@@ -43,7 +43,7 @@ namespace Android.App
 			if (packageName != null)
 				Application.PackageNameValue = packageName;
 			stack.Clear (); pending.Clear (); sent.Clear (); receivers.Clear ();
-			lock (granted) granted.Clear ();
+			// Grants stay across app starts, as on a device.
 			var app = application ?? new Application ();
 			Application.Context = app;
 			app.OnCreate ();
