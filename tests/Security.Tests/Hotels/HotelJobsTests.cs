@@ -133,7 +133,7 @@ namespace Security.Tests.Hotels
         {
             Start(true);
             SelectFirstHotel();
-            Tap("checkInLabel");
+            Tap("checkInButton");
             Tap("fragment_history_my_stays_button");
             AppLauncher.Run("type filed1 Beridze");
             AppLauncher.Run("type filed2 HS1001");
