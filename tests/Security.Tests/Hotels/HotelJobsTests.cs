@@ -128,8 +128,8 @@ namespace Security.Tests.Hotels
             Assert.Contains("checkInLabel", Screen);
         }
 
-        [Fact]
-        public void ImportedStayIsListedOpenedAndCancelled()
+        /// <summary>Home, then the stays list: booking HS1001 imported and opened.</summary>
+        void ImportStayAndOpenIt()
         {
             Start(true);
             SelectFirstHotel();
@@ -141,12 +141,33 @@ namespace Security.Tests.Hotels
             Find<DatePicker>().UpdateDate(2026, 11, 13);
             Tap("button1");
             Tap("pos_button");
-
             Tap("fragment_history_recycler 1");
             Assert.Contains("room_name_label \"204\"", Screen);
+        }
+
+        static string StayState => UserManager.Instance.Reservatons.reservations.Single().State.ToString();
+
+        [Fact]
+        public void ImportedStayIsCheckedInAndOut()
+        {
+            ImportStayAndOpenIt();
+            Tap("green_button");
+            Assert.Equal("Started", StayState);
+            Tap("green_button");
+            Assert.Equal("Processed", StayState);
+        }
+
+        [Fact]
+        public void ImportedStayIsCancelledAndTheHotelsBookingPageOpens()
+        {
+            ImportStayAndOpenIt();
             Tap("cancel");
             Tap("button1");
-            Assert.Equal("Canceled", UserManager.Instance.Reservatons.reservations.Single().State.ToString());
+            Assert.Equal("Canceled", StayState);
+
+            Tap("toolbar_back");
+            Tap("fragment_history_button_layout");
+            Assert.Equal(server + "booking/1", Find<WebView>().Url);
         }
 
         [Fact]
