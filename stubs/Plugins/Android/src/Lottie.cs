@@ -58,9 +58,20 @@ namespace Com.Airbnb.Lottie
 			animator.Start ();
 		}
 		public void ResumeAnimation () => PlayAnimation ();
+		bool wasAnimatingWhenDetached;
+		/// <summary>As Lottie does: a view taken off the window stops playing, and plays again when put back.</summary>
+		protected override void OnDetachedFromWindow ()
+		{
+			base.OnDetachedFromWindow ();
+			wasAnimatingWhenDetached = IsAnimating;
+			if (IsAnimating) CancelAnimation ();
+		}
+		protected override void OnAttachedToWindow ()
+		{
+			base.OnAttachedToWindow ();
+			if (wasAnimatingWhenDetached) { wasAnimatingWhenDetached = false; ResumeAnimation (); }
+		}
 		public void PauseAnimation () { running = null; IsAnimating = false; }
-		/// <summary>Taken off the window, the view stops its animation (as Lottie does).</summary>
-		protected override void OnDetachedFromWindow () { base.OnDetachedFromWindow (); CancelAnimation (); }
 		public void CancelAnimation ()
 		{
 			var r = running;
