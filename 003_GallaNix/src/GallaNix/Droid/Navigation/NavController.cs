@@ -170,7 +170,7 @@ namespace GallaNix.Droid.Navigation
             if (IsProfileRequest)
                 Profile();
             else
-                HomePage();
+                HomeScreen();
         }
 
         /// <summary>
