@@ -34,13 +34,12 @@ namespace Security.Tests.Hotels
         static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
         static string Screen => AppLauncher.Screen();
 
-        void Start(bool signedIn)
+        void Boot()
         {
-            ApplicationSettings.Instance.IsFirstLaunch = false;
-            // A fresh process has a fresh navigator: the one of an earlier boot in this process forgets its pages.
+            // A fresh process has a fresh navigator and filter: those of an earlier boot in this process forget theirs.
             var nav = Nav.GetProperty("Instance").GetValue(null);
             Nav.GetProperty("CurrentFragment").SetValue(nav, null);
-            ((System.Collections.IEnumerable)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).GetType().GetMethod("Clear").Invoke(Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav), null);
+            ((Stack<AndroidX.Fragment.App.Fragment>)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).Clear();
             try
             {
                 var filter = (global::SharedMobileData.Implementations.Services.FilterService)MPDCContainer.Instance.Get<IFilterService>();
@@ -48,10 +47,22 @@ namespace Security.Tests.Hotels
                 filter.CommitCitySelection(filter.GetCountries());
             }
             catch (InvalidOperationException) { }
+            AppLauncher.Boot(server);
+        }
+
+        /// <summary>Not a first launch, in English (the stored language may be another test's), signed out or in as a new guest.</summary>
+        void Start(bool signedIn)
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = false;
             if (UserManager.Instance.User != null)
                 Task.Run(() => UserManager.Instance.LogOut()).Wait();
             server = BackendServer.Start();
-            AppLauncher.Boot(server);
+            Boot();
+            if (LanguageController.Instance.CurrentCountryCode != "en")
+            {
+                LanguageController.Instance.CurrentLanguage = Task.Run(() => LanguageController.Instance.GetAllActiveLanguagesAsync()).Result.First(o => o.CountryCode == "en");
+                Boot();
+            }
             if (signedIn)
             {
                 var email = Guid.NewGuid().ToString("N") + "@example.org";
@@ -73,7 +84,7 @@ namespace Security.Tests.Hotels
         }
 
         [Fact]
-        public void HotelListShowsBrandCitiesAndHotelsAndTheMapPinsThem()
+        public void HotelListShowsBrandCitiesAndHotelsAndTheMapACardForEach()
         {
             Start(false);
             var screen = Screen;
@@ -95,7 +106,7 @@ namespace Security.Tests.Hotels
             Tap("Confirm");
 
             var screen = Screen;
-            Assert.Contains("1 Seaside Blvd, Batumi", screen);
+            Assert.True(screen.Contains("1 Seaside Blvd, Batumi"), screen);
             Assert.DoesNotContain("Tbilisi\"", screen.Split("cityRecycler")[0]);
         }
 
@@ -128,21 +139,34 @@ namespace Security.Tests.Hotels
             Assert.Contains("checkInLabel", Screen);
         }
 
-        /// <summary>Home, then the stays list: booking HS1001 imported and opened.</summary>
-        void ImportStayAndOpenIt()
+        /// <summary>Home, then the stays list: the add-my-booking dialog filled in and sent.</summary>
+        void ImportStay(string confirmationNumber)
         {
             Start(true);
             SelectFirstHotel();
             Tap("checkInButton");
             Tap("fragment_history_my_stays_button");
             AppLauncher.Run("type filed1 Beridze");
-            AppLauncher.Run("type filed2 HS1001");
+            AppLauncher.Run("type filed2 " + confirmationNumber);
             Tap("yearEditText");
             Find<DatePicker>().UpdateDate(2026, 11, 13);
             Tap("button1");
             Tap("pos_button");
+        }
+
+        void ImportStayAndOpenIt()
+        {
+            ImportStay("HS1001");
             Tap("fragment_history_recycler 1");
             Assert.Contains("room_name_label \"204\"", Screen);
+        }
+
+        [Fact]
+        public void ImportOfAnUnknownBookingShowsTheServersErrorAndAddsNothing()
+        {
+            ImportStay("HS9999");
+            Assert.Contains("title \"Error\"", Screen);
+            Assert.Empty(UserManager.Instance.Reservatons.reservations);
         }
 
         static string StayState => UserManager.Instance.Reservatons.reservations.Single().State.ToString();
