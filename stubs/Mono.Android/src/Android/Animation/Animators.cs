@@ -273,7 +273,8 @@ namespace Android.Views.Animations
 			listener?.OnAnimationStart (this);
 			AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
 			Android.OS.Looper.MainLooper.Enqueue (() => {
-				if (HasEnded) return;
+				// A view off the window is not drawn, so its animation does not move on.
+				if (HasEnded || !view.IsAttachedToWindow) return;
 				HasEnded = true;
 				ApplyEnd (view);
 				listener?.OnAnimationEnd (this);
