@@ -24,13 +24,14 @@ namespace Launcher
     {
         /// <summary>
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
-        /// gives the device the mobile-keys SDK's Java side, boots the Android stand-in with the
+        /// gives the device the mobile-keys SDK's and the calendar's Java sides, boots the Android stand-in with the
         /// app and launches its MainLauncher activity. Returns that activity once the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
             ApplicationSettings.Instance.ServerAddress = server;
             MobileKeysSdk.Sdk.Register(server);
+            MaterialCalendarJava.CalendarLibrary.Register();
 
             var app = typeof(GallaNix.Droid.MainActivity).Assembly.GetTypes();
             var applicationType = app.FirstOrDefault(t => t.IsDefined(typeof(ApplicationAttribute)) && typeof(Application).IsAssignableFrom(t));

@@ -7,6 +7,7 @@ using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Implementations;
 using SharedMobileData.Implementations.Services;
 using SharedMobileData.Utils;
+using SolsaTo.Droid.Lib.Theme;
 
 namespace GallaNix.Droid
 {
@@ -26,6 +27,7 @@ namespace GallaNix.Droid
             base.OnCreate();
 
             RegisterServices();
+            ThemeControllerAdapter.Instance.Init();
 
             await LanguageController.Instance.InitAsync();
         }
