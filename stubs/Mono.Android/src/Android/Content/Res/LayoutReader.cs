@@ -98,6 +98,13 @@ namespace Android.Content.Res
 		{
 			var key = name.ToLowerInvariant ();
 			lock (shortNamespaces) {
+				// Every class the app ships can be inflated, also from a library no code has touched yet:
+				// the libraries the loaded assemblies reference are loaded first.
+				if (AppDomain.CurrentDomain.GetAssemblies ().Length != assemblyCount)
+					foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
+						foreach (var r in asm.GetReferencedAssemblies ())
+							if (!r.Name.StartsWith ("System") && !r.Name.StartsWith ("Microsoft") && r.Name != "netstandard" && r.Name != "mscorlib")
+								try { Assembly.Load (r); } catch (Exception) { }
 				int count = AppDomain.CurrentDomain.GetAssemblies ().Length;
 				if (types == null || count != assemblyCount) {
 					assemblyCount = count;
