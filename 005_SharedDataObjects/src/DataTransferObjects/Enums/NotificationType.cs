@@ -8,6 +8,6 @@ namespace SharedDataObjects.DataTransferObjects.Enums
         PersonalNotification = 1,
         News = 2,
         Gift = 3,
-        point, news, message
+        point = Gift, news = News, message = PersonalNotification
     }
 }
