@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Views;
+using Backend;
+using Firebase.Iid;
+using Firebase.Messaging;
+using Launcher;
+using MaterialCalendarJava;
+using MaterialCalendarLibrary;
+using SharedMobileData.ProjectSettings;
+using Xunit;
+
+namespace Security.Tests.News
+{
+    /// <summary>
+    /// The news, notification and push-message jobs, started as the Launcher starts the app and
+    /// driven by its commands against the backend stand-in in this process.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class NewsNotificationTests
+    {
+        static void Run(string command) => Assert.Null(AppLauncher.Run(command));
+
+        /// <summary>Boots through the first launch to the hotel list and opens item n of the menu.</summary>
+        static void OpenMenu(int n)
+        {
+            ApplicationSettings.Instance.IsFirstLaunch = true;
+            AppLauncher.Boot(BackendServer.Start());
+            Run("tap fragment_language_select_button");
+            Run("tap next_button");
+            Run("tap fragment_tutorial_skip_button");
+            if (ActivityHost.Screen().Length > 1)
+            {
+                Run("tap button1");
+            }
+            Run("tap menu_button");
+            Run("tap menu_recycler " + n);
+        }
+
+        static IEnumerable<View> Tree(View view) => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : new View[0]);
+
+        [Fact]
+        public void NewsListOpensAnArticle()
+        {
+            OpenMenu(4);
+            Run("tap newsRecycler 2");
+
+            Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
+        }
+
+        [Fact]
+        public void DateRangeLeavesOnlyTheArticlesInsideIt()
+        {
+            OpenMenu(4);
+            Run("tap filterButton");
+            var calendar = ActivityHost.Screen().SelectMany(Tree).OfType<MaterialCalendarView>().Single();
+            // 1 October to 25 November 2026 (months zero-based): the October and November articles.
+            CalendarLibrary.ClickDay(calendar, 2026, 9, 1);
+            CalendarLibrary.ClickDay(calendar, 2026, 10, 25);
+            Run("tap confirmButton");
+
+            var screen = AppLauncher.Screen();
+            Assert.Contains("Seafood week", screen);
+            Assert.Contains("Jazz night on the roof", screen);
+            Assert.DoesNotContain("Winter stays", screen);
+        }
+
+        [Fact]
+        public void OpenedNotificationIsSeen()
+        {
+            OpenMenu(5);
+            Assert.Equal(2, Unseen(AppLauncher.Screen()));
+            Run("tap notification_recycler 1");
+            Assert.Contains("fragNewsDetail_title \"Jazz night on the roof\"", AppLauncher.Screen());
+            Run("back");
+
+            Assert.Equal(1, Unseen(AppLauncher.Screen()));
+        }
+
+        static int Unseen(string screen) => screen.Split('\n').Count(o => o.Contains("notification_item_unseen"));
+
+        [Fact]
+        public void PushMessageCarriesTheBadgeAndOpensItsNotification()
+        {
+            OpenMenu(5);
+            FirebaseMessagingService.Deliver(new RemoteMessage(new Dictionary<string, string> { ["notificationId"] = "2", ["badge"] = "4" }, "Seafood week", "In Batumi"));
+            ActivityHost.Pump();
+
+            var posted = NotificationManager.FromContext(Application.Context).Posted[1];
+            Assert.Equal(4, posted.Number);
+            Assert.Equal(4, ApplicationSettings.Instance.BadgeCount);
+            posted.ContentIntent.Send();
+            ActivityHost.Pump();
+
+            Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
+        }
+
+        [Fact]
+        public void RefreshedTokenStillGetsTheDevicesNotifications()
+        {
+            OpenMenu(1);
+            FirebaseInstanceIdService.RefreshToken();
+            ActivityHost.Pump();
+            Run("tap menu_button");
+            Run("tap menu_recycler 5");
+
+            Assert.Contains("notification_item_title \"Seafood week\"", AppLauncher.Screen());
+        }
+    }
+}
