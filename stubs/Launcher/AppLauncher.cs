@@ -24,13 +24,13 @@ namespace Launcher
     {
         /// <summary>
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
-        /// gives the device the mobile-keys SDK's and the calendar's Java sides, boots the Android stand-in with the
-        /// app and launches its MainLauncher activity. Returns that activity once the UI is quiet.
+        /// gives the app its calendar's Java side, boots the Android stand-in with the app and
+        /// launches its MainLauncher activity. Returns
+        /// that activity once the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
             ApplicationSettings.Instance.ServerAddress = server;
-            MobileKeysSdk.Sdk.Register(server);
             MaterialCalendarJava.CalendarLibrary.Register();
 
             var app = typeof(GallaNix.Droid.MainActivity).Assembly.GetTypes();
@@ -42,9 +42,9 @@ namespace Launcher
             var intent = new Intent(Application.Context, main);
             intent.SetAction(Intent.ActionMain);
             intent.AddCategory(Intent.CategoryLauncher);
-            var activity = ActivityHost.Start(intent);
-            ActivityHost.Pump();
-            return activity;
+            Application.Context.StartActivity(intent);
+            Settle();
+            return ActivityHost.Current;
         }
 
         /// <summary>
@@ -109,8 +109,17 @@ namespace Launcher
                 return "commands: tap ID, tap ID N, type ID TEXT, back, quit";
             }
 
-            ActivityHost.Pump();
+            Settle();
             return error;
+        }
+
+        /// <summary>
+        /// Runs the UI looper until it has been quiet for 200 ms, or for at most 3 s: a screen
+        /// with an endless animation is looked at while it plays.
+        /// </summary>
+        static void Settle()
+        {
+            ActivityHost.Pump(200, 3000);
         }
 
         #region Screen

@@ -13,7 +13,8 @@ namespace GallaNix.Droid
 {
     /// <summary>
     /// Created before any activity: registers the shared services every screen gets from
-    /// MPDCContainer, one instance each, and loads the offline copy of the languages.
+    /// MPDCContainer, one instance each, joins the views' theme to the shared one and loads the
+    /// offline copy of the languages.
     /// </summary>
     [Application]
     public class MainApplication : Application
