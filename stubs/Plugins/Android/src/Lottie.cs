@@ -79,12 +79,5 @@ namespace Com.Airbnb.Lottie
 			IsAnimating = false;
 			r?.Cancel ();
 		}
-
-		/// <summary>As the library does, a view taken off the window stops its animation.</summary>
-		protected override void OnDetachedFromWindow ()
-		{
-			base.OnDetachedFromWindow ();
-			CancelAnimation ();
-		}
 	}
 }
