@@ -27,6 +27,10 @@ namespace Security.Tests.News
         static void OpenMenu(int n)
         {
             ApplicationSettings.Instance.IsFirstLaunch = true;
+            if (UserManager.Instance.User != null)
+            {
+                System.Threading.Tasks.Task.Run(() => UserManager.Instance.LogOut()).Wait();
+            }
             LanguageController.Instance.CurrentLanguage = null;
             AppLauncher.Boot(BackendServer.Start());
             Run("tap fragment_language_list 1");
