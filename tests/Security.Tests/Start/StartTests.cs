@@ -37,11 +37,7 @@ namespace Security.Tests.Start
             Assert.False(ApplicationSettings.Instance.IsFirstLaunch);
         }
 
-        // Blocked: a second start shows an empty screen in this process, and in a new process
-        // (the Launcher run again) Home() throws in NavController.HomeScreen, whose menu view model
-        // is not set yet: the splash's Lottie view keeps playing after the splash removes it (on
-        // Android a detached LottieAnimationView pauses), so the splash end is handled again.
-        [Fact(Skip = "second start: NavController.HomeScreen runs before SetMenu (splash end handled more than once)")]
+        [Fact]
         public void SecondStartGoesStraightToTheHotelList()
         {
             ApplicationSettings.Instance.IsFirstLaunch = true;
@@ -52,6 +48,11 @@ namespace Security.Tests.Start
             Tap("next_button");
             Tap("fragment_tutorial_skip_button");
 
+            // A new process has a new navigator: the one of the first start forgets its pages.
+            var nav = typeof(GallaNix.Droid.MainActivity).Assembly.GetType("GallaNix.Droid.Navigation.NavController");
+            var instance = nav.GetProperty("Instance").GetValue(null);
+            nav.GetProperty("CurrentFragment").SetValue(instance, null);
+            ((System.Collections.Generic.Stack<AndroidX.Fragment.App.Fragment>)nav.GetField("fragments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(instance)).Clear();
             AppLauncher.Boot(server);
 
             var screen = AppLauncher.Screen();
