@@ -34,12 +34,18 @@ namespace Security.Tests.Hotels
         static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
         static string Screen => AppLauncher.Screen();
 
-        void Boot()
+        /// <summary>A new process has a new navigator: the one of an earlier start forgets its pages.</summary>
+        internal static void ForgetPages()
         {
-            // A fresh process has a fresh navigator and filter: those of an earlier boot in this process forget theirs.
             var nav = Nav.GetProperty("Instance").GetValue(null);
             Nav.GetProperty("CurrentFragment").SetValue(nav, null);
             ((Stack<AndroidX.Fragment.App.Fragment>)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).Clear();
+        }
+
+        void Boot()
+        {
+            // A fresh process has a fresh navigator and filter: those of an earlier boot in this process forget theirs.
+            ForgetPages();
             try
             {
                 var filter = (global::SharedMobileData.Implementations.Services.FilterService)MPDCContainer.Instance.Get<IFilterService>();

@@ -48,11 +48,7 @@ namespace Security.Tests.Start
             Tap("next_button");
             Tap("fragment_tutorial_skip_button");
 
-            // A new process has a new navigator: the one of the first start forgets its pages.
-            var nav = typeof(GallaNix.Droid.MainActivity).Assembly.GetType("GallaNix.Droid.Navigation.NavController");
-            var instance = nav.GetProperty("Instance").GetValue(null);
-            nav.GetProperty("CurrentFragment").SetValue(instance, null);
-            ((System.Collections.Generic.Stack<AndroidX.Fragment.App.Fragment>)nav.GetField("fragments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(instance)).Clear();
+            Hotels.HotelJobsTests.ForgetPages();
             AppLauncher.Boot(server);
 
             var screen = AppLauncher.Screen();
