@@ -73,9 +73,6 @@ namespace GallaNix.Droid.News.Presentation
             _toolbar.AdjustHeight();
 
             viewModel = new NewsViewModel(Context);
-            // A view made anew (back from a page above) gets adapters over the new view model.
-            newsAdapter = null;
-            categoryAdapter = null;
             // Observers are attached before each fetch so they receive its result. The categories
             // observer is attached only after the news load finishes.
             viewModel.Blogs.Observe(OnBlogsReceived);

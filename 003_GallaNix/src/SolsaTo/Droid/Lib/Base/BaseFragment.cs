@@ -11,11 +11,14 @@ using SharedMobileData.Utils;
 namespace SolsaTo.Droid.Lib.Base
 {
     /// <summary>
-    /// A page: inflates LayoutResource, fills its [Inject] members, and applies the theme and the
-    /// language's texts once the view exists and again on every theme or language change.
+    /// A page: inflates LayoutResource once, fills its [Inject] members, and applies the theme and
+    /// the language's texts once the view exists and again on every theme or language change. A
+    /// page back from the back stack gets the view it had, with the adapters its lists were given.
     /// </summary>
     public abstract class BaseFragment : Fragment
     {
+        View view;
+
         protected abstract int LayoutResource { get; }
 
         /// <summary>
@@ -40,8 +43,11 @@ namespace SolsaTo.Droid.Lib.Base
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            var view = inflater.Inflate(LayoutResource, container, false);
-            InjectAttribute.InjectViews(this, view.FindViewById);
+            if (view == null)
+            {
+                view = inflater.Inflate(LayoutResource, container, false);
+                InjectAttribute.InjectViews(this, view.FindViewById);
+            }
             return view;
         }
 
