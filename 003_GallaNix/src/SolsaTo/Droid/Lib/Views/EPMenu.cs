@@ -103,12 +103,12 @@ namespace SolsaTo.Droid.Lib.Views
         }
 
         /// <summary>
-        /// Hides the menu button, so the menu cannot be opened from this page.
+        /// Closes the menu while a page's own swipes (a pager, a horizontal strip) run; the menu
+        /// button stays, as pages that disable the menu never enable it again (city guides).
         /// </summary>
         public void DisableMenu()
         {
             CloseMenu();
-            menuButton.Visibility = ViewStates.Gone;
         }
 
         public void EnableMenu()
