@@ -1,22 +1,16 @@
 using System;
 using System.Linq;
-using System.Threading.Tasks;
 using Android.App;
-using Backend;
 using Launcher;
-using MPDC.Container;
-using SharedDataObjects.Requests;
-using SharedMobileData.Abstractions.Services;
-using SharedMobileData.ProjectSettings;
-using SharedMobileData.Utils;
+using Security.Tests.Auth;
 using Xunit;
 
 namespace Security.Tests.Trips
 {
     /// <summary>
     /// The city-guide, amenity and chat jobs, which need a signed-in guest with a selected hotel:
-    /// the app started as the Launcher starts it, the guest signed up on the backend stand-in,
-    /// signed in and the hotel selected through the app's screens.
+    /// the app started as the Launcher starts it, the guest signed up and in and the hotel selected
+    /// by typed commands on the app's screens.
     /// </summary>
     [Collection("SharedMobileData")]
     public class HotelGuideJobsTests
@@ -32,27 +26,14 @@ namespace Security.Tests.Trips
         }
 
         /// <summary>
-        /// Boots to the hotel list, then (as the sign-in and hotel jobs would) signs a new guest up
-        /// and in and selects the first hotel through the shared services.
+        /// Boots to the hotel list, signs a new guest up and in on the auth screens, then picks
+        /// Select on the first hotel of the menu's hotel list.
         /// </summary>
         static void SignInWithAHotel()
         {
-            ApplicationSettings.Instance.IsFirstLaunch = false;
-            ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
-            AppLauncher.Boot(BackendServer.Start());
-            if (AppLauncher.Screen().Contains("-- dialog"))
-            {
-                Tap("button1");
-            }
-            var email = Guid.NewGuid().ToString("N") + "@example.com";
-            Task.Run(async () =>
-            {
-                await MPDCContainer.Instance.Get<IAuthenticationService>().RegisterUserAsync(new UserRegistrationRequest { Name = "Nino", LastName = "Guest", Email = email, Password = "Secret1!" });
-                Assert.True(await UserManager.Instance.LoginWithIdentityAsync(new LoginRequest { Email = email, Password = "Secret1!" }));
-                var hotels = await MPDCContainer.Instance.Get<IHotelService>().GetAllHotelsAsync(null);
-                await UserManager.Instance.SelectHotelAsync(hotels.First());
-                await UserManager.Instance.GetSelectedHotelAsync();
-            }).Wait();
+            AuthSteps.Boot();
+            AuthSteps.SignUpAndLogIn(Guid.NewGuid().ToString("N") + "@example.com");
+            AuthSteps.Run("tap menu_button", "tap menu_recycler 1", "tap button_title 1");
         }
 
         [Fact]
@@ -75,13 +56,14 @@ namespace Security.Tests.Trips
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             Tap("gallerryContainer 1");
             Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
+            // The guides page closes the menu for its swipes; its button still opens it.
+            Tap("menu_button");
         }
     
         [Fact]
         public void AmenitiesListTheSelectedHotelsServices()
         {
             SignInWithAHotel();
-            OpenMenu("Settings");
             OpenMenu("Hotel services");
             var screen = AppLauncher.Screen();
             Assert.Contains("hotel_service_item_title \"Spa\"", screen);
@@ -94,7 +76,6 @@ namespace Security.Tests.Trips
         public void ChatShowsTheHotelsChatPage()
         {
             SignInWithAHotel();
-            OpenMenu("Settings");
             OpenMenu("Chat with us");
             var chat = Assert.IsType<GallaNix.Droid.Chat.Presentation.ChatActivity>(ActivityHost.Current);
             var page = chat.FindViewById<Android.Views.ViewGroup>(Android.Resource.Id.Content).GetChildAt(0) as Android.Webkit.WebView;
