@@ -75,22 +75,22 @@ namespace Security.Tests.Trips
         }
 
         [Fact]
-        public void MapCardsFollowTheCategoryFilterAndLeadToDirections()
+        public void ACategoryFilterLeavesOnlyItsTripsOnTheListAndTheMap()
         {
             OpenMenu(3);
             DenyLocation();
-            Tap("btn_map");
-            DenyLocation();
-            Assert.Contains("mapPager page 1/3", AppLauncher.Screen());
-
-            Tap("fab");
+            Tap("btn_filter_settings");
             Tap("CategoriesFlow 2");
             Tap("ConfirmButton");
             DenyLocation();
-            var screen = AppLauncher.Screen();
-            Assert.Contains("mapPager page 1/1", screen);
-            Assert.Contains("title \"Kakheti wine road\"", screen);
+            var list = AppLauncher.Screen();
+            Assert.Contains("inner_trip_title \"Kakheti wine road\"", list);
+            Assert.DoesNotContain("Kazbegi", list);
+            Assert.DoesNotContain("Mestia", list);
 
+            Tap("btn_map");
+            DenyLocation();
+            Assert.Contains("mapPager page 1/1", AppLauncher.Screen());
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             // The chosen categories live on in the shared trip service: choose none again.
