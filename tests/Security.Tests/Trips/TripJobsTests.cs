@@ -58,7 +58,9 @@ namespace Security.Tests.Trips
             Assert.Contains("secondaryTitle \"Leave early.\"", AppLauncher.Screen());
             Assert.Null(AppLauncher.Run("back"));
             Tap("section_gallery 1");
-            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
+            Assert.Contains("vpGallery page 1/2", AppLauncher.Screen());
+            Tap("vpGallery 2");
+            Assert.Contains("vpGallery page 2/2", AppLauncher.Screen());
         }
 
         [Fact]
