@@ -202,10 +202,13 @@ namespace Launcher
 
         #region Commands
 
-        /// <summary>The topmost visible view with that id name: dialogs before the activity, later children before earlier.</summary>
+        /// <summary>
+        /// The topmost visible view with that id name: dialogs before the activity, later children before earlier.
+        /// A view without an id (a web page's form field or button) goes by its hint, a button by its text.
+        /// </summary>
         static View Find(string idName)
         {
-            return ActivityHost.Screen().Reverse().SelectMany(o => Shown(o).Reverse()).FirstOrDefault(o => o.Id != View.NoId && IdName(o.Id) == idName);
+            return ActivityHost.Screen().Reverse().SelectMany(o => Shown(o).Reverse()).FirstOrDefault(o => o.Id != View.NoId ? IdName(o.Id) == idName : ((o as EditText)?.Hint ?? (o as Button)?.Text) == idName);
         }
 
         static string TapItem(string idName, int n)

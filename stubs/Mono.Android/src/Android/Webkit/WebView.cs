@@ -1,7 +1,13 @@
 // Stand-in for android.webkit: the WebView keeps what it was given (the address or the HTML) and its
 // settings; loading a page reports OnPageStarted, OnLoadResource and OnPageFinished to its client.
 // Navigate is what a link or redirect inside the page does: the client may take it over.
+// It draws no page: of an http(s) page (fetched with the given headers) or the given HTML it shows
+// only a form's fields, as child views (an EditText with the input's name as hint; hidden inputs
+// keep their values) and its submit button, which posts the form and loads what the server answers.
 using System;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
@@ -39,22 +45,76 @@ namespace Android.Webkit
 		public void LoadUrl (string url, System.Collections.Generic.IDictionary<string, string> additionalHttpHeaders)
 		{
 			Url = url; Data = null; BaseUrl = null; Headers = additionalHttpHeaders;
-			Loaded (url);
+			var request = new HttpRequestMessage (HttpMethod.Get, url);
+			foreach (var header in additionalHttpHeaders ?? new System.Collections.Generic.Dictionary<string, string> ())
+				request.Headers.TryAddWithoutValidation (header.Key, header.Value);
+			Loaded (url, request);
 		}
 		public void LoadData (string data, string mimeType, string encoding) => LoadDataWithBaseURL (null, data, mimeType, encoding, null);
 		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
 		{
 			Data = data; BaseUrl = baseUrl; Url = baseUrl ?? "about:blank";
-			Loaded (Url);
+			Loaded (Url, null);
 		}
-		void Loaded (string url)
+
+		static readonly HttpClient http = new HttpClient (new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false });
+
+		/// <summary>The page at url: fetched by request (an http(s) one), else the HTML given; a redirect is followed by Navigate.</summary>
+		void Loaded (string url, HttpRequestMessage request)
 		{
 			Android.OS.Looper.MainLooper.Enqueue (() => {
-				if (client == null) return;
-				client.OnPageStarted (this, url, null);
-				client.OnLoadResource (this, url);
-				client.OnPageFinished (this, url);
+				client?.OnPageStarted (this, url, null);
+				var html = Data;
+				if (request != null && request.RequestUri.IsAbsoluteUri && request.RequestUri.Scheme.StartsWith ("http")) {
+					try {
+						using var response = System.Threading.Tasks.Task.Run (() => http.SendAsync (request)).Result;
+						if (response.Headers.Location != null) {
+							Navigate (new Uri (request.RequestUri, response.Headers.Location).ToString ());
+							return;
+						}
+						html = response.Content.ReadAsStringAsync ().Result;
+					} catch (AggregateException) {
+						html = null;
+					}
+				}
+				Url = url;
+				ShowForm (html);
+				client?.OnLoadResource (this, url);
+				client?.OnPageFinished (this, url);
 			});
+		}
+
+		static string Attribute (string tag, string name)
+		{
+			var m = Regex.Match (tag, "\\b" + name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+			return m.Success ? WebUtility.HtmlDecode (m.Groups [1].Value) : null;
+		}
+
+		void ShowForm (string html)
+		{
+			RemoveAllViews ();
+			var form = html == null ? Match.Empty : Regex.Match (html, "<form\\b([^>]*)>(.*?)</form>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+			if (!form.Success)
+				return;
+			var fields = new System.Collections.Generic.List<(string name, Func<string> value)> ();
+			foreach (Match input in Regex.Matches (form.Groups [2].Value, "<input\\b[^>]*>", RegexOptions.IgnoreCase)) {
+				string name = Attribute (input.Value, "name"), value = Attribute (input.Value, "value") ?? "";
+				if (Attribute (input.Value, "type")?.ToLowerInvariant () == "hidden") {
+					fields.Add ((name, () => value));
+					continue;
+				}
+				var field = new Android.Widget.EditText (Context) { Hint = name, Text = value };
+				fields.Add ((name, () => field.Text ?? ""));
+				AddView (field);
+			}
+			var action = new Uri (new Uri (Url), Attribute (form.Groups [1].Value, "action") ?? Url);
+			foreach (Match button in Regex.Matches (form.Groups [2].Value, "<button\\b([^>]*)>(.*?)</button>", RegexOptions.IgnoreCase | RegexOptions.Singleline)) {
+				var submit = new Android.Widget.Button (Context) { Text = WebUtility.HtmlDecode (button.Groups [2].Value.Trim ()) };
+				// Only the post this page's form makes.
+				submit.Click += (o, e) => Loaded (action.ToString (), new HttpRequestMessage (HttpMethod.Post, action) {
+					Content = new FormUrlEncodedContent (fields.ConvertAll (f => new System.Collections.Generic.KeyValuePair<string, string> (f.name, f.value ()))) });
+				AddView (submit);
+			}
 		}
 
 		/// <summary>A navigation started by the page (a link or a redirect): unless the client takes it over, the page at url is loaded.</summary>
@@ -68,7 +128,7 @@ namespace Android.Webkit
 
 		public bool CanGoBack () => false;
 		public void GoBack () { }
-		public void Reload () { if (Url != null) Loaded (Url); }
+		public void Reload () { if (Data != null) Loaded (Url, null); else if (Url != null) LoadUrl (Url, Headers); }
 		public void StopLoading () { }
 		public void ClearCache (bool includeDiskFiles) { }
 		public void ClearHistory () { }
