@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Views;
@@ -200,33 +198,52 @@ namespace Security.Tests.Hotels
             Assert.Equal(server + "booking/1", Find<WebView>().Url);
         }
 
-        [Fact]
-        public void CardAddedThroughTheFormIsListed()
+        /// <summary>On a card list: the add-card form filled in and sent as the person at it does.</summary>
+        static void SendCardForm(string number)
+        {
+            Tap("fragment_payment_add_new_card");
+            AppLauncher.Run("type number " + number);
+            AppLauncher.Run("type expiry 12/39");
+            Tap("OK");
+        }
+
+        void OpenPayments()
         {
             Start(true);
             SelectFirstHotel();
-            // The side menu's Payments item.
-            Nav.GetMethod("PaymentFragment", Type.EmptyTypes).Invoke(Nav.GetProperty("Instance").GetValue(null), null);
-            ActivityHost.Pump();
-            Tap("fragment_payment_add_new_card");
-            var web = Find<WebView>();
-            Assert.StartsWith(server, web.Url);
+            Tap("menu_button");
+            Tap("menu_recycler 10");
+        }
 
-            // The page does what the person at it does: posts the card and follows the redirect.
-            var success = Task.Run(async () =>
-            {
-                using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
-                var request = new HttpRequestMessage(HttpMethod.Get, web.Url);
-                request.Headers.Add("Authorization", web.Headers["Authorization"]);
-                var form = await (await http.SendAsync(request)).Content.ReadAsStringAsync();
-                var token = Regex.Match(form, "name=\"formToken\" value=\"([^\"]+)\"").Groups[1].Value;
-                var posted = await http.PostAsync(web.Url, new FormUrlEncodedContent(new Dictionary<string, string> { ["formToken"] = token, ["number"] = "4111111111111111", ["expiry"] = "12/39" }));
-                return new Uri(new Uri(server), posted.Headers.Location).ToString();
-            }).Result;
-            web.Navigate(success);
-            ActivityHost.Pump();
+        [Fact]
+        public void CardAddedThroughTheFormIsListed()
+        {
+            OpenPayments();
+            SendCardForm("4111111111111111");
+            Assert.Contains("view_pm_item_card_number \"**** **** **** 1111\"", Screen);
+        }
 
-            Assert.Contains("1111", Screen);
+        [Fact]
+        public void CardTheFormRefusesLeadsBackToTheEmptyList()
+        {
+            OpenPayments();
+            SendCardForm("4111111111111112");
+            var screen = Screen;
+            Assert.DoesNotContain("fragment_add_card_webview", screen);
+            Assert.Contains("fragment_payment_no_data_title", screen);
+        }
+
+        [Fact]
+        public void CardChosenForAStayIsTheOnlyOneMarked()
+        {
+            ImportStayAndOpenIt();
+            Tap("payment_method_container");
+            SendCardForm("4111111111111111");
+            SendCardForm("5555555555554444");
+            Tap("fragment_payment_recycler 2");
+            var items = Screen.Split("fragment_payment_recycler")[1].Split('\n');
+            Assert.DoesNotContain("view_pm_item_check", items[1]);
+            Assert.Contains("4444\", ImageView view_pm_item_check", items[2]);
         }
     }
 }
