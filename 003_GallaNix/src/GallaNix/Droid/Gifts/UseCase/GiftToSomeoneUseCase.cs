@@ -19,7 +19,7 @@ namespace GallaNix.Droid.Gifts.UseCase
             var result = await MPDCContainer.Instance.Get<IGiftService>().SendGiftAsync(param);
             // A null result counts as failure. The loading state is cleared before the error
             // handler runs. errorHandler must not be null.
-            if (result == null)
+            if (result == null || result.IsError)
             {
                 if (stateHandler != null)
                     await stateHandler?.Invoke(LoadingState.STATE_LOADED);

@@ -1,0 +1,50 @@
+using System.Linq;
+using Android.App;
+using MPDC.Container;
+using SharedDataObjects.Requests;
+using SharedMobileData.Abstractions.Services;
+using Xunit;
+using static Security.Tests.Auth.AuthSteps;
+
+namespace Security.Tests.Gifts
+{
+    /// <summary>
+    /// The gift job typed as at the Launcher: a guest signs up and in, opens My gifts on the
+    /// profile, opens the welcome gift and gifts it to another guest found by email.
+    /// </summary>
+    [Collection("SharedMobileData")]
+    public class GiftJobsTests
+    {
+        /// <summary>Boots, registers the friend, signs the giver up and in, opens the first gift's gift-someone page.</summary>
+        static void OpenGiftSomeone(string giver, string friend)
+        {
+            Boot();
+            if (Screen.Contains("-- dialog"))
+            {
+                Run("tap button1");
+            }
+            Await(MPDCContainer.Instance.Get<IAuthenticationService>().RegisterUserAsync(new UserRegistrationRequest { Name = "Bob", LastName = "Berg", Email = friend, Password = Password }));
+            SignUpAndLogIn(giver);
+            Run("tap contentTitle 3", "tap fragment_gift_list_recycler 1", "tap fragment_gifts_detail_gift_gift_someone");
+        }
+
+        static int Gifts => Screen.Split('\n').Count(o => o.Contains("notification_item_title \"Welcome drink\""));
+
+        [Fact]
+        public void AGiftSentByEmailReachesTheFriend()
+        {
+            OpenGiftSomeone("giver@example.com", "friend@example.com");
+            Run("type search_src_text friend");
+            Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("email \"friend@example.com\""), 30000), Screen);
+            Run("tap userRecycler 1", "tap okButton");
+            Assert.Contains("message \"friend@example.com\"", Screen);
+
+            Run("tap button1", "back", "tap titleText 3");
+            Assert.Contains("mainPager page 3/3", Screen);
+            Assert.Equal(1, Gifts);
+            Run("back", "tap contentTitle 5", "tap button1", "tap menu_button", "tap menu_recycler 6",
+                "type emailEdit friend@example.com", "type passEdit " + Password, "tap btn_signIn", "tap contentTitle 3");
+            Assert.Equal(2, Gifts);
+        }
+    }
+}
