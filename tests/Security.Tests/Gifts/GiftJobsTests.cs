@@ -46,5 +46,19 @@ namespace Security.Tests.Gifts
                 "type emailEdit friend@example.com", "type passEdit " + Password, "tap btn_signIn", "tap contentTitle 3");
             Assert.Equal(2, Gifts);
         }
+
+        [Fact]
+        public void AnUnknownEmailIsSentOnlyWhenValidAndTheServerRefusesIt()
+        {
+            OpenGiftSomeone("lonely@example.com", "other@example.com");
+            Run("type search_src_text nobody");
+            Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("okButton (disabled)"), 30000), Screen);
+            Run("type search_src_text nobody@example.com");
+            Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("okButton\n"), 30000), Screen);
+            Assert.Contains("errorLab \"No guest uses this email.\"", Screen);
+            Run("tap okButton");
+            Assert.Contains("title \"Error\"", Screen);
+            Assert.DoesNotContain("Gift sent to", Screen);
+        }
     }
 }
