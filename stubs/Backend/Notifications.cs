@@ -44,7 +44,9 @@ namespace Backend
             return new
             {
                 NotificationId = n.Id, ReceiveDate = (DateTime?)n.Date, st.Seen, Type = n.Type, st.SeenDate, Title = s.Loc(n.Title, lang),
-                SubTitle = s.Loc(n.SubTitle, lang), ImageUrl = s.Url(n.ImageUrl), n.SentAsGift, n.ContentId
+                SubTitle = s.Loc(n.SubTitle, lang), ImageUrl = s.Url(n.ImageUrl), n.SentAsGift,
+                // A gift's content is the gift itself: the app opens it by this id (GiftInfo.GiftId).
+                ContentId = n.Type == 3 ? n.Id : n.ContentId
             };
         }
 
