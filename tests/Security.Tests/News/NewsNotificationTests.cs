@@ -56,7 +56,7 @@ namespace Security.Tests.News
             Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
         }
 
-        [Fact(Skip = "blocked: BaseActivity.ChangeFragmentPage replaces the list with the filter sheet, so closing the sheet remakes the list and reloads every article")]
+        [Fact]
         public void DateRangeLeavesOnlyTheArticlesInsideIt()
         {
             OpenMenu(4);

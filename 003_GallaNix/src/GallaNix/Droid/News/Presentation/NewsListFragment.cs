@@ -127,6 +127,7 @@ namespace GallaNix.Droid.News.Presentation
                 _newsRecycler.SetLayoutManager(new LinearLayoutManager(Context));
                 _newsRecycler.SetAdapter(newsAdapter);
             }
+            newsAdapter.News = obj;
             newsAdapter.NotifyDataSetChanged();
         }
 

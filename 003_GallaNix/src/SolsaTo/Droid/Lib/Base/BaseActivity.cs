@@ -47,14 +47,19 @@ namespace SolsaTo.Droid.Lib.Base
 
         /// <summary>
         /// Replaces the page in FragmentContainerId and puts it on the back stack, so Back returns
-        /// to the page before.
+        /// to the page before. A page that does not animate in is a sheet that slides itself up
+        /// over the page below: it is added over that page, which stays as it is under it.
         /// </summary>
         public void ChangeFragmentPage(BaseFragment fragment)
         {
             var transaction = SupportFragmentManager.BeginTransaction();
             if (fragment.Animate)
+            {
                 transaction.SetCustomAnimations(Resource.Animation.fadein, 0);
-            transaction.Replace(FragmentContainerId, fragment);
+                transaction.Replace(FragmentContainerId, fragment);
+            }
+            else
+                transaction.Add(FragmentContainerId, fragment);
             transaction.AddToBackStack(null);
             transaction.Commit();
         }

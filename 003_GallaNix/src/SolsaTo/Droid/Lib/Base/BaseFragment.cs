@@ -27,7 +27,8 @@ namespace SolsaTo.Droid.Lib.Base
         public virtual bool IsRootFragment { get; set; }
 
         /// <summary>
-        /// Whether ChangeFragmentPage animates this page in.
+        /// Whether ChangeFragmentPage animates this page in; false for a sheet that slides itself in
+        /// over the page below, which ChangeFragmentPage adds over that page.
         /// </summary>
         public virtual bool Animate => true;
 
