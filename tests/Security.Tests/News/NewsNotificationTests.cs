@@ -103,7 +103,7 @@ namespace Security.Tests.News
             Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
         }
 
-        [Fact(Skip = "passes alone; after other boots in the same test process the host crashes here (cause not found yet)")]
+        [Fact]
         public void RefreshedTokenStillGetsTheDevicesNotifications()
         {
             OpenMenu(1);
