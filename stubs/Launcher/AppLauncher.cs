@@ -3,6 +3,9 @@
 // type, else a plain one) is created and started, then the MainLauncher activity is started by an
 // Intent (OnCreate with no saved state, OnStart, OnResume) and the UI looper is pumped. Screen shows
 // what is on screen as text, Run does one typed command (tap ID, tap ID N, type ID TEXT, back).
+// On a calendar, tap ID N taps day N of the month on show and tap ID previous|next its header's
+// arrows. push N TITLE is a push message from the hotel server (notification N), delivered by the
+// Firebase stand-in; the notifications posted show below the screen, and open N taps one.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,12 +19,17 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
+using Firebase.Messaging;
+using MaterialCalendarJava;
+using MaterialCalendarLibrary;
 using SharedMobileData.ProjectSettings;
 
 namespace Launcher
 {
     public static class AppLauncher
     {
+        public const string Commands = "commands: tap ID, tap ID N, type ID TEXT, back, quit; on a calendar tap ID N (day N), tap ID previous|next; push N TITLE, open N";
+
         /// <summary>
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
         /// gives the app its calendar's Java side, boots the Android stand-in with the app and
@@ -71,6 +79,10 @@ namespace Launcher
                 }
                 Write(roots[i], text, 0);
             }
+            foreach (var posted in NotificationManager.FromContext(Application.Context).Posted)
+            {
+                text.AppendLine("-- notification " + posted.Key + " \"" + posted.Value.Title + "\"");
+            }
             return text.ToString();
         }
 
@@ -95,6 +107,33 @@ namespace Launcher
             {
                 error = TapItem(words[1], n);
             }
+            else if (words.Length == 3 && words[0] == "tap" && (words[2] == "previous" || words[2] == "next"))
+            {
+                var calendar = Find(words[1]) as MaterialCalendarView;
+                if (calendar != null)
+                {
+                    CalendarLibrary.GoToMonth(calendar, words[2] == "next" ? 1 : -1);
+                }
+                error = calendar == null ? "no calendar " + words[1] + " on screen" : null;
+            }
+            else if (words.Length == 3 && words[0] == "push" && int.TryParse(words[1], out _))
+            {
+                FirebaseMessagingService.Deliver(new RemoteMessage(new Dictionary<string, string> { ["notificationId"] = words[1] }, words[2], null));
+                error = null;
+            }
+            else if (words.Length == 2 && words[0] == "open" && int.TryParse(words[1], out int id))
+            {
+                // The notification's tap: its intent is sent and, as it cancels itself, it goes.
+                var posted = NotificationManager.FromContext(Application.Context).Posted;
+                error = posted.TryGetValue(id, out var notification) ? null : "no notification " + id;
+                if (notification != null)
+                {
+                    posted.Remove(id);
+                    notification.ContentIntent.Send();
+                    // The app started from it signs in and loads before it shows its page.
+                    ActivityHost.Pump(1000, 10000);
+                }
+            }
             else if (words.Length == 3 && words[0] == "type")
             {
                 var field = Find(words[1]) as EditText;
@@ -106,7 +145,7 @@ namespace Launcher
             }
             else
             {
-                return "commands: tap ID, tap ID N, type ID TEXT, back, quit";
+                return Commands;
             }
 
             Settle();
@@ -167,6 +206,11 @@ namespace Launcher
             {
                 line += check.Checked ? " [on]" : " [off]";
             }
+            if (view is MaterialCalendarView calendar)
+            {
+                var days = calendar.SelectedDates;
+                line += " " + CalendarLibrary.ShownMonth(calendar).ToString("MMMM yyyy") + (days.Count == 0 ? "" : ", selected " + Date(days.First()) + " to " + Date(days.Last()));
+            }
             if (view is ViewPager pager && pager.Adapter != null)
             {
                 line += " page " + (pager.CurrentItem + 1) + "/" + pager.Adapter.Count;
@@ -177,6 +221,8 @@ namespace Launcher
             }
             return line;
         }
+
+        static string Date(CalendarDay day) => new DateTime(day.Year, day.Month + 1, day.Day).ToString("d MMMM yyyy");
 
         static bool IsList(View view) => view is RecyclerView || view.Id == Android.Resource.Id.List;
 
@@ -214,6 +260,16 @@ namespace Launcher
             if (view == null)
             {
                 return "no " + idName + " on screen";
+            }
+            if (view is MaterialCalendarView calendar)
+            {
+                var month = CalendarLibrary.ShownMonth(calendar);
+                if (n < 1 || n > DateTime.DaysInMonth(month.Year, month.Month))
+                {
+                    return idName + " has no day " + n;
+                }
+                CalendarLibrary.ClickDay(calendar, n);
+                return null;
             }
             if (view is ViewPager pager && pager.Adapter != null)
             {

@@ -22,7 +22,7 @@ namespace Launcher
 
             var server = BackendServer.Start();
             screen.WriteLine("server " + server + ", app log " + log);
-            screen.WriteLine("commands: tap ID, tap ID N, type ID TEXT, back, quit");
+            screen.WriteLine(AppLauncher.Commands);
             // The phone has the mobile-keys SDK's Java side, set up against the same server.
             MobileKeysSdk.Sdk.Register(server);
             AppLauncher.Boot(server);

@@ -3,7 +3,8 @@
 // Register gives the JavaHost the handlers for the calls the news filter makes through 004
 // (selection mode and colours, arrows, text appearances, selecting a range, reading the
 // selected dates, clearing, state().edit()...commit(), the date listener), keeping the
-// calendar's state as the library does. ClickDay is a tap on a day cell (the library's DayView).
+// calendar's state as the library does. ClickDay is a tap on a day cell (the library's DayView),
+// GoToMonth a tap on an arrow of its header (the month on show, ShownMonth, starts at today's).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,6 +41,8 @@ namespace MaterialCalendarJava
 			public int SelectionColor, ArrowColor, DateTextAppearance, WeekDayTextAppearance, HeaderTextAppearance;
 			public JavaHostObject LeftArrowMask, RightArrowMask, DateListener, CalendarMode, State;
 			public readonly List<JavaHostObject> Selected = new List<JavaHostObject> ();
+			/// <summary>The month on show: the library opens on today's month.</summary>
+			public DateTime Shown = new DateTime (DateTime.Today.Year, DateTime.Today.Month, 1);
 		}
 
 		public static void Register ()
@@ -112,6 +115,23 @@ namespace MaterialCalendarJava
 			var view = JavaHost.Get (calendarView.Handle);
 			var date = JavaHost.New (CalendarDay, new Day (year, month, day));
 			JavaHost.Call (view, "onDateClicked.(L" + P + "CalendarDay;Z)V", date, IndexOf (StateOf (view), DayOf (date)) < 0);
+		}
+
+		/// <summary>A tap on day N of the month on show.</summary>
+		public static void ClickDay (IJavaObject calendarView, int day)
+		{
+			var month = ShownMonth (calendarView);
+			ClickDay (calendarView, month.Year, month.Month - 1, day);
+		}
+
+		/// <summary>The first day of the month the calendar shows.</summary>
+		public static DateTime ShownMonth (IJavaObject calendarView) => StateOf (JavaHost.Get (calendarView.Handle)).Shown;
+
+		/// <summary>A tap on the header's arrow: the month before (-1) or after (1) comes on show.</summary>
+		public static void GoToMonth (IJavaObject calendarView, int months)
+		{
+			var s = StateOf (JavaHost.Get (calendarView.Handle));
+			s.Shown = s.Shown.AddMonths (months);
 		}
 
 		static Day DayOf (JavaHostObject day) => (Day) day.State;

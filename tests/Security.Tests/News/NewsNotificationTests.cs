@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
-using Android.Views;
 using Backend;
 using Firebase.Iid;
 using Firebase.Messaging;
 using Launcher;
-using MaterialCalendarJava;
-using MaterialCalendarLibrary;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
 using Xunit;
@@ -45,8 +42,6 @@ namespace Security.Tests.News
             Run("tap menu_recycler " + n);
         }
 
-        static IEnumerable<View> Tree(View view) => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : new View[0]);
-
         [Fact]
         public void NewsListOpensAnArticle()
         {
@@ -61,10 +56,16 @@ namespace Security.Tests.News
         {
             OpenMenu(4);
             Run("tap filterButton");
-            var calendar = ActivityHost.Screen().SelectMany(Tree).OfType<MaterialCalendarView>().Single();
-            // 1 October to 25 November 2026 (months zero-based): the October and November articles.
-            CalendarLibrary.ClickDay(calendar, 2026, 9, 1);
-            CalendarLibrary.ClickDay(calendar, 2026, 10, 25);
+            // The calendar opens on this month; its arrows lead to October 2026. 1 October to 25
+            // November: the October and November articles.
+            var months = (System.DateTime.Today.Year - 2026) * 12 + System.DateTime.Today.Month - 10;
+            for (int i = 0; i < System.Math.Abs(months); i++)
+            {
+                Run("tap calendarView " + (months > 0 ? "previous" : "next"));
+            }
+            Run("tap calendarView 1");
+            Run("tap calendarView next");
+            Run("tap calendarView 25");
             Run("tap confirmButton");
 
             var screen = AppLauncher.Screen();
@@ -74,18 +75,50 @@ namespace Security.Tests.News
         }
 
         [Fact]
-        public void OpenedNotificationIsSeen()
+        public void OpenedNotificationIsSeenAndADeletedOneGoes()
         {
             OpenMenu(5);
-            Assert.Equal(2, Unseen(AppLauncher.Screen()));
+            Assert.Equal(3, Unseen(AppLauncher.Screen()));
             Run("tap notification_recycler 1");
             Assert.Contains("fragNewsDetail_title \"Jazz night on the roof\"", AppLauncher.Screen());
             Run("back");
+            Assert.Equal(2, Unseen(AppLauncher.Screen()));
 
-            Assert.Equal(1, Unseen(AppLauncher.Screen()));
+            Run("tap notification_recycler 3");
+            Run("tap toolbar_delete");
+            Run("tap button1");
+            Assert.DoesNotContain("Late check-out", AppLauncher.Screen());
         }
 
         static int Unseen(string screen) => screen.Split('\n').Count(o => o.Contains("notification_item_unseen"));
+
+        [Fact]
+        public void UnsubscribedCategoryLeavesTheNotifications()
+        {
+            OpenMenu(4);
+            Run("tap subscriptionButton");
+            // Events: the jazz night's only category.
+            Run("tap news_subscription_container 1");
+            Run("tap news_subscription_confirm");
+            Run("tap menu_button");
+            Run("tap menu_recycler 5");
+
+            var screen = AppLauncher.Screen();
+            Assert.DoesNotContain("notification_item_title \"Jazz night on the roof\"", screen);
+            Assert.Contains("notification_item_title \"Seafood week\"", screen);
+        }
+
+        [Fact]
+        public void SearchFindsByTitle()
+        {
+            OpenMenu(4);
+            Run("tap toolbar_search");
+            Run("type search_src_text jazz");
+
+            var screen = AppLauncher.Screen();
+            Assert.Contains("txt_title \"Jazz night on the roof\"", screen);
+            Assert.DoesNotContain("txt_title \"Seafood week\"", screen);
+        }
 
         [Fact]
         public void PushMessageCarriesTheBadgeAndOpensItsNotification()
