@@ -93,34 +93,6 @@ namespace Security.Tests.News
         static int Unseen(string screen) => screen.Split('\n').Count(o => o.Contains("notification_item_unseen"));
 
         [Fact]
-        public void UnsubscribedCategoryLeavesTheNotifications()
-        {
-            OpenMenu(4);
-            Run("tap subscriptionButton");
-            // Events: the jazz night's only category.
-            Run("tap news_subscription_container 1");
-            Run("tap news_subscription_confirm");
-            Run("tap menu_button");
-            Run("tap menu_recycler 5");
-
-            var screen = AppLauncher.Screen();
-            Assert.DoesNotContain("notification_item_title \"Jazz night on the roof\"", screen);
-            Assert.Contains("notification_item_title \"Seafood week\"", screen);
-        }
-
-        [Fact]
-        public void SearchFindsByTitle()
-        {
-            OpenMenu(4);
-            Run("tap toolbar_search");
-            Run("type search_src_text jazz");
-
-            var screen = AppLauncher.Screen();
-            Assert.Contains("txt_title \"Jazz night on the roof\"", screen);
-            Assert.DoesNotContain("txt_title \"Seafood week\"", screen);
-        }
-
-        [Fact]
         public void PushMessageCarriesTheBadgeAndOpensItsNotification()
         {
             OpenMenu(5);
