@@ -34,6 +34,8 @@ namespace Launcher
                 line = line.Trim();
                 if (line.Length == 0)
                 {
+                    // An empty line shows the screen again, with what came in meanwhile.
+                    screen.Write(AppLauncher.Screen());
                     continue;
                 }
                 if (line == "quit")

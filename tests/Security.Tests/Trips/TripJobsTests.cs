@@ -16,13 +16,14 @@ namespace Security.Tests.Trips
     [Collection("SharedMobileData")]
     public class TripJobsTests
     {
-        static void Tap(string command) => Assert.Null(AppLauncher.Run("tap " + command));
+        static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
 
         /// <summary>Boots to the hotel list, closes what it shows over it, opens menu entry n.</summary>
         static void OpenMenu(int n)
         {
             ApplicationSettings.Instance.IsFirstLaunch = false;
             ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
+            Hotels.HotelJobsTests.ForgetPages();
             AppLauncher.Boot(BackendServer.Start());
             if (AppLauncher.Screen().Contains("-- dialog"))
             {
@@ -128,6 +129,7 @@ namespace Security.Tests.Trips
         {
             // A first start that gets no content from the server stops at this screen.
             ApplicationSettings.Instance.IsFirstLaunch = true;
+            Hotels.HotelJobsTests.ForgetPages();
             AppLauncher.Boot("http://127.0.0.1:9/");
 
             var screen = AppLauncher.Screen();

@@ -272,6 +272,8 @@ namespace Android.Views.Animations
 			HasEnded = false;
 			listener?.OnAnimationStart (this);
 			AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
+			// It ends after its duration, at most a tenth of a second here: one that restarts itself
+			// from its end runs ten times a second, not as fast as the looper turns.
 			Android.OS.Looper.MainLooper.Enqueue (() => {
 				// A view off the window is not drawn, so its animation does not move on.
 				if (HasEnded || !view.IsAttachedToWindow) return;
@@ -279,7 +281,7 @@ namespace Android.Views.Animations
 				ApplyEnd (view);
 				listener?.OnAnimationEnd (this);
 				AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
-			});
+			}, Math.Min (Duration, 100));
 		}
 		public void Cancel () => HasEnded = true;
 		/// <summary>The state the animation leaves when it fills after (alpha: the end alpha).</summary>
