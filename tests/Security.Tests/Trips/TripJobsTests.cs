@@ -23,7 +23,6 @@ namespace Security.Tests.Trips
         {
             ApplicationSettings.Instance.IsFirstLaunch = false;
             ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
-            Hotels.HotelJobsTests.ForgetPages();
             AppLauncher.Boot(BackendServer.Start());
             if (AppLauncher.Screen().Contains("-- dialog"))
             {
@@ -129,7 +128,6 @@ namespace Security.Tests.Trips
         {
             // A first start that gets no content from the server stops at this screen.
             ApplicationSettings.Instance.IsFirstLaunch = true;
-            Hotels.HotelJobsTests.ForgetPages();
             AppLauncher.Boot("http://127.0.0.1:9/");
 
             var screen = AppLauncher.Screen();
