@@ -34,7 +34,7 @@ namespace Launcher
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
         /// gives the app its calendar's Java side, boots the Android stand-in with the app and
         /// launches its MainLauncher activity. Returns
-        /// that activity once the UI is quiet.
+        /// that activity once its splash has ended (the start's loading is done) and the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
@@ -51,6 +51,7 @@ namespace Launcher
             intent.SetAction(Intent.ActionMain);
             intent.AddCategory(Intent.CategoryLauncher);
             Application.Context.StartActivity(intent);
+            ActivityHost.PumpUntil(() => (ActivityHost.Current as SolsaTo.Droid.Lib.Base.BaseActivity)?.SplashScreen?.Visibility != ViewStates.Visible, Patience * 6);
             Settle();
             return ActivityHost.Current;
         }
@@ -86,6 +87,9 @@ namespace Launcher
             return text.ToString();
         }
 
+        /// <summary>How long a command waits for the view it names to come on screen, as a person waits for a page to load.</summary>
+        const int Patience = 10000;
+
         /// <summary>
         /// Does one command and pumps the UI until it is quiet. Returns null, or what went wrong.
         /// </summary>
@@ -100,12 +104,14 @@ namespace Launcher
             }
             else if (words.Length == 2 && words[0] == "tap")
             {
-                var view = Find(words[1]);
+                var view = WaitFor(words[1]);
                 error = view == null ? "no " + words[1] + " on screen" : TapOrParent(view) ? null : words[1] + " did nothing";
             }
             else if (words.Length == 3 && words[0] == "tap" && int.TryParse(words[2], out int n))
             {
-                error = TapItem(words[1], n);
+                // Until the list has that item: a tap on one that is missing does nothing.
+                error = null;
+                ActivityHost.PumpUntil(() => (error = TapItem(words[1], n)) == null || error.EndsWith("did nothing"), Patience);
             }
             else if (words.Length == 3 && words[0] == "tap" && (words[2] == "previous" || words[2] == "next"))
             {
@@ -136,7 +142,7 @@ namespace Launcher
             }
             else if (words.Length == 3 && words[0] == "type")
             {
-                var field = Find(words[1]) as EditText;
+                var field = WaitFor(words[1]) as EditText;
                 if (field != null)
                 {
                     field.Text = words[2];
@@ -255,6 +261,14 @@ namespace Launcher
         static View Find(string idName)
         {
             return ActivityHost.Screen().Reverse().SelectMany(o => Shown(o).Reverse()).FirstOrDefault(o => o.Id != View.NoId ? IdName(o.Id) == idName : ((o as EditText)?.Hint ?? (o as Button)?.Text) == idName);
+        }
+
+        /// <summary>The view with that id name once it is on screen, or null when it does not come.</summary>
+        static View WaitFor(string idName)
+        {
+            View view = null;
+            ActivityHost.PumpUntil(() => (view = Find(idName)) != null, Patience);
+            return view;
         }
 
         static string TapItem(string idName, int n)

@@ -22,7 +22,7 @@ namespace Security.Tests.Auth
         {
             server ??= BackendServer.Start();
             ApplicationSettings.Instance.IsFirstLaunch = false;
-            AppLauncher.Boot(server);
+            Steps.Start(server);
             return server;
         }
 

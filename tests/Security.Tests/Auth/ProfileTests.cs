@@ -37,7 +37,7 @@ namespace Security.Tests.Auth
             Run("tap contentTitle 4", "type alert_first_input " + Password, "type alert_second_input Better2?", "tap alert_positive");
 
             Assert.Null(UserManager.Instance.User);
-            Assert.Contains("hotelRecycler", Screen);
+            Steps.Shows("hotelRecycler");
             Assert.True(ServerAccepts("change@example.com", "Better2?"));
         }
 
@@ -49,7 +49,7 @@ namespace Security.Tests.Auth
             Run("tap contentTitle 5", "tap button1");
 
             Assert.Null(UserManager.Instance.User);
-            Assert.Contains("hotelRecycler", Screen);
+            Steps.Shows("hotelRecycler");
         }
 
         [Fact]
@@ -63,7 +63,7 @@ namespace Security.Tests.Auth
             Assert.Equal("Smith", user.LastName);
             Assert.Equal("777", user.PhoneNumber);
             Assert.Equal(DateTime.Today, user.BirthDate?.Date);
-            Assert.Contains("name \"Ana Smith\"", Screen);
+            Steps.Shows("name \"Ana Smith\"");
         }
 
         [Fact]
@@ -74,7 +74,7 @@ namespace Security.Tests.Auth
             Run("tap editButton", "tap deleteAccount", "tap button1");
 
             Assert.Null(UserManager.Instance.User);
-            Assert.Contains("hotelRecycler", Screen);
+            Steps.Shows("hotelRecycler");
             Assert.False(ServerAccepts("delete@example.com", Password));
         }
     }

@@ -14,7 +14,7 @@ namespace Security.Tests.Auth
             Boot();
             SignUp("mismatch@example.com", "Other1!x");
 
-            Assert.Contains(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch, Screen);
+            Steps.Shows(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch);
             Assert.False(ServerAccepts("mismatch@example.com", Password));
         }
 
@@ -23,11 +23,11 @@ namespace Security.Tests.Auth
         {
             Boot();
             SignUp("login@example.com");
-            Assert.Contains("Thank you", Screen);
+            Steps.Shows("Thank you");
             Run("tap button1", "type emailEdit login@example.com", "type passEdit " + Password, "tap btn_signIn");
 
             Assert.StartsWith("== MainActivity", Screen);
-            Assert.Contains("name \"Ana Lee\"", Screen);
+            Steps.Shows("name \"Ana Lee\"");
             Assert.Equal("login@example.com", UserManager.Instance.User.Email);
         }
 
@@ -38,7 +38,7 @@ namespace Security.Tests.Auth
             SignUp("wrong@example.com");
             Run("tap button1", "type emailEdit wrong@example.com", "type passEdit Wrong1!x", "tap btn_signIn");
 
-            Assert.Contains("The email or password is incorrect.", Screen);
+            Steps.Shows("The email or password is incorrect.");
             Assert.Null(UserManager.Instance.User);
         }
 
@@ -60,7 +60,7 @@ namespace Security.Tests.Auth
             SignUp("forgot@example.com");
             Run("tap button1", "tap forgotPassButton", "type alert_first_input forgot@example.com", "tap alert_positive");
 
-            Assert.Contains("Thank you", Screen);
+            Steps.Shows("Thank you");
         }
 
         [Fact]
@@ -68,7 +68,7 @@ namespace Security.Tests.Auth
         {
             Boot();
             Run("tap menu_button", "tap menu_recycler 6", "tap googleContainerButton");
-            Assert.Contains(LanguageController.Instance.StaticContent.LangaugeStaticContent.ErrorDescribtion, Screen);
+            Steps.Shows(LanguageController.Instance.StaticContent.LangaugeStaticContent.ErrorDescribtion);
 
             Run("tap fbContainerButton");
             Assert.StartsWith("== AuthActivity", Screen);

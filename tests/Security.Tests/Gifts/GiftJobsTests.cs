@@ -37,10 +37,10 @@ namespace Security.Tests.Gifts
             Run("type search_src_text friend");
             Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("email \"friend@example.com\""), 30000), Screen);
             Run("tap userRecycler 1", "tap okButton");
-            Assert.Contains("message \"friend@example.com\"", Screen);
+            Steps.Shows("message \"friend@example.com\"");
 
             Run("tap button1", "back", "tap titleText 3");
-            Assert.Contains("mainPager page 3/3", Screen);
+            Steps.Shows("mainPager page 3/3");
             Assert.Equal(1, Gifts);
             Run("back", "tap contentTitle 5", "tap button1", "tap menu_button", "tap menu_recycler 6",
                 "type emailEdit friend@example.com", "type passEdit " + Password, "tap btn_signIn", "tap contentTitle 3");
@@ -55,9 +55,9 @@ namespace Security.Tests.Gifts
             Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("okButton (disabled)"), 30000), Screen);
             Run("type search_src_text nobody@example.com");
             Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("okButton\n"), 30000), Screen);
-            Assert.Contains("errorLab \"No guest uses this email.\"", Screen);
+            Steps.Shows("errorLab \"No guest uses this email.\"");
             Run("tap okButton");
-            Assert.Contains("title \"Error\"", Screen);
+            Steps.Shows("title \"Error\"");
             Assert.DoesNotContain("Gift sent to", Screen);
         }
     }

@@ -32,18 +32,9 @@ namespace Security.Tests.Hotels
         static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
         static string Screen => AppLauncher.Screen();
 
-        /// <summary>A new process has a new navigator: the one of an earlier start forgets its pages.</summary>
-        internal static void ForgetPages()
-        {
-            var nav = Nav.GetProperty("Instance").GetValue(null);
-            Nav.GetProperty("CurrentFragment").SetValue(nav, null);
-            ((Stack<AndroidX.Fragment.App.Fragment>)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).Clear();
-        }
-
         void Boot()
         {
-            // A fresh process has a fresh navigator and filter: those of an earlier boot in this process forget theirs.
-            ForgetPages();
+            // A fresh process has a fresh filter: that of an earlier boot in this process forgets its choice.
             try
             {
                 var filter = (global::SharedMobileData.Implementations.Services.FilterService)MPDCContainer.Instance.Get<IFilterService>();
@@ -51,10 +42,10 @@ namespace Security.Tests.Hotels
                 filter.CommitCitySelection(filter.GetCountries());
             }
             catch (InvalidOperationException) { }
-            AppLauncher.Boot(server);
+            Steps.Start(server);
         }
 
-        /// <summary>Not a first launch, in English (the stored language may be another test's), signed out or in as a new guest.</summary>
+        /// <summary>Not a first launch, signed out or in as a new guest.</summary>
         void Start(bool signedIn)
         {
             ApplicationSettings.Instance.IsFirstLaunch = false;
@@ -62,11 +53,6 @@ namespace Security.Tests.Hotels
                 Task.Run(() => UserManager.Instance.LogOut()).Wait();
             server = BackendServer.Start();
             Boot();
-            if (LanguageController.Instance.CurrentCountryCode != "en")
-            {
-                LanguageController.Instance.CurrentLanguage = Task.Run(() => LanguageController.Instance.GetAllActiveLanguagesAsync()).Result.First(o => o.CountryCode == "en");
-                Boot();
-            }
             if (signedIn)
             {
                 var email = Guid.NewGuid().ToString("N") + "@example.org";
@@ -91,13 +77,12 @@ namespace Security.Tests.Hotels
         public void HotelListShowsBrandCitiesAndHotelsAndTheMapACardForEach()
         {
             Start(false);
-            var screen = Screen;
-            Assert.Contains("brandName \"Harbor Stay\"", screen);
+            var screen = Steps.Shows("brandName \"Harbor Stay\"");
             Assert.Contains("txt_name \"Batumi\"", screen);
             Assert.Contains("Harbor Stay Rustaveli", screen);
 
             Tap("map_button");
-            Assert.Contains("map_pager page 1/3", Screen);
+            Steps.Shows("map_pager page 1/3");
         }
 
         [Fact]
@@ -109,8 +94,7 @@ namespace Security.Tests.Hotels
             Tap("Card");        // its last city, Batumi
             Tap("Confirm");
 
-            var screen = Screen;
-            Assert.True(screen.Contains("1 Seaside Blvd, Batumi"), screen);
+            var screen = Steps.Shows("1 Seaside Blvd, Batumi");
             Assert.DoesNotContain("Tbilisi\"", screen.Split("cityRecycler")[0]);
         }
 
@@ -119,14 +103,14 @@ namespace Security.Tests.Hotels
         {
             Start(false);
             Tap("details");
-            Assert.Contains("Hotels by the sea and in the old towns.", Screen);
+            Steps.Shows("Hotels by the sea and in the old towns.");
             AppLauncher.Run("back");
 
             Start(false);
             Tap("hotelRecycler 1");
-            Assert.Contains("rooms, spa and a view.", Screen);
+            Steps.Shows("rooms, spa and a view.");
             Tap("HotelSelection_HotelDetail_Content_Main_ProvidedServices_Recycler 1");
-            Assert.Contains("service_detail_description \"Pool, sauna and massage.\"", Screen);
+            Steps.Shows("service_detail_description \"Pool, sauna and massage.\"");
         }
 
         [Fact]
@@ -139,8 +123,8 @@ namespace Security.Tests.Hotels
             Start(true);
             SelectFirstHotel();
             Assert.Equal(1, UserManager.Instance.SelectedHotel.Hotel.Id);
-            Assert.Contains("serviceRecycler", Screen);
-            Assert.Contains("checkInLabel", Screen);
+            Steps.Shows("serviceRecycler");
+            Steps.Shows("checkInLabel");
         }
 
         /// <summary>Home, then the stays list: the add-my-booking dialog filled in and sent.</summary>
@@ -162,14 +146,14 @@ namespace Security.Tests.Hotels
         {
             ImportStay("HS1001");
             Tap("fragment_history_recycler 1");
-            Assert.Contains("room_name_label \"204\"", Screen);
+            Steps.Shows("room_name_label \"204\"");
         }
 
         [Fact]
         public void ImportOfAnUnknownBookingShowsTheServersErrorAndAddsNothing()
         {
             ImportStay("HS9999");
-            Assert.Contains("title \"Error\"", Screen);
+            Steps.Shows("title \"Error\"");
             Assert.Empty(UserManager.Instance.Reservatons.reservations);
         }
 
@@ -220,7 +204,7 @@ namespace Security.Tests.Hotels
         {
             OpenPayments();
             SendCardForm("4111111111111111");
-            Assert.Contains("view_pm_item_card_number \"**** **** **** 1111\"", Screen);
+            Steps.Shows("view_pm_item_card_number \"**** **** **** 1111\"");
         }
 
         [Fact]
@@ -228,9 +212,8 @@ namespace Security.Tests.Hotels
         {
             OpenPayments();
             SendCardForm("4111111111111112");
-            var screen = Screen;
+            var screen = Steps.Shows("fragment_payment_no_data_title");
             Assert.DoesNotContain("fragment_add_card_webview", screen);
-            Assert.Contains("fragment_payment_no_data_title", screen);
         }
 
         [Fact]
@@ -241,7 +224,7 @@ namespace Security.Tests.Hotels
             SendCardForm("4111111111111111");
             SendCardForm("5555555555554444");
             Tap("fragment_payment_recycler 2");
-            var items = Screen.Split("fragment_payment_recycler")[1].Split('\n');
+            var items = Steps.Shows("4444\", ImageView view_pm_item_check").Split("fragment_payment_recycler")[1].Split('\n');
             Assert.DoesNotContain("view_pm_item_check", items[1]);
             Assert.Contains("4444\", ImageView view_pm_item_check", items[2]);
         }

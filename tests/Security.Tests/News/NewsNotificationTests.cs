@@ -29,7 +29,7 @@ namespace Security.Tests.News
                 System.Threading.Tasks.Task.Run(() => UserManager.Instance.LogOut()).Wait();
             }
             LanguageController.Instance.CurrentLanguage = null;
-            AppLauncher.Boot(BackendServer.Start());
+            Steps.Start(BackendServer.Start());
             Run("tap fragment_language_list 1");
             Run("tap fragment_language_select_button");
             Run("tap next_button");
@@ -48,7 +48,7 @@ namespace Security.Tests.News
             OpenMenu(4);
             Run("tap newsRecycler 2");
 
-            Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
+            Steps.Shows("fragNewsDetail_title \"Seafood week\"");
         }
 
         [Fact]
@@ -68,8 +68,7 @@ namespace Security.Tests.News
             Run("tap calendarView 25");
             Run("tap confirmButton");
 
-            var screen = AppLauncher.Screen();
-            Assert.Contains("Seafood week", screen);
+            var screen = Steps.Shows("Seafood week");
             Assert.Contains("Jazz night on the roof", screen);
             Assert.DoesNotContain("Winter stays", screen);
         }
@@ -80,7 +79,7 @@ namespace Security.Tests.News
             OpenMenu(5);
             Assert.Equal(3, Unseen(AppLauncher.Screen()));
             Run("tap notification_recycler 1");
-            Assert.Contains("fragNewsDetail_title \"Jazz night on the roof\"", AppLauncher.Screen());
+            Steps.Shows("fragNewsDetail_title \"Jazz night on the roof\"");
             Run("back");
             Assert.Equal(2, Unseen(AppLauncher.Screen()));
 
@@ -105,7 +104,7 @@ namespace Security.Tests.News
             posted.ContentIntent.Send();
             ActivityHost.Pump();
 
-            Assert.Contains("fragNewsDetail_title \"Seafood week\"", AppLauncher.Screen());
+            Steps.Shows("fragNewsDetail_title \"Seafood week\"");
         }
 
         [Fact]
@@ -117,7 +116,7 @@ namespace Security.Tests.News
             Run("tap menu_button");
             Run("tap menu_recycler 5");
 
-            Assert.Contains("notification_item_title \"Seafood week\"", AppLauncher.Screen());
+            Steps.Shows("notification_item_title \"Seafood week\"");
         }
     }
 }

@@ -21,19 +21,18 @@ namespace Security.Tests.Start
             // A fresh install: onboarding not done, no language chosen (the default one is current).
             ApplicationSettings.Instance.IsFirstLaunch = true;
             LanguageController.Instance.CurrentLanguage = null;
-            AppLauncher.Boot(BackendServer.Start());
+            Steps.Start(BackendServer.Start());
 
-            Assert.Contains("\"English\"", AppLauncher.Screen());
+            Steps.Shows("\"English\"");
             Tap("fragment_language_list 1");
             Tap("fragment_language_select_button");
-            Assert.Contains("\"Welcome\"", AppLauncher.Screen());
+            Steps.Shows("\"Welcome\"");
             Tap("next_button");
             Tap("fragment_neulander_pager 3");
             Tap("fragment_tutorial_next_button");
 
-            var screen = AppLauncher.Screen();
-            Assert.Contains("hotelRecycler", screen);
-            Assert.Contains("\"Harbor Stay Seaside\"", screen);
+            Steps.Shows("hotelRecycler");
+            Steps.Shows("\"Harbor Stay Seaside\"");
             Assert.False(ApplicationSettings.Instance.IsFirstLaunch);
         }
 
@@ -42,17 +41,15 @@ namespace Security.Tests.Start
         {
             ApplicationSettings.Instance.IsFirstLaunch = true;
             var server = BackendServer.Start();
-            AppLauncher.Boot(server);
+            Steps.Start(server);
             Tap("fragment_language_list 1");
             Tap("fragment_language_select_button");
             Tap("next_button");
             Tap("fragment_tutorial_skip_button");
 
-            Hotels.HotelJobsTests.ForgetPages();
-            AppLauncher.Boot(server);
+            Steps.Start(server);
 
-            var screen = AppLauncher.Screen();
-            Assert.Contains("hotelRecycler", screen);
+            var screen = Steps.Shows("hotelRecycler");
             Assert.DoesNotContain("fragment_language_list", screen);
         }
     }

@@ -41,12 +41,11 @@ namespace Security.Tests.Trips
         {
             SignInWithAHotel();
             OpenMenu("City guide title");
-            var list = AppLauncher.Screen();
-            Assert.Contains("mainPager page 1/2", list);
+            var list = Steps.Shows("mainPager page 1/2");
             Assert.Contains("city_guide_item_title \"Narikala Fortress\"", list);
 
             Tap("mainPager 2");
-            Assert.Contains("categoryDescription \"Where to eat\"", AppLauncher.Screen());
+            Steps.Shows("categoryDescription \"Where to eat\"");
             Tap("contentRecycler 1");
             Tap("actionButton");
             Assert.Equal("tel:+995 32 210 00 02", ActivityHost.SentIntents.Last().Data.ToString());
@@ -55,7 +54,7 @@ namespace Security.Tests.Trips
             Tap("navButton");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             Tap("gallerryContainer 1");
-            Assert.Contains("vpGallery page 1/", AppLauncher.Screen());
+            Steps.Shows("vpGallery page 1/");
             // The guides page closes the menu for its swipes; its button still opens it.
             Tap("menu_button");
         }
@@ -65,11 +64,10 @@ namespace Security.Tests.Trips
         {
             SignInWithAHotel();
             OpenMenu("Hotel services");
-            var screen = AppLauncher.Screen();
-            Assert.Contains("hotel_service_item_title \"Spa\"", screen);
+            var screen = Steps.Shows("hotel_service_item_title \"Spa\"");
             Assert.Contains("hotel_service_item_title \"Restaurant\"", screen);
             Tap("amenities_recycler 1");
-            Assert.Contains("service_detail_description \"Pool, sauna and massage.\"", AppLauncher.Screen());
+            Steps.Shows("service_detail_description \"Pool, sauna and massage.\"");
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace Security.Tests.Trips
         {
             ApplicationSettings.Instance.IsFirstLaunch = false;
             ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
-            AppLauncher.Boot(BackendServer.Start());
+            Steps.Start(BackendServer.Start());
             if (AppLauncher.Screen().Contains("-- dialog"))
             {
                 Tap("button1");
@@ -46,21 +46,20 @@ namespace Security.Tests.Trips
         {
             OpenMenu(3);
             DenyLocation();
-            Assert.Contains("trip_group_title \"Georgia\"", AppLauncher.Screen());
+            Steps.Shows("trip_group_title \"Georgia\"");
 
             Tap("trip_group_recycler 1");
             DenyLocation();
-            var detail = AppLauncher.Screen();
-            Assert.Contains("toolbar_title \"Kazbegi\"", detail);
+            var detail = Steps.Shows("toolbar_title \"Kazbegi\"");
             Assert.Contains("route_title \"The road\"", detail);
 
             Tap("routes_list 1");
-            Assert.Contains("secondaryTitle \"Leave early.\"", AppLauncher.Screen());
+            Steps.Shows("secondaryTitle \"Leave early.\"");
             Assert.Null(AppLauncher.Run("back"));
             Tap("section_gallery 1");
-            Assert.Contains("vpGallery page 1/2", AppLauncher.Screen());
+            Steps.Shows("vpGallery page 1/2");
             Tap("vpGallery 2");
-            Assert.Contains("vpGallery page 2/2", AppLauncher.Screen());
+            Steps.Shows("vpGallery page 2/2");
         }
 
         [Fact]
@@ -85,14 +84,13 @@ namespace Security.Tests.Trips
             Tap("CategoriesFlow 2");
             Tap("ConfirmButton");
             DenyLocation();
-            var list = AppLauncher.Screen();
-            Assert.Contains("inner_trip_title \"Kakheti wine road\"", list);
+            var list = Steps.Shows("inner_trip_title \"Kakheti wine road\"");
             Assert.DoesNotContain("Kazbegi", list);
             Assert.DoesNotContain("Mestia", list);
 
             Tap("btn_map");
             DenyLocation();
-            Assert.Contains("mapPager page 1/1", AppLauncher.Screen());
+            Steps.Shows("mapPager page 1/1");
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             // The chosen categories live on in the shared trip service: choose none again.
@@ -114,13 +112,13 @@ namespace Security.Tests.Trips
             Tap("settings_language_row");
             Tap("fragment_language_list 2");
             Tap("fragment_language_select_button");
-            Assert.Contains("hotel_item_name \"ჰარბორ სტეი ძველი ქალაქი\"", AppLauncher.Screen());
+            Steps.Shows("hotel_item_name \"ჰარბორ სტეი ძველი ქალაქი\"");
             Tap("menu_button");
             Tap("menu_recycler 7");
             Tap("settings_language_row");
             Tap("fragment_language_list 1");
             Tap("fragment_language_select_button");
-            Assert.Contains("hotel_item_name \"Harbor Stay Old Town\"", AppLauncher.Screen());
+            Steps.Shows("hotel_item_name \"Harbor Stay Old Town\"");
         }
     
         [Fact]
@@ -128,10 +126,9 @@ namespace Security.Tests.Trips
         {
             // A first start that gets no content from the server stops at this screen.
             ApplicationSettings.Instance.IsFirstLaunch = true;
-            AppLauncher.Boot("http://127.0.0.1:9/");
+            Steps.Start("http://127.0.0.1:9/");
 
-            var screen = AppLauncher.Screen();
-            Assert.Contains("card_no_data_title \"Under consturction\"", screen);
+            var screen = Steps.Shows("card_no_data_title \"Under consturction\"");
             Assert.Contains("no_data_swipe (disabled)", screen);
             Assert.DoesNotContain("card_no_data_refresh", screen);
         }
