@@ -54,6 +54,7 @@ namespace Backend
             MapMobileKeys();
             MapCredentialService(app);
             MapCards(app);
+            MapChat(app);
             // Development/ServerServices posts static content without a language segment.
             app.MapPost("api/AddOrUpdateLanguageStaticContent", async (HttpContext c) =>
             {

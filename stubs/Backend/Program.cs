@@ -1,7 +1,8 @@
 // Stand-in for the hotel server the app talks to: BaseNetworkConfig.BaseAPI ({lang}/api/...),
-// the static-content server of Development/ServerServices and the card form's server
-// (api/CreditCard/InputCreditCardCredentials). A small working ASP.NET Core server on 127.0.0.1:
-// state in memory, seeded at start from backend-data.json beside this assembly.
+// the static-content server of Development/ServerServices, the card form's server
+// (api/CreditCard/InputCreditCardCredentials) and the hotels' chat pages (chat/{id}). A small
+// working ASP.NET Core server on 127.0.0.1: state in memory, seeded at start from backend-data.json
+// beside this assembly.
 using System;
 using System.IO;
 using System.Linq;
@@ -50,6 +51,9 @@ namespace Backend
             var dataFile = Path.Combine(Path.GetDirectoryName(typeof(BackendServer).Assembly.Location), "backend-data.json");
             store = new Store(File.ReadAllText(dataFile));
             Api.Map(app, store);
+            // Completed before requests come: the first use completes them, and two first uses at
+            // once make one of them fail as read-only.
+            Json.MakeReadOnly(true);
             return app;
         }
 

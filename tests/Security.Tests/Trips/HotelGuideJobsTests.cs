@@ -81,5 +81,16 @@ namespace Security.Tests.Trips
             var page = chat.FindViewById<Android.Views.ViewGroup>(Android.Resource.Id.Content).GetChildAt(0) as Android.Webkit.WebView;
             Assert.EndsWith("chat/1", page.Url);
         }
+
+        [Fact]
+        public void AMessageSentOnTheChatPageShowsOnIt()
+        {
+            SignInWithAHotel();
+            OpenMenu("Chat with us");
+            Assert.Null(AppLauncher.Run("type message Is breakfast served at seven?"));
+            Tap("Send");
+            // The page comes back from the server with the message above an empty field.
+            Assert.True(ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("EditText \"Is breakfast served at seven?\"\n  EditText \"(message)\""), 20000), AppLauncher.Screen());
+        }
     }
 }

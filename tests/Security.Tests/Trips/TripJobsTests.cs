@@ -103,6 +103,18 @@ namespace Security.Tests.Trips
         }
 
         [Fact]
+        public void TheTripMapShowsInTheLightTheme()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            SharedThemeController.Instance.CurrentTheme = SharedThemeController.Instance.GetDefaultLightTheme();
+            Tap("btn_map");
+            DenyLocation();
+            Assert.True(ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("mapPager page 1/3")), AppLauncher.Screen());
+            Assert.Contains("FrameLayout mapContainer", AppLauncher.Screen());
+        }
+
+        [Fact]
         public void SettingsSwitchTheThemeAndTheLanguage()
         {
             OpenMenu(7);

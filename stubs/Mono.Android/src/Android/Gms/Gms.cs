@@ -1,6 +1,7 @@
 // Stand-in for Google Play services (Android.Gms): maps render nothing and keep what they are given
-// (markers, camera, style, map type); tasks complete at once; Google sign-in has no account to give, so
-// its sign-in screen answers cancelled and the task fails.
+// (markers, camera, style, map type; a style that is not a JSON array is refused, as on Android); tasks
+// complete at once; Google sign-in has no account to give, so its sign-in screen answers cancelled and
+// the task fails.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -248,7 +249,18 @@ namespace Android.Gms.Maps
 
 		public Marker AddMarker (MarkerOptions options) { var m = new Marker (this, options); markers.Add (m); return m; }
 		public void Clear () => markers.Clear ();
-		public bool SetMapStyle (MapStyleOptions style) { Style = style; return true; }
+		/// <summary>As on Android, a style it can't parse is refused (false) and the map keeps its style.</summary>
+		public bool SetMapStyle (MapStyleOptions style)
+		{
+			try {
+				if (!(System.Text.Json.Nodes.JsonNode.Parse (style.Json) is System.Text.Json.Nodes.JsonArray))
+					return false;
+			} catch (System.Text.Json.JsonException) {
+				return false;
+			}
+			Style = style;
+			return true;
+		}
 		public void MoveCamera (CameraUpdate update) => CameraPosition = new CameraPosition (update.Target ?? CameraPosition.Target, float.IsNaN (update.Zoom) ? CameraPosition.Zoom : update.Zoom, 0, 0);
 		public void AnimateCamera (CameraUpdate update) => MoveCamera (update);
 		public void AnimateCamera (CameraUpdate update, int durationMs, ICancelableCallback callback) => MoveCamera (update);

@@ -1,5 +1,6 @@
 // Stand-in for android.content.res.Resources, TypedArray, AssetManager and ColorStateList: resources are
 // read from the app's Resource class (ids by reflection) and its Resources/ folder copied to the output.
+// As on Android, a raw (file) resource read as a string gives its path, "res/raw/NAME.EXT".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -156,6 +157,8 @@ namespace Android.Content.Res
 
 		public string GetString (int id)
 		{
+			if (ResourceTable.NameOf ("String", id) == null && ResourceTable.NameOf ("Raw", id) is string raw)
+				return "res/raw/" + Path.GetFileName (global::System.IO.Directory.GetFiles (Path.Combine (ResourceTable.Directory, "raw"), raw + ".*").FirstOrDefault () ?? raw);
 			var name = ResourceTable.NameOf ("String", id) ?? throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
 			return ResourceTable.Resolve (ResourceTable.Value ("string", name)) ?? throw new NotFoundException ("String resource " + name);
 		}
