@@ -169,7 +169,7 @@ namespace Security.Tests.Hotels
         public void ImportOfAnUnknownBookingShowsTheServersErrorAndAddsNothing()
         {
             ImportStay("HS9999");
-            Assert.Contains("title \"Error\"", Screen);
+            Assert.Contains("title \"Error\"\n  TextView message \"No booking matches these details.\"", Screen);
             Assert.Empty(UserManager.Instance.Reservatons.reservations);
         }
 

@@ -5,6 +5,8 @@ using Backend;
 using Firebase.Iid;
 using Firebase.Messaging;
 using Launcher;
+using MPDC.Container;
+using SharedMobileData.Abstractions.Services;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
 using Xunit;
@@ -72,6 +74,17 @@ namespace Security.Tests.News
             Assert.Contains("Seafood week", screen);
             Assert.Contains("Jazz night on the roof", screen);
             Assert.DoesNotContain("Winter stays", screen);
+        }
+
+        [Fact]
+        public void ADateRangeHoldsTheWholeOfItsLastDay()
+        {
+            OpenMenu(4);
+            var blogs = MPDCContainer.Instance.Get<IBlogService>();
+            // 20 November alone: the article of 20 November 18:00.
+            blogs.ApplyDateFiltr(new System.DateTime(2026, 11, 20), new System.DateTime(2026, 11, 20));
+
+            Assert.Equal(new[] { "Jazz night on the roof" }, blogs.GetFilteredNews().Select(o => o.Title));
         }
 
         [Fact]

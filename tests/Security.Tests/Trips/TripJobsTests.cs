@@ -103,6 +103,28 @@ namespace Security.Tests.Trips
         }
 
         [Fact]
+        public void ACategoryFilterOnACountrysPageLeavesOnlyItsTrips()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Tap("trip_group_see_all");
+            DenyLocation();
+            Tap("btn_filter_settings");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
+            var list = AppLauncher.Screen();
+            Assert.Contains("inner_trip_title \"Kakheti wine road\"", list);
+            Assert.DoesNotContain("Kazbegi", list);
+            Assert.DoesNotContain("Mestia", list);
+            // The chosen categories live on in the shared trip service: choose none again.
+            Tap("btn_filter_settings");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
+        }
+
+        [Fact]
         public void SettingsSwitchTheThemeAndTheLanguage()
         {
             OpenMenu(7);

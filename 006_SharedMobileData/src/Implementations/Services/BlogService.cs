@@ -306,7 +306,7 @@ namespace SharedMobileData.Implementations.Services
         public void ApplyDateFiltr(DateTime? fromDate, DateTime? toDate)
         {
             _fromDate = fromDate;
-            _toDate = toDate;
+            _toDate = toDate?.Date.AddDays(1).AddTicks(-1);
         }
 
         /// <summary>

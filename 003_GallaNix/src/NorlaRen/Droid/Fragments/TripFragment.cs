@@ -189,8 +189,8 @@ namespace NorlaRen.Droid.Fragments
 
         private void InitInnerPageAdapter()
         {
-            // Adapters are created and attached once; later data changes only trigger
-            // NotifyDataSetChanged, which avoids resetting the scroll position.
+            // Adapters are created and attached once; later data changes hand the adapter the new
+            // list and trigger NotifyDataSetChanged, which avoids resetting the scroll position.
             if (InnerTripAdapter == null)
             {
                 // The cast holds only while the recycler's parent is a LinearLayout. The 16dp left
@@ -203,6 +203,7 @@ namespace NorlaRen.Droid.Fragments
                 InnerTripAdapter = new InnerTripAdapter(viewModel, true);
                 triprecycler.SetAdapter(InnerTripAdapter);
             }
+            InnerTripAdapter.Trips = viewModel.InnerTrips.Data;
             InnerTripAdapter.NotifyDataSetChanged();
         }
 

@@ -23,7 +23,7 @@ namespace GallaNix.Droid.Reservations.UseCase {
             if (res.IsError) {
                 await stateHandler(LoadingState.STATE_LOADED);
                 errorHandler(new ActionError(ActionErrorType.GENERAL_ERROR,
-                    LanguageController.Instance.StaticContent.LangaugeStaticContent.Error, res.Message));
+                    res.Message, LanguageController.Instance.StaticContent.LangaugeStaticContent.Error));
                 return;
             }
 

@@ -20,14 +20,13 @@ namespace GallaNix.Droid.Trips.Presentation.Adapters
         public TripViewModel viewModel;
         private bool shouldResize;
 
-        private List<TripShortModel> Trips;
+        public List<TripShortModel> Trips;
 
         public InnerTripAdapter(TripViewModel viewModel, bool shouldResize = false)
         {
             this.viewModel = viewModel;
             this.shouldResize = shouldResize;
-            // The list is shared with the view model rather than copied, so changes to it show on
-            // the next bind.
+            // The view model's list at creation; a list pushed later is handed over through Trips.
             this.Trips = viewModel.InnerTrips.Data;
         }
 
