@@ -153,7 +153,7 @@ namespace Security.Tests.Hotels
         public void ImportOfAnUnknownBookingShowsTheServersErrorAndAddsNothing()
         {
             ImportStay("HS9999");
-            Steps.Shows("title \"Error\"");
+            Steps.Shows("title \"Error\"\n  TextView message \"No booking matches these details.\"");
             Assert.Empty(UserManager.Instance.Reservatons.reservations);
         }
 

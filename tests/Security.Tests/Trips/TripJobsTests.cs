@@ -108,8 +108,29 @@ namespace Security.Tests.Trips
             SharedThemeController.Instance.CurrentTheme = SharedThemeController.Instance.GetDefaultLightTheme();
             Tap("btn_map");
             DenyLocation();
-            Assert.True(ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("mapPager page 1/3")), AppLauncher.Screen());
-            Assert.Contains("FrameLayout mapContainer", AppLauncher.Screen());
+            Steps.Shows("mapPager page 1/3");
+            Steps.Shows("FrameLayout mapContainer");
+        }
+
+        [Fact]
+        public void ACategoryFilterOnACountrysPageLeavesOnlyItsTrips()
+        {
+            OpenMenu(3);
+            DenyLocation();
+            Tap("trip_group_see_all");
+            DenyLocation();
+            Tap("btn_filter_settings");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
+            var list = Steps.Shows("inner_trip_title \"Kakheti wine road\"");
+            Assert.DoesNotContain("Kazbegi", list);
+            Assert.DoesNotContain("Mestia", list);
+            // The chosen categories live on in the shared trip service: choose none again.
+            Tap("btn_filter_settings");
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
         }
 
         [Fact]
