@@ -135,7 +135,8 @@ namespace Backend
                 var booking = b == null ? null : s.Items("bookings").FirstOrDefault(o =>
                     string.Equals((string)o["confirmationNumber"], b.ReservationConfirmationNumber?.Trim(), StringComparison.OrdinalIgnoreCase)
                     && string.Equals((string)o["lastName"], b.UserLastname?.Trim(), StringComparison.OrdinalIgnoreCase)
-                    && ((DateTime)o["startUtc"]).Date == b.ReservationStart.Date);
+                    // The start day in this machine's zone, the zone of the app's date picker.
+                    && ((DateTime)o["startUtc"]).ToLocalTime().Date == b.ReservationStart.Date);
                 if (booking == null)
                     return Fail(s.Text(x.Lang, "ReservationImportErrorTitle"), 404);
                 if (s.Users.Any(o => o.Stays.Any(st => st.Id == (string)booking["id"])))

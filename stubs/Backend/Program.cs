@@ -3,6 +3,7 @@
 // (api/CreditCard/InputCreditCardCredentials). A small working ASP.NET Core server on 127.0.0.1:
 // state in memory, seeded at start from backend-data.json beside this assembly.
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -33,12 +34,20 @@ namespace Backend
         /// </summary>
         public static string Start(int port = 0) => Start(port, out _);
 
+        static readonly ConcurrentDictionary<string, DateTime> started = new ConcurrentDictionary<string, DateTime>();
+
+        /// <summary>When the server at this base address started, in local time: its seeded bookings
+        /// are dated from then (HS1001 starts at that moment).</summary>
+        public static DateTime StartedAt(string address) => started[address];
+
         static string Start(int port, out WebApplication app)
         {
             app = Build(port, out var store);
             app.StartAsync().GetAwaiter().GetResult();
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
-            return store.BaseUrl = address.TrimEnd('/') + "/";
+            store.BaseUrl = address.TrimEnd('/') + "/";
+            started[store.BaseUrl] = store.StartedUtc.ToLocalTime();
+            return store.BaseUrl;
         }
 
         static WebApplication Build(int port, out Store store)

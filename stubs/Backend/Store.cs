@@ -1,5 +1,5 @@
-// Stand-in for the hotel server's data: the seeded content (backend-data.json) and the state
-// kept per user and per device (receiver), all in memory.
+// Stand-in for the hotel server's data: the seeded content (backend-data.json, its bookings dated
+// from the server's start) and the state kept per user and per device (receiver), all in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -84,6 +84,9 @@ namespace Backend
         public readonly Dictionary<string, string> CardForms = new Dictionary<string, string>();
         int _nextId = 1000;
 
+        /// <summary>When this server started (its seed loaded); the seeded bookings are dated from it.</summary>
+        public readonly DateTime StartedUtc = DateTime.UtcNow;
+
         /// <summary>This server's address; seeded addresses written "{base}..." are made on it.</summary>
         public string BaseUrl = "/";
 
@@ -94,6 +97,12 @@ namespace Backend
             DefaultLanguage = Items("languages").Where(o => (bool)o["isDefault"]).Select(o => (string)o["countryCode"]).First();
             foreach (var pair in Data["staticContents"].AsObject())
                 StaticContents[pair.Key] = (pair.Value.AsObject(), DateTime.UtcNow);
+            // The seed gives a booking's start and end in hours from the server's start.
+            foreach (var b in Items("bookings"))
+            {
+                b["startUtc"] = StartedUtc.AddHours((double)b["startsInHours"]);
+                b["endUtc"] = StartedUtc.AddHours((double)b["endsInHours"]);
+            }
             foreach (var n in Items("notifications"))
                 Notes.Add(new Note
                 {

@@ -122,7 +122,7 @@ namespace Security.Tests.Backend
         public async Task ReservationHistoryAndCheckOut()
         {
             await SignUpAndInAsync("giorgi");
-            var id = await CheckedInStayAsync("HS1001", "Beridze", new DateTime(2026, 12, 13));
+            var id = await CheckedInStayAsync("HS1001", "Beridze", BackendServer.StartedAt(server).Date);
 
             var checkOut = await UserManager.Instance.CheckOutByReservationIdAsync(new CheckInAndPayByReservationModel { ReservationId = id });
             var history = await Get<IHotelService>().GetUserReservationsByHotelIdAsync(1);
@@ -225,7 +225,7 @@ namespace Security.Tests.Backend
         public async Task MobileKeysInvitationCodeAndKeyCreation()
         {
             await SignUpAndInAsync("sandro");
-            await CheckedInStayAsync("HS1001", "Beridze", new DateTime(2026, 12, 13));
+            await CheckedInStayAsync("HS1001", "Beridze", BackendServer.StartedAt(server).Date);
             var keys = Get<IMobileKeysService>();
 
             var code = await keys.IssueInvettatonCodeAsync();

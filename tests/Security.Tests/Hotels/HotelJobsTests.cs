@@ -153,7 +153,8 @@ namespace Security.Tests.Hotels
             AppLauncher.Run("type filed1 Beridze");
             AppLauncher.Run("type filed2 " + confirmationNumber);
             Tap("yearEditText");
-            Find<DatePicker>().UpdateDate(2026, 11, 13);
+            var day = BackendServer.StartedAt(server);
+            Find<DatePicker>().UpdateDate(day.Year, day.Month - 1, day.Day);
             Tap("button1");
             Tap("pos_button");
         }

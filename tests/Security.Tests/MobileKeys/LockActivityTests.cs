@@ -44,7 +44,7 @@ namespace Security.Tests.MobileKeys
             Assert.False((await MPDCContainer.Instance.Get<IAuthenticationService>().RegisterUserAsync(request)).IsError);
             Assert.True(await UserManager.Instance.LoginWithIdentityAsync(new LoginRequest { Email = request.Email, Password = request.Password }));
             Assert.False((await UserManager.Instance.SelectHotelAsync((await hotels.GetAllHotelsAsync(null)).Single(o => o.Id == 1))).IsError);
-            await MPDCContainer.Instance.Get<IReservationImportService>().ImportReservationAsync(new ReservationImportRequestModel { userLastname = "Beridze", reservationConfirmationNumber = "HS1001", reservationStart = new DateTime(2026, 12, 13) });
+            await MPDCContainer.Instance.Get<IReservationImportService>().ImportReservationAsync(new ReservationImportRequestModel { userLastname = "Beridze", reservationConfirmationNumber = "HS1001", reservationStart = BackendServer.StartedAt(ApplicationSettings.Instance.ServerAddress).Date });
             var stay = (await hotels.GetUserReservationsByHotelIdAsync(1)).reservations.Single();
             Assert.False((await hotels.CheckInAndPayByReservationIdAsync(new CheckInAndPayByReservationModel { ReservationId = stay.Id })).IsError);
             await UserManager.Instance.GetSelectedHotelAsync();

@@ -62,7 +62,7 @@ namespace Security.Tests.MobileKeys
             (await hotel.PostAsJsonAsync("identity/register", guest)).EnsureSuccessStatusCode();
             var login = await (await hotel.PostAsJsonAsync("identity/login", guest)).Content.ReadFromJsonAsync<JsonObject>();
             hotel.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["token"]);
-            (await hotel.PostAsJsonAsync("ImportReservations", new { UserLastname = "Beridze", ReservationConfirmationNumber = "HS1001", ReservationStart = new DateTime(2026, 12, 13) })).EnsureSuccessStatusCode();
+            (await hotel.PostAsJsonAsync("ImportReservations", new { UserLastname = "Beridze", ReservationConfirmationNumber = "HS1001", ReservationStart = BackendServer.StartedAt(server).Date })).EnsureSuccessStatusCode();
             (await hotel.PostAsJsonAsync("Mews/CheckInAndPayByReservationId", new { ReservationId = "b1a7c2d0-0001-4a00-9000-000000000001" })).EnsureSuccessStatusCode();
             return hotel;
         }
