@@ -5,9 +5,11 @@
 // what is on screen as text, Run does one typed command (tap ID, tap ID N, type ID TEXT, back).
 // On a calendar, tap ID N taps day N of the month on show and tap ID previous|next its header's
 // arrows. push N TITLE is a push message from the hotel server (notification N), delivered by the
-// Firebase stand-in; the notifications posted show below the screen, and open N taps one.
+// Firebase stand-in; the notifications posted show below the screen, and open N taps one. The phone
+// is in Tbilisi when the app starts; location LAT LON moves it (the app reads it when it next asks).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -28,17 +30,21 @@ namespace Launcher
 {
     public static class AppLauncher
     {
-        public const string Commands = "commands: tap ID, tap ID N, type ID TEXT, back, quit; on a calendar tap ID N (day N), tap ID previous|next; push N TITLE, open N";
+        public const string Commands = "commands: tap ID, tap ID N, type ID TEXT, back, quit; on a calendar tap ID N (day N), tap ID previous|next; push N TITLE, open N; location LAT LON";
+
+        /// <summary>Where the phone is when the app starts: Freedom Square, Tbilisi.</summary>
+        static readonly Plugin.Geolocator.Abstractions.Position StartPosition = new Plugin.Geolocator.Abstractions.Position(41.6934, 44.8015);
 
         /// <summary>
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
-        /// gives the app its calendar's Java side, boots the Android stand-in with the app and
+        /// puts the phone at its start position, gives the app its calendar's Java side, boots the Android stand-in with the app and
         /// launches its MainLauncher activity. Returns
         /// that activity once the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
             ApplicationSettings.Instance.ServerAddress = server;
+            Plugin.Geolocator.GeolocatorImplementation.PhonePosition = StartPosition;
             MaterialCalendarJava.CalendarLibrary.Register();
 
             var app = typeof(GallaNix.Droid.MainActivity).Assembly.GetTypes();
@@ -133,6 +139,11 @@ namespace Launcher
                     // The app started from it signs in and loads before it shows its page.
                     ActivityHost.Pump(1000, 10000);
                 }
+            }
+            else if (words.Length == 3 && words[0] == "location" && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double latitude) && double.TryParse(words[2], NumberStyles.Float, CultureInfo.InvariantCulture, out double longitude))
+            {
+                Plugin.Geolocator.GeolocatorImplementation.PhonePosition = new Plugin.Geolocator.Abstractions.Position(latitude, longitude);
+                error = null;
             }
             else if (words.Length == 3 && words[0] == "type")
             {

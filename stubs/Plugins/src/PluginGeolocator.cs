@@ -1,6 +1,7 @@
 // Stands in for Plugin.Geolocator (Xam.Plugin.Geolocator), which NuGet does not serve here:
-// Position and the great-circle distance are computed as the plugin does. This host has no
-// location provider, so the locator finds no position (null), as a device without a fix does.
+// Position and the great-circle distance are computed as the plugin does. The locator answers the
+// phone's position, which the host gives it (PhonePosition); with none given it finds none (null),
+// as a device without a fix does.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -68,11 +69,14 @@ namespace Plugin.Geolocator
 
     public class GeolocatorImplementation : IGeolocator
     {
+        /// <summary>Where the phone is: set by the host (the Launcher's start and its location command).</summary>
+        public static Position PhonePosition { get; set; }
+
         public double DesiredAccuracy { get; set; } = 100;
 
         public Task<Position> GetPositionAsync(TimeSpan? timeout = null, CancellationToken? token = null, bool includeHeading = false)
         {
-            return Task.FromResult<Position>(null);
+            return Task.FromResult(PhonePosition);
         }
     }
 }

@@ -100,6 +100,28 @@ namespace Security.Tests.Hotels
             Assert.Contains("map_pager page 1/3", Screen);
         }
 
+        static bool FirstHotelIs(string name)
+        {
+            var screen = Screen;
+            var first = screen.IndexOf("hotel_item_name");
+            return first >= 0 && first == screen.IndexOf("hotel_item_name \"" + name + "\"");
+        }
+
+        [Fact]
+        public void HotelListPutsTheHotelNearestThePhoneFirst()
+        {
+            Start(false);
+            Assert.True(ActivityHost.PumpUntil(() => FirstHotelIs("Harbor Stay Old Town"), 20000), Screen);
+            Assert.DoesNotContain("-- dialog", Screen);
+
+            Assert.Null(AppLauncher.Run("location 41.64 41.63"));
+            Tap("menu_button");
+            Tap("menu_recycler 4");
+            Tap("menu_button");
+            Tap("menu_recycler 1");
+            Assert.True(ActivityHost.PumpUntil(() => FirstHotelIs("Harbor Stay Seaside"), 20000), Screen);
+        }
+
         [Fact]
         public void FilterSheetCityLeavesOnlyThatCitysHotels()
         {
@@ -169,7 +191,7 @@ namespace Security.Tests.Hotels
         public void ImportOfAnUnknownBookingShowsTheServersErrorAndAddsNothing()
         {
             ImportStay("HS9999");
-            Assert.Contains("title \"Error\"", Screen);
+            Assert.Contains("title \"No booking matches these details.\"", Screen);
             Assert.Empty(UserManager.Instance.Reservatons.reservations);
         }
 
