@@ -11,6 +11,7 @@ using Backend;
 using Launcher;
 using MPDC.Container;
 using SharedDataObjects.Requests;
+using SharedMobileData.Abstractions.Models.Mews;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
@@ -81,6 +82,13 @@ namespace Security.Tests.Hotels
         static IEnumerable<View> All(View view) => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => All(g.GetChildAt(i))) : new View[0]);
         static T Find<T>() where T : View => ActivityHost.Screen().SelectMany(All).OfType<T>().Last();
 
+        /// <summary>The hotel list's alert for the missing location fix (this host has none) closed.</summary>
+        void CloseLocationAlert()
+        {
+            Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("-- dialog"), 20000), Screen);
+            Tap("button1");
+        }
+
         void SelectFirstHotel()
         {
             Tap("hotelRecycler 1");
@@ -127,6 +135,19 @@ namespace Security.Tests.Hotels
             Assert.Contains("rooms, spa and a view.", Screen);
             Tap("HotelSelection_HotelDetail_Content_Main_ProvidedServices_Recycler 1");
             Assert.Contains("service_detail_description \"Pool, sauna and massage.\"", Screen);
+        }
+
+        [Fact]
+        public void HotelDetailBackFromAServiceShowsItsServicesOnce()
+        {
+            Start(false);
+            CloseLocationAlert();
+            Tap("hotelRecycler 1");
+            Tap("HotelSelection_HotelDetail_Content_Main_ProvidedServices_Recycler 1");
+            AppLauncher.Run("back");
+
+            var services = Screen.Split('\n').Where(o => o.Contains("hotel_service_item_title")).Select(o => o.Split('"')[1]);
+            Assert.Equal(new[] { "Spa", "Restaurant" }, services);
         }
 
         [Fact]
@@ -179,10 +200,15 @@ namespace Security.Tests.Hotels
         public void ImportedStayIsCheckedInAndOut()
         {
             ImportStayAndOpenIt();
+            CloseLocationAlert();
             Tap("green_button");
             Assert.Equal("Started", StayState);
             Tap("green_button");
             Assert.Equal("Processed", StayState);
+            Assert.DoesNotContain("-- dialog", Screen);
+
+            AppLauncher.Run("back");
+            Assert.Contains("res_item_status \"Processed\"", Screen);
         }
 
         [Fact]
@@ -244,6 +270,41 @@ namespace Security.Tests.Hotels
             var items = Screen.Split("fragment_payment_recycler")[1].Split('\n');
             Assert.DoesNotContain("view_pm_item_check", items[1]);
             Assert.Contains("4444\", ImageView view_pm_item_check", items[2]);
+        }
+
+        /// <summary>The app's hotel service, noting the card each check-in it sends names.</summary>
+        public class CheckIns : DispatchProxy
+        {
+            internal IHotelService Hotels;
+            internal readonly List<string> Cards = new List<string>();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                if (method.Name == nameof(IHotelService.CheckInAndPayByReservationIdAsync))
+                    Cards.Add(((ICheckInAndPayByReservation)args[0]).CreditCardId);
+                return method.Invoke(Hotels, args);
+            }
+        }
+
+        [Fact]
+        public void CardChosenForAStayStaysAfterBackAndCheckInSendsIt()
+        {
+            ImportStayAndOpenIt();
+            CloseLocationAlert();
+            Tap("payment_method_container");
+            SendCardForm("4111111111111111");
+            SendCardForm("5555555555554444");
+            Tap("fragment_payment_recycler 2");
+            AppLauncher.Run("back");
+            Assert.Contains("card \"**** **** **** 4444\"", Screen);
+
+            var hotels = DispatchProxy.Create<IHotelService, CheckIns>();
+            var checkIns = (CheckIns)(object)hotels;
+            checkIns.Hotels = MPDCContainer.Instance.Get<IHotelService>();
+            MPDCContainer.Instance.Register(hotels);
+            Tap("green_button");
+            var card = Task.Run(() => MPDCContainer.Instance.Get<ICardService>().GetUserCreditCardsAsync()).Result.Data.Single(o => o.ObfuscatedNumber.EndsWith("4444"));
+            Assert.Equal(new[] { card.Id }, checkIns.Cards);
         }
     }
 }

@@ -38,8 +38,6 @@ namespace GallaNix.Droid.Notifications.Presentation
             toolbar.BackIcon.Visibility = ViewStates.Gone;
 
             viewModel = new NotificationViewModel(Context);
-            // A view made anew (back from a page above) gets an adapter over the new view model.
-            adapter = null;
             viewModel.Notifications.Observe(OnNotificationsReceived);
             await viewModel.GetNotificationsAsync();
         }

@@ -104,12 +104,14 @@ namespace GallaNix.Droid.Reservations.ViewModel
         }
 
         /// <summary>
-        /// The reservation is loaded again so the screen shows its new state.
+        /// The page is made anew so it shows the reservation's new state: a second load on the same
+        /// view would add the page's button handlers again.
         /// </summary>
-        async Task OnActionDoneAsync(string title, string message)
+        Task OnActionDoneAsync(string title, string message)
         {
             AlertHandler(title, message, AlertType.Success);
-            await InitDataAsync();
+            ((BaseActivity)context).ReloadFragmentPage();
+            return Task.CompletedTask;
         }
         #endregion
     }

@@ -7,6 +7,7 @@ using SolsaTo.Droid.Lib.Alerts;
 using SolsaTo.Droid.Lib.Base;
 using SolsaTo.Droid.Lib.Base.UseCase;
 using SolsaTo.Droid.Lib.LiveData;
+using SharedMobileData.Abstractions.Models.Mews;
 using SharedMobileData.Implementations.Models.Mews;
 using SharedMobileData.Implementations.Models.ReservationImport;
 using SharedMobileData.Utils;
@@ -26,8 +27,22 @@ namespace GallaNix.Droid.Reservations.ViewModel
         public LiveData<List<MewsReservation>> Reservations = new LiveData<List<MewsReservation>>();
         public LiveData<string> BookingUrl = new LiveData<string>();
 
+        /// <summary>
+        /// The guest's stays the list was made from.
+        /// </summary>
+        IMewsReservationHistory loadedFrom;
+
+        /// <summary>
+        /// A stay's detail pushes the list again after each load so the list updates: a list made
+        /// before the stays changed (checked in, out or cancelled there) is loaded anew.
+        /// </summary>
         public ReservationHistoryViewModel(Context context) : base(context)
         {
+            Reservations.AddObserver(async o =>
+            {
+                if (loadedFrom != null && loadedFrom != UserManager.Instance.Reservatons)
+                    await InitDataAsync();
+            });
         }
 
         #region methods
@@ -35,6 +50,7 @@ namespace GallaNix.Droid.Reservations.ViewModel
         {
             await historyUseCase.Execute(None.Empty(), StateHandler, result =>
             {
+                loadedFrom = UserManager.Instance.Reservatons;
                 Reservations.Push(result);
             }, ErrorHandler, InitDataAsync);
         }

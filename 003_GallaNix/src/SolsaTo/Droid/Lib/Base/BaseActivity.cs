@@ -46,9 +46,10 @@ namespace SolsaTo.Droid.Lib.Base
         #region Fragments
 
         /// <summary>
-        /// Replaces the page in FragmentContainerId and puts it on the back stack, so Back returns
-        /// to the page before. A page that does not animate in is a sheet that slides itself up
-        /// over the page below: it is added over that page, which stays as it is under it.
+        /// Adds the page over the pages in FragmentContainerId and puts it on the back stack, so
+        /// Back returns to the page before. The pages below stay alive, hidden, with their views
+        /// and setup, and come back as they were; a page that does not animate in is a sheet that
+        /// slides itself up over the page below, which stays shown under it.
         /// </summary>
         public void ChangeFragmentPage(BaseFragment fragment)
         {
@@ -56,12 +57,23 @@ namespace SolsaTo.Droid.Lib.Base
             if (fragment.Animate)
             {
                 transaction.SetCustomAnimations(Resource.Animation.fadein, 0);
-                transaction.Replace(FragmentContainerId, fragment);
+                foreach (var below in SupportFragmentManager.Fragments)
+                    if (below.Id == FragmentContainerId && !below.IsHidden)
+                        transaction.Hide(below);
             }
-            else
-                transaction.Add(FragmentContainerId, fragment);
+            transaction.Add(FragmentContainerId, fragment);
             transaction.AddToBackStack(null);
             transaction.Commit();
+        }
+
+        /// <summary>
+        /// Makes the page on top anew, as Android does for a fragment detached and attached again:
+        /// its view is made again and its setup runs on the new view, loading what it shows.
+        /// </summary>
+        public void ReloadFragmentPage()
+        {
+            var page = SupportFragmentManager.FindFragmentById(FragmentContainerId);
+            SupportFragmentManager.BeginTransaction().Detach(page).Attach(page).Commit();
         }
 
         /// <summary>

@@ -11,14 +11,11 @@ using SharedMobileData.Utils;
 namespace SolsaTo.Droid.Lib.Base
 {
     /// <summary>
-    /// A page: inflates LayoutResource once, fills its [Inject] members, and applies the theme and
-    /// the language's texts once the view exists and again on every theme or language change. A
-    /// page back from the back stack gets the view it had, with the adapters its lists were given.
+    /// A page: inflates LayoutResource, fills its [Inject] members, and applies the theme and the
+    /// language's texts once the view exists and again on every theme or language change.
     /// </summary>
     public abstract class BaseFragment : Fragment
     {
-        View view;
-
         protected abstract int LayoutResource { get; }
 
         /// <summary>
@@ -28,7 +25,7 @@ namespace SolsaTo.Droid.Lib.Base
 
         /// <summary>
         /// Whether ChangeFragmentPage animates this page in; false for a sheet that slides itself in
-        /// over the page below, which ChangeFragmentPage adds over that page.
+        /// over the page below, which ChangeFragmentPage leaves shown under it.
         /// </summary>
         public virtual bool Animate => true;
 
@@ -44,11 +41,8 @@ namespace SolsaTo.Droid.Lib.Base
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            if (view == null)
-            {
-                view = inflater.Inflate(LayoutResource, container, false);
-                InjectAttribute.InjectViews(this, view.FindViewById);
-            }
+            var view = inflater.Inflate(LayoutResource, container, false);
+            InjectAttribute.InjectViews(this, view.FindViewById);
             return view;
         }
 
