@@ -39,7 +39,8 @@ namespace Launcher
         /// Points the app's ServerAddress setting at server (the backend stand-in's base address),
         /// puts the phone at its start position, gives the app its calendar's Java side, boots the Android stand-in with the app and
         /// launches its MainLauncher activity. Returns
-        /// that activity once its splash has ended (the start's loading is done) and the UI is quiet.
+        /// that activity once it is up, its splash has ended (the start's loading is done), the
+        /// start's own work after it has finished and the UI is quiet.
         /// </summary>
         public static Activity Boot(string server)
         {
@@ -57,7 +58,7 @@ namespace Launcher
             intent.SetAction(Intent.ActionMain);
             intent.AddCategory(Intent.CategoryLauncher);
             Application.Context.StartActivity(intent);
-            ActivityHost.PumpUntil(() => (ActivityHost.Current as SolsaTo.Droid.Lib.Base.BaseActivity)?.SplashScreen?.Visibility != ViewStates.Visible, Patience * 6);
+            ActivityHost.PumpUntil(() => ActivityHost.Current is SolsaTo.Droid.Lib.Base.BaseActivity started && started.SplashScreen?.Visibility != ViewStates.Visible && Android.OS.Looper.MainLooper.PendingAsyncOperations == 0, Patience * 6);
             Settle();
             return ActivityHost.Current;
         }
@@ -110,14 +111,16 @@ namespace Launcher
             }
             else if (words.Length == 2 && words[0] == "tap")
             {
-                var view = WaitFor(words[1]);
-                error = view == null ? "no " + words[1] + " on screen" : TapOrParent(view) ? null : words[1] + " did nothing";
+                // Until the view is on screen and takes the tap: a page that is still loading may not
+                // have wired its button yet, and a person taps again.
+                error = null;
+                ActivityHost.PumpUntil(() => (error = Find(words[1]) is View view ? TapOrParent(view) ? null : words[1] + " did nothing" : "no " + words[1] + " on screen") == null, Patience);
             }
             else if (words.Length == 3 && words[0] == "tap" && int.TryParse(words[2], out int n))
             {
-                // Until the list has that item: a tap on one that is missing does nothing.
+                // Until the list has that item and it takes the tap.
                 error = null;
-                ActivityHost.PumpUntil(() => (error = TapItem(words[1], n)) == null || error.EndsWith("did nothing"), Patience);
+                ActivityHost.PumpUntil(() => (error = TapItem(words[1], n)) == null, Patience);
             }
             else if (words.Length == 3 && words[0] == "tap" && (words[2] == "previous" || words[2] == "next"))
             {

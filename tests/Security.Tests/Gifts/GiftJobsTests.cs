@@ -39,7 +39,8 @@ namespace Security.Tests.Gifts
             Run("tap userRecycler 1", "tap okButton");
             Steps.Shows("message \"friend@example.com\"");
 
-            Run("tap button1", "back", "tap titleText 3");
+            // The gift list under these pages is as it was; opened again it loads the sent gift.
+            Run("tap button1", "back", "back", "tap contentTitle 3", "tap titleText 3");
             Steps.Shows("mainPager page 3/3");
             Assert.Equal(1, Gifts);
             Run("back", "tap contentTitle 5", "tap button1", "tap menu_button", "tap menu_recycler 6",

@@ -68,13 +68,6 @@ namespace Security.Tests.Hotels
         static IEnumerable<View> All(View view) => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => All(g.GetChildAt(i))) : new View[0]);
         static T Find<T>() where T : View => ActivityHost.Screen().SelectMany(All).OfType<T>().Last();
 
-        /// <summary>The hotel list's alert for the missing location fix (this host has none) closed.</summary>
-        void CloseLocationAlert()
-        {
-            Assert.True(ActivityHost.PumpUntil(() => Screen.Contains("-- dialog"), 20000), Screen);
-            Tap("button1");
-        }
-
         void SelectFirstHotel()
         {
             Tap("hotelRecycler 1");
@@ -147,12 +140,11 @@ namespace Security.Tests.Hotels
         public void HotelDetailBackFromAServiceShowsItsServicesOnce()
         {
             Start(false);
-            CloseLocationAlert();
             Tap("hotelRecycler 1");
             Tap("HotelSelection_HotelDetail_Content_Main_ProvidedServices_Recycler 1");
             AppLauncher.Run("back");
 
-            var services = Screen.Split('\n').Where(o => o.Contains("hotel_service_item_title")).Select(o => o.Split('"')[1]);
+            var services = Steps.Shows("hotel_service_item_title").Split('\n').Where(o => o.Contains("hotel_service_item_title")).Select(o => o.Split('"')[1]);
             Assert.Equal(new[] { "Spa", "Restaurant" }, services);
         }
 
@@ -207,7 +199,6 @@ namespace Security.Tests.Hotels
         public void ImportedStayIsCheckedInAndOut()
         {
             ImportStayAndOpenIt();
-            CloseLocationAlert();
             Tap("green_button");
             Assert.Equal("Started", StayState);
             Tap("green_button");
@@ -215,7 +206,7 @@ namespace Security.Tests.Hotels
             Assert.DoesNotContain("-- dialog", Screen);
 
             AppLauncher.Run("back");
-            Assert.Contains("res_item_status \"Processed\"", Screen);
+            Steps.Shows("res_item_status \"Processed\"");
         }
 
         [Fact]
@@ -296,19 +287,20 @@ namespace Security.Tests.Hotels
         public void CardChosenForAStayStaysAfterBackAndCheckInSendsIt()
         {
             ImportStayAndOpenIt();
-            CloseLocationAlert();
             Tap("payment_method_container");
             SendCardForm("4111111111111111");
             SendCardForm("5555555555554444");
             Tap("fragment_payment_recycler 2");
             AppLauncher.Run("back");
-            Assert.Contains("card \"**** **** **** 4444\"", Screen);
+            Steps.Shows("card \"**** **** **** 4444\"");
 
             var hotels = DispatchProxy.Create<IHotelService, CheckIns>();
             var checkIns = (CheckIns)(object)hotels;
             checkIns.Hotels = MPDCContainer.Instance.Get<IHotelService>();
             MPDCContainer.Instance.Register(hotels);
             Tap("green_button");
+            ActivityHost.PumpUntil(() => checkIns.Cards.Count > 0, 20000);
+            MPDCContainer.Instance.Register(checkIns.Hotels);
             var card = Task.Run(() => MPDCContainer.Instance.Get<ICardService>().GetUserCreditCardsAsync()).Result.Data.Single(o => o.ObfuscatedNumber.EndsWith("4444"));
             Assert.Equal(new[] { card.Id }, checkIns.Cards);
         }

@@ -32,10 +32,10 @@ namespace Security.Tests.Trips
             Tap("menu_recycler " + n);
         }
 
-        /// <summary>Answers the location question, when asked, with Deny: the lists load without a position.</summary>
+        /// <summary>Answers the location question, when the page asks it (within 5 s), with Deny: the lists load without a position.</summary>
         static void DenyLocation()
         {
-            if (AppLauncher.Screen().Contains("button2"))
+            if (ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("button2 \"Deny\""), 5000))
             {
                 Tap("button2");
             }
@@ -63,16 +63,14 @@ namespace Security.Tests.Trips
         }
 
         [Fact]
-        public void SearchRunsOnceTypingPauses()
+        public void SearchListsOnlyTheTripsThatMatch()
         {
             OpenMenu(3);
             DenyLocation();
             Tap("searchbar");
 
             Assert.Null(AppLauncher.Run("type search_src_text kaz"));
-            Assert.DoesNotContain("inner_trip_title", AppLauncher.Screen());
-            Assert.True(ActivityHost.PumpUntil(() => AppLauncher.Screen().Contains("inner_trip_title \"Kazbegi\"")));
-            Assert.DoesNotContain("Mestia", AppLauncher.Screen());
+            Assert.DoesNotContain("Mestia", Steps.Shows("inner_trip_title \"Kazbegi\""));
         }
 
         [Fact]

@@ -83,15 +83,12 @@ namespace GallaNix.Droid.Gifts.ViewModel
                 GiftId = giftId
             };
             // No alert is shown on failure, because the error handler takes that path.
-            await giftToSomeoneUseCase.Execute(gift, StateHandler, async result =>
+            await giftToSomeoneUseCase.Execute(gift, StateHandler, result =>
             {
                 var alert = AlertDialogBuilder.Instance.ImageAlert(context, LanguageController.Instance.StaticContent.LangaugeStaticContent.GiftSentTo, email, SvgIconsService.IconNotificationGift);
                 // Closing the confirmation alert also closes the current screen.
                 alert.DismissEvent += (o, e) => NavController.Instance.DismissCurrent();
                 alert.Show();
-                // The gift list under these screens observes Gifts: loaded anew, it shows this gift
-                // as sent.
-                await GetAllGiftsAsync();
             }, ErrorHandler);
         }
     }
