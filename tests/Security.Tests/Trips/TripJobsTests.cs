@@ -41,6 +41,25 @@ namespace Security.Tests.Trips
             }
         }
 
+        /// <summary>Opens the trip filter with the opener, toggles the second category (wine) and confirms.</summary>
+        static void ToggleSecondCategory(string opener = "btn_filter_settings")
+        {
+            Tap(opener);
+            Tap("CategoriesFlow 2");
+            Tap("ConfirmButton");
+            DenyLocation();
+        }
+
+        /// <summary>Waits until the trip list shows the wine road and neither of the other trips.</summary>
+        static void ListsOnlyTheWineRoad()
+        {
+            Assert.True(ActivityHost.PumpUntil(() =>
+            {
+                var list = AppLauncher.Screen();
+                return list.Contains("inner_trip_title \"Kakheti wine road\"") && !list.Contains("Kazbegi") && !list.Contains("Mestia");
+            }, 20000), AppLauncher.Screen());
+        }
+
         [Fact]
         public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
         {
@@ -78,13 +97,8 @@ namespace Security.Tests.Trips
         {
             OpenMenu(3);
             DenyLocation();
-            Tap("btn_filter_settings");
-            Tap("CategoriesFlow 2");
-            Tap("ConfirmButton");
-            DenyLocation();
-            var list = Steps.Shows("inner_trip_title \"Kakheti wine road\"");
-            Assert.DoesNotContain("Kazbegi", list);
-            Assert.DoesNotContain("Mestia", list);
+            ToggleSecondCategory();
+            ListsOnlyTheWineRoad();
 
             Tap("btn_map");
             DenyLocation();
@@ -92,10 +106,7 @@ namespace Security.Tests.Trips
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             // The chosen categories live on in the shared trip service: choose none again.
-            Tap("fab");
-            Tap("CategoriesFlow 2");
-            Tap("ConfirmButton");
-            DenyLocation();
+            ToggleSecondCategory("fab");
         }
 
         [Fact]
@@ -117,18 +128,10 @@ namespace Security.Tests.Trips
             DenyLocation();
             Tap("trip_group_see_all");
             DenyLocation();
-            Tap("btn_filter_settings");
-            Tap("CategoriesFlow 2");
-            Tap("ConfirmButton");
-            DenyLocation();
-            var list = Steps.Shows("inner_trip_title \"Kakheti wine road\"");
-            Assert.DoesNotContain("Kazbegi", list);
-            Assert.DoesNotContain("Mestia", list);
+            ToggleSecondCategory();
+            ListsOnlyTheWineRoad();
             // The chosen categories live on in the shared trip service: choose none again.
-            Tap("btn_filter_settings");
-            Tap("CategoriesFlow 2");
-            Tap("ConfirmButton");
-            DenyLocation();
+            ToggleSecondCategory();
         }
 
         [Fact]
