@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Android.App;
 using Backend;
@@ -50,35 +51,46 @@ namespace Security.Tests.Trips
             DenyLocation();
         }
 
-        /// <summary>Waits until the trip list shows the wine road and neither of the other trips.</summary>
-        static void ListsOnlyTheWineRoad()
+        /// <summary>
+        /// Waits until the screen is as the test expects, answering the location question with Deny
+        /// whenever a page asks it (a page may wait for the answer before it shows its content).
+        /// </summary>
+        static string Answering(Func<string, bool> expected)
         {
+            string screen = null;
             Assert.True(ActivityHost.PumpUntil(() =>
             {
-                var list = AppLauncher.Screen();
-                return list.Contains("inner_trip_title \"Kakheti wine road\"") && !list.Contains("Kazbegi") && !list.Contains("Mestia");
-            }, 20000), AppLauncher.Screen());
+                if ((screen = AppLauncher.Screen()).Contains("button2 \"Deny\""))
+                    AppLauncher.Run("tap button2");
+                return expected(screen);
+            }, 20000), screen);
+            return screen;
         }
+
+        static string Shows(string text) => Answering(o => o.Contains(text));
+
+        /// <summary>Waits until the trip list shows the wine road and neither of the other trips.</summary>
+        static void ListsOnlyTheWineRoad() => Answering(o => o.Contains("inner_trip_title \"Kakheti wine road\"") && !o.Contains("Kazbegi") && !o.Contains("Mestia"));
 
         [Fact]
         public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
         {
             OpenMenu(3);
             DenyLocation();
-            Steps.Shows("trip_group_title \"Georgia\"");
+            Shows("trip_group_title \"Georgia\"");
 
             Tap("trip_group_recycler 1");
             DenyLocation();
-            var detail = Steps.Shows("toolbar_title \"Kazbegi\"");
+            var detail = Shows("toolbar_title \"Kazbegi\"");
             Assert.Contains("route_title \"The road\"", detail);
 
             Tap("routes_list 1");
-            Steps.Shows("secondaryTitle \"Leave early.\"");
+            Shows("secondaryTitle \"Leave early.\"");
             Assert.Null(AppLauncher.Run("back"));
             Tap("section_gallery 1");
-            Steps.Shows("vpGallery page 1/2");
+            Shows("vpGallery page 1/2");
             Tap("vpGallery 2");
-            Steps.Shows("vpGallery page 2/2");
+            Shows("vpGallery page 2/2");
         }
 
         [Fact]
@@ -89,7 +101,7 @@ namespace Security.Tests.Trips
             Tap("searchbar");
 
             Assert.Null(AppLauncher.Run("type search_src_text kaz"));
-            Assert.DoesNotContain("Mestia", Steps.Shows("inner_trip_title \"Kazbegi\""));
+            Assert.DoesNotContain("Mestia", Shows("inner_trip_title \"Kazbegi\""));
         }
 
         [Fact]
@@ -102,7 +114,7 @@ namespace Security.Tests.Trips
 
             Tap("btn_map");
             DenyLocation();
-            Steps.Shows("mapPager page 1/1");
+            Shows("mapPager page 1/1");
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             // The chosen categories live on in the shared trip service: choose none again.
@@ -117,8 +129,8 @@ namespace Security.Tests.Trips
             SharedThemeController.Instance.CurrentTheme = SharedThemeController.Instance.GetDefaultLightTheme();
             Tap("btn_map");
             DenyLocation();
-            Steps.Shows("mapPager page 1/3");
-            Steps.Shows("FrameLayout mapContainer");
+            Shows("mapPager page 1/3");
+            Shows("FrameLayout mapContainer");
         }
 
         [Fact]
@@ -146,13 +158,13 @@ namespace Security.Tests.Trips
             Tap("settings_language_row");
             Tap("fragment_language_list 2");
             Tap("fragment_language_select_button");
-            Steps.Shows("hotel_item_name \"ჰარბორ სტეი ძველი ქალაქი\"");
+            Shows("hotel_item_name \"ჰარბორ სტეი ძველი ქალაქი\"");
             Tap("menu_button");
             Tap("menu_recycler 7");
             Tap("settings_language_row");
             Tap("fragment_language_list 1");
             Tap("fragment_language_select_button");
-            Steps.Shows("hotel_item_name \"Harbor Stay Old Town\"");
+            Shows("hotel_item_name \"Harbor Stay Old Town\"");
         }
     
         [Fact]
@@ -162,7 +174,7 @@ namespace Security.Tests.Trips
             ApplicationSettings.Instance.IsFirstLaunch = true;
             Steps.Start("http://127.0.0.1:9/");
 
-            var screen = Steps.Shows("card_no_data_title \"Under consturction\"");
+            var screen = Shows("card_no_data_title \"Under consturction\"");
             Assert.Contains("no_data_swipe (disabled)", screen);
             Assert.DoesNotContain("card_no_data_refresh", screen);
         }
