@@ -28,8 +28,6 @@ namespace Security.Tests.Hotels
     {
         string server;
 
-        static readonly Type Nav = typeof(GallaNix.Droid.MainActivity).Assembly.GetType("GallaNix.Droid.Navigation.NavController");
-
         static void Tap(string command) { var e = AppLauncher.Run("tap " + command); Assert.True(e == null, e + "\n" + AppLauncher.Screen()); }
         static string Screen => AppLauncher.Screen();
 

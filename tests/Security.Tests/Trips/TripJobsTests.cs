@@ -76,11 +76,9 @@ namespace Security.Tests.Trips
         public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
         {
             OpenMenu(3);
-            DenyLocation();
             Shows("trip_group_title \"Georgia\"");
 
             Tap("trip_group_recycler 1");
-            DenyLocation();
             var detail = Shows("toolbar_title \"Kazbegi\"");
             Assert.Contains("route_title \"The road\"", detail);
 
@@ -113,7 +111,6 @@ namespace Security.Tests.Trips
             ListsOnlyTheWineRoad();
 
             Tap("btn_map");
-            DenyLocation();
             Shows("mapPager page 1/1");
             Tap("navIcon");
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
@@ -128,7 +125,6 @@ namespace Security.Tests.Trips
             DenyLocation();
             SharedThemeController.Instance.CurrentTheme = SharedThemeController.Instance.GetDefaultLightTheme();
             Tap("btn_map");
-            DenyLocation();
             Shows("mapPager page 1/3");
             Shows("FrameLayout mapContainer");
         }
