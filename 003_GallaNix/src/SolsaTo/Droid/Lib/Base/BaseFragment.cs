@@ -12,7 +12,8 @@ namespace SolsaTo.Droid.Lib.Base
 {
     /// <summary>
     /// A page: inflates LayoutResource, fills its [Inject] members, and applies the theme and the
-    /// language's texts once the view exists and again on every theme or language change.
+    /// language's texts once the view exists and again on every theme or language change; with no
+    /// theme (none loaded for the language) the page keeps its colours.
     /// </summary>
     public abstract class BaseFragment : Fragment
     {
@@ -52,7 +53,7 @@ namespace SolsaTo.Droid.Lib.Base
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
             LanguageController.Instance.LanguageChanged += OnLanguageChanged;
             ApplyStaticContent();
-            SetCustomColors(ThemeController.Instance.CurrentTheme);
+            OnThemeChanged(ThemeController.Instance.CurrentTheme);
         }
 
         public override void OnDestroyView()
@@ -66,7 +67,8 @@ namespace SolsaTo.Droid.Lib.Base
 
         void OnThemeChanged(ITheme theme)
         {
-            SetCustomColors(theme);
+            if (theme != null)
+                SetCustomColors(theme);
         }
 
         void OnLanguageChanged(object sender, EventArgs e)
