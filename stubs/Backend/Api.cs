@@ -246,11 +246,13 @@ namespace Backend
 
         #region Cards
 
-        static object CardJson(Card card) => new
+        static object CardJson(Card card) => CardJson(card, card.IsPrimary);
+
+        static object CardJson(Card card, bool selected) => new
         {
             card.Id, IsActive = true, State = "Enabled", card.Kind, Format = "Virtual", Type = "Credit",
             ObfuscatedNumber = "**** **** **** " + card.LastDigits, Expiration = (DateTime?)card.Expiration,
-            CreatedUtc = (DateTime?)card.CreatedUtc, ImgUrl = (string)null, IsSelected = card.IsPrimary, card.IsPrimary
+            CreatedUtc = (DateTime?)card.CreatedUtc, ImgUrl = (string)null, IsSelected = selected, card.IsPrimary
         };
 
         const string CardForm = "api/CreditCard/InputCreditCardCredentials";

@@ -70,7 +70,7 @@ namespace Backend
         record ImportBody(string UserLastname, string ReservationConfirmationNumber, DateTime ReservationStart);
 
         /// <summary>Moves one of the user's stays from one state to another (check-in, check-out, cancel).</summary>
-        IResult ChangeStay(Ctx x, Account u, string reservationId, string from, string to, string errorKey)
+        IResult ChangeStay(Ctx x, Account u, string reservationId, string from, string to, string errorKey, string cardId = null)
         {
             var stay = u.Stays.FirstOrDefault(o => o.Id == reservationId);
             if (stay == null)
@@ -78,6 +78,8 @@ namespace Backend
             if (stay.State != from)
                 return Fail(s.Text(x.Lang, errorKey));
             stay.State = to;
+            if (to == "Started")
+                stay.CardId = cardId;
             stay.UpdatedUtc = DateTime.UtcNow;
             if (to == "Canceled")
                 stay.CancelledUtc = stay.UpdatedUtc;
@@ -118,16 +120,18 @@ namespace Backend
                 if (st == null)
                     return Fail(s.Text(x.Lang, "ErrorDescribtion"), 404);
                 var b = st.Booking;
+                // The stay's card (given at check-in, else the primary) is the selected one, listed first: the app shows the first.
+                var card = u.Cards.FirstOrDefault(o => o.Id == st.CardId) ?? u.Cards.FirstOrDefault(o => o.IsPrimary);
                 return Ok(new
                 {
                     st.State, st.Id, st.CancelledUtc, st.CreatedUtc, st.UpdatedUtc, StartUtc = (DateTime)b["startUtc"], EndUtc = (DateTime)b["endUtc"],
-                    CreditCards = u.Cards.Select(CardJson), ProductNames = s.Loc(b["productNames"], x.Lang), TotalPrice = (double)b["totalPrice"],
+                    CreditCards = u.Cards.OrderBy(o => o != card).Select(o => CardJson(o, o == card)), ProductNames = s.Loc(b["productNames"], x.Lang), TotalPrice = (double)b["totalPrice"],
                     TotalWithoutTax = (double)b["totalWithoutTax"], AdultCount = (int)b["adultCount"], ChildCount = (int)b["childCount"],
                     SpaceName = (string)b["spaceName"], Currency = (string)b["currency"], SpaceImageUrl = s.Url((string)b["spaceImageUrl"])
                 });
             });
-            // Check-in takes no payment (charging a card is a billing service): the stay stays unpaid.
-            PostU<StayBody>("Mews/CheckInAndPayByReservationId", (x, u, b) => ChangeStay(x, u, b?.ReservationId, "Confirmed", "Started", "CheckInErrorTitle"));
+            // Check-in takes no payment (charging a card is a billing service): the stay stays unpaid and keeps the card given.
+            PostU<StayBody>("Mews/CheckInAndPayByReservationId", (x, u, b) => ChangeStay(x, u, b?.ReservationId, "Confirmed", "Started", "CheckInErrorTitle", b?.CreditCardId));
             PostU<StayBody>("Mews/CheckOutByReservationId", (x, u, b) => ChangeStay(x, u, b?.ReservationId, "Started", "Processed", "CheckOutErrorTitle"));
             PostU<JsonNode>("Mews/CancelReservationReservationId/{reservationId}", (x, u, b) => ChangeStay(x, u, x.Route("reservationId"), "Confirmed", "Canceled", "ReservationCanceledErrorDescription"));
             PostU<ImportBody>("ImportReservations", (x, u, b) =>

@@ -24,7 +24,7 @@ namespace Backend
 
     class Stay
     {
-        public string Id, State;
+        public string Id, State, CardId; // CardId: the card given at check-in
         public JsonObject Booking;
         public DateTime CreatedUtc, UpdatedUtc;
         public DateTime? CancelledUtc;

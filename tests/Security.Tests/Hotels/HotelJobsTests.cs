@@ -267,7 +267,7 @@ namespace Security.Tests.Hotels
             Assert.Contains("4444\", ImageView view_pm_item_check", items[2]);
         }
 
-        /// <summary>The app's hotel service, noting the card each check-in it sends names.</summary>
+        /// <summary>The app's hotel service, noting the card each check-in and check-out it sends names.</summary>
         public class CheckIns : DispatchProxy
         {
             internal IHotelService Hotels;
@@ -275,7 +275,7 @@ namespace Security.Tests.Hotels
 
             protected override object Invoke(MethodInfo method, object[] args)
             {
-                if (method.Name == nameof(IHotelService.CheckInAndPayByReservationIdAsync))
+                if (method.Name is nameof(IHotelService.CheckInAndPayByReservationIdAsync) or nameof(IHotelService.CheckOutByReservationIdAsync))
                     Cards.Add(((ICheckInAndPayByReservation)args[0]).CreditCardId);
                 return method.Invoke(Hotels, args);
             }
@@ -297,10 +297,13 @@ namespace Security.Tests.Hotels
             checkIns.Hotels = MPDCContainer.Instance.Get<IHotelService>();
             MPDCContainer.Instance.Register(hotels);
             Tap("green_button");
-            ActivityHost.PumpUntil(() => checkIns.Cards.Count > 0, 20000);
+            Steps.Shows("reservation_status \"Started\"");
+            Steps.Shows("card \"**** **** **** 4444\"");
+            Tap("green_button");
+            Steps.Shows("reservation_status \"Processed\"");
             MPDCContainer.Instance.Register(checkIns.Hotels);
             var card = Task.Run(() => MPDCContainer.Instance.Get<ICardService>().GetUserCreditCardsAsync()).Result.Data.Single(o => o.ObfuscatedNumber.EndsWith("4444"));
-            Assert.Equal(new[] { card.Id }, checkIns.Cards);
+            Assert.Equal(new[] { card.Id, card.Id }, checkIns.Cards);
         }
     }
 }
