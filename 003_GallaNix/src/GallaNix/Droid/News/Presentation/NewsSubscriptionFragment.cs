@@ -66,7 +66,8 @@ namespace GallaNix.Droid.News.Presentation
             foreach (var category in categories)
             {
                 var categorySwitch = new Switch(Context) { Text = category.Name, Checked = category.IsSubscribed };
-                categorySwitch.SetTextColor(theme.TitleColor);
+                if (theme != null)
+                    categorySwitch.SetTextColor(theme.TitleColor);
                 categorySwitch.CheckedChange += (o, e) => category.IsSubscribed = e.IsChecked;
                 categoriesContainer.AddView(categorySwitch);
             }

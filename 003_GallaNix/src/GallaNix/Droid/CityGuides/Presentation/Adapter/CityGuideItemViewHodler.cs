@@ -54,7 +54,7 @@ namespace GallaNix.Droid.CityGuides.Presentation.Adapter
         {
             this.guide = guide;
             this.onNavigationClick = onNavigationClick;
-            var theme = ThemeController.Instance.CurrentTheme;
+            var theme = ThemeController.Instance.CurrentThemeOrDefault();
 
             image.LoadImageUrl(guide.MainImageUrl);
             title.Text = guide.Name;

@@ -55,7 +55,8 @@ namespace GallaNix.Droid.Trips.Presentation.Adapters
         {
             title.Text = group.CountryName;
             seeAll.Text = LanguageController.Instance.StaticContent.LangaugeStaticContent.SeeAll;
-            seeAll.SetTextColor(ThemeController.Instance.CurrentTheme.ActionButtonColor);
+            if (ThemeController.Instance.CurrentTheme != null)
+                seeAll.SetTextColor(ThemeController.Instance.CurrentTheme.ActionButtonColor);
             trips.SetAdapter(new InnerTripAdapter(viewModel, group.Trips));
         }
     }
