@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Linq;
 using Android.App;
+using Backend;
 using Launcher;
 using SharedMobileData.Utils;
 using Xunit;
@@ -30,6 +32,28 @@ namespace Security.Tests
             Nav.GetProperty("CurrentFragment").SetValue(nav, null);
             ((Stack<AndroidX.Fragment.App.Fragment>)Nav.GetField("fragments", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nav)).Clear();
             return AppLauncher.Boot(server);
+        }
+
+        /// <summary>
+        /// From the selected hotel's home: the stays list's add-my-booking dialog filled in for the
+        /// seeded guest Beridze's booking, dated the day the server started (its bookings start then),
+        /// and sent.
+        /// </summary>
+        public static void ImportStay(string server, string confirmationNumber)
+        {
+            Run("tap checkInButton", "tap fragment_history_my_stays_button", "type filed1 Beridze", "type filed2 " + confirmationNumber, "tap yearEditText");
+            var day = BackendServer.StartedAt(server);
+            ActivityHost.Screen().Last().FindViewById<Android.Widget.DatePicker>(Android.Resource.Id.DatePicker).UpdateDate(day.Year, day.Month - 1, day.Day);
+            Run("tap button1", "tap pos_button");
+        }
+
+        static void Run(params string[] commands)
+        {
+            foreach (var command in commands)
+            {
+                var error = AppLauncher.Run(command);
+                Assert.True(error == null, error + "\n" + AppLauncher.Screen());
+            }
         }
 
         /// <summary>Pumps the UI until the screen shows the text, and returns the screen; fails showing it when it does not come.</summary>

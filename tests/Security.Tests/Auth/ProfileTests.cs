@@ -1,8 +1,4 @@
 using System;
-using System.Linq;
-using Android.App;
-using Android.Widget;
-using Backend;
 using MPDCWebClient.WebClient;
 using SharedMobileData.Implementations.Models.AuthenticationModels;
 using SharedMobileData.Utils;
@@ -80,11 +76,9 @@ namespace Security.Tests.Auth
             Assert.DoesNotContain("reservationTitle", screen);
             Assert.DoesNotContain("reservationSeeAllLabel", screen);
 
-            Run("tap menu_button", "tap menu_recycler 1", "tap hotelRecycler 1", "tap HotelSelection_HotelDetail_Content_Header_Information_Button",
-                "tap checkInButton", "tap fragment_history_my_stays_button", "type filed1 Beridze", "type filed2 HS1001", "tap yearEditText");
-            var day = BackendServer.StartedAt(server);
-            ActivityHost.Screen().Last().FindViewById<DatePicker>(Android.Resource.Id.DatePicker).UpdateDate(day.Year, day.Month - 1, day.Day);
-            Run("tap button1", "tap pos_button", "tap menu_button", "tap menu_recycler 9");
+            Run("tap menu_button", "tap menu_recycler 1", "tap hotelRecycler 1", "tap HotelSelection_HotelDetail_Content_Header_Information_Button");
+            Steps.ImportStay(server, "HS1001");
+            Run("tap menu_button", "tap menu_recycler 9");
 
             screen = Steps.Shows("reservationSeeAllLabel \"See all\"");
             Assert.Contains("res_item_room_number \"#204\"", screen.Split("profileReservationRecyler")[1]);

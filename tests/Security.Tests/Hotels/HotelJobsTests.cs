@@ -165,15 +165,7 @@ namespace Security.Tests.Hotels
         {
             Start(true);
             SelectFirstHotel();
-            Tap("checkInButton");
-            Tap("fragment_history_my_stays_button");
-            AppLauncher.Run("type filed1 Beridze");
-            AppLauncher.Run("type filed2 " + confirmationNumber);
-            Tap("yearEditText");
-            var day = BackendServer.StartedAt(server);
-            Find<DatePicker>().UpdateDate(day.Year, day.Month - 1, day.Day);
-            Tap("button1");
-            Tap("pos_button");
+            Steps.ImportStay(server, confirmationNumber);
         }
 
         void ImportStayAndOpenIt()
