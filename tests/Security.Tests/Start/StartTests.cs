@@ -37,6 +37,24 @@ namespace Security.Tests.Start
         }
 
         [Fact]
+        public void FirstLaunchInGeorgianWithTheThemeSwitchReachesTheHotelListAndOpensItsMenu()
+        {
+            // A new server: the Georgian theme list is not loaded when the language page asks for its theme.
+            ApplicationSettings.Instance.IsFirstLaunch = true;
+            Steps.Start(BackendServer.Start());
+
+            Tap("fragment_language_list 2");
+            Tap("fragment_language_theme_switch");
+            Tap("fragment_language_select_button");
+            Tap("next_button");
+            Tap("fragment_tutorial_skip_button");
+
+            Steps.Shows("hotelRecycler");
+            Tap("menu_button");
+            Steps.Shows("menu_item_title \"პარამეტრები\"");
+        }
+
+        [Fact]
         public void SecondStartGoesStraightToTheHotelList()
         {
             ApplicationSettings.Instance.IsFirstLaunch = true;

@@ -84,7 +84,7 @@ namespace GallaNix.Droid.Gifts
             subtitle.Text = notification.SubTitle;
             date.Text = notification.DateString;
             unseen.Visibility = notification.Seen ? ViewStates.Gone : ViewStates.Visible;
-            unseen.SetBackgroundColor(ThemeController.Instance.CurrentThemeOrDefault().ActionButtonColor);
+            unseen.SetBackgroundColor(ThemeController.Instance.CurrentTheme.ActionButtonColor);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace GallaNix.Droid.Home.menu
 
         public void Bind(MenuItem item)
         {
-            var theme = ThemeController.Instance.CurrentThemeOrDefault();
+            var theme = ThemeController.Instance.CurrentTheme;
             title.Text = item.Title;
             icon.LoadSvg(item.IconUrl);
             var color = item.IsSelected ? theme.ActionButtonColor : theme.TitleColor;

@@ -66,8 +66,7 @@ namespace GallaNix.Droid.News.Presentation
             foreach (var category in categories)
             {
                 var categorySwitch = new Switch(Context) { Text = category.Name, Checked = category.IsSubscribed };
-                if (theme != null)
-                    categorySwitch.SetTextColor(theme.TitleColor);
+                categorySwitch.SetTextColor(theme.TitleColor);
                 categorySwitch.CheckedChange += (o, e) => category.IsSubscribed = e.IsChecked;
                 categoriesContainer.AddView(categorySwitch);
             }

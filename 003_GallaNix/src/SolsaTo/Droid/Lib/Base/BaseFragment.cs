@@ -12,8 +12,7 @@ namespace SolsaTo.Droid.Lib.Base
 {
     /// <summary>
     /// A page: inflates LayoutResource, fills its [Inject] members, and applies the theme and the
-    /// language's texts once the view exists and again on every theme or language change; with no
-    /// theme (none loaded for the language) the page keeps its colours.
+    /// language's texts once the view exists and again on every theme or language change.
     /// </summary>
     public abstract class BaseFragment : Fragment
     {
@@ -53,7 +52,7 @@ namespace SolsaTo.Droid.Lib.Base
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
             LanguageController.Instance.LanguageChanged += OnLanguageChanged;
             ApplyStaticContent();
-            OnThemeChanged(ThemeController.Instance.CurrentTheme);
+            SetCustomColors(ThemeController.Instance.CurrentTheme);
         }
 
         public override void OnDestroyView()
@@ -67,8 +66,7 @@ namespace SolsaTo.Droid.Lib.Base
 
         void OnThemeChanged(ITheme theme)
         {
-            if (theme != null)
-                SetCustomColors(theme);
+            SetCustomColors(theme);
         }
 
         void OnLanguageChanged(object sender, EventArgs e)

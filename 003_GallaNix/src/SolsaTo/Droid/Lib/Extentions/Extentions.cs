@@ -147,19 +147,6 @@ namespace SolsaTo.Droid.Lib.Extentions
 
         #endregion
 
-        #region Theme
-
-        /// <summary>
-        /// The current theme, or without one (none loaded for the language in use) the default static
-        /// light theme, as EPButton takes it: for a row or view that needs a colour to bind.
-        /// </summary>
-        public static Theme.ITheme CurrentThemeOrDefault(this Theme.ThemeController controller)
-        {
-            return controller.CurrentTheme ?? Theme.ThemeExtentions.ToTheme(SharedThemeController.Instance.GetDefaultStaticLightTheme());
-        }
-
-        #endregion
-
         /// <summary>
         /// Drops the spaces at both ends; null stays null.
         /// </summary>

@@ -40,7 +40,7 @@ namespace SolsaTo.Droid.Lib.Theme
 
         private void OnThemeChanged(object o, SharedMobileData.Abstractions.Models.Themes.ITheme e)
         {
-            ThemeController.Instance.CurrentTheme = e?.ToTheme();
+            ThemeController.Instance.CurrentTheme = CurrentTheme;
         }
     }
 }

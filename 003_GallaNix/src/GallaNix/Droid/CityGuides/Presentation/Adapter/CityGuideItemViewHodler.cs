@@ -54,7 +54,7 @@ namespace GallaNix.Droid.CityGuides.Presentation.Adapter
         {
             this.guide = guide;
             this.onNavigationClick = onNavigationClick;
-            var theme = ThemeController.Instance.CurrentThemeOrDefault();
+            var theme = ThemeController.Instance.CurrentTheme;
 
             image.LoadImageUrl(guide.MainImageUrl);
             title.Text = guide.Name;

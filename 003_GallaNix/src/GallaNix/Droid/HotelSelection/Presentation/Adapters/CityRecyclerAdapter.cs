@@ -2,7 +2,6 @@ using Android.Views;
 using AndroidX.RecyclerView.Widget;
 using GallaNix.Droid.HotelSelection.ViewModel;
 using GallaNix.Droid.News.Presentation.Adapter;
-using SolsaTo.Droid.Lib.Extentions;
 using SolsaTo.Droid.Lib.Theme;
 
 namespace GallaNix.Droid.HotelSelection.Presentation.Adapters
@@ -26,7 +25,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation.Adapters
         {
             var viewHolder = holder as CategoryViewHolder;
             var city = viewModel.Cities.Data[position];
-            var theme = ThemeController.Instance.CurrentThemeOrDefault();
+            var theme = ThemeController.Instance.CurrentTheme;
             viewHolder.CityName.Text = city.Name;
             // The selected chip gets the section background, as the news category chips do.
             if (city.IsSelected)

@@ -62,7 +62,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation.Adapters
         {
             text.Text = string.IsNullOrWhiteSpace(info.Text) ? info.Value : info.Text;
             icon.LoadImageUrlSvg(info.IconUrl);
-            icon.SetColorFilter(ThemeController.Instance.CurrentThemeOrDefault().SecondaryTitleColor);
+            icon.SetColorFilter(ThemeController.Instance.CurrentTheme.SecondaryTitleColor);
             var content = LanguageController.Instance.StaticContent.LangaugeStaticContent;
             actionButton.Visibility = ViewStates.Visible;
             switch (info.Type)

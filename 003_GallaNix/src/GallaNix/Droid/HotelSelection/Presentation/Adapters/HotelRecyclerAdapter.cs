@@ -72,7 +72,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation.Adapters
             distance.Text = $"{Math.Round(hotel.Distance, 1)} {content.Km}";
             selectButton.SetText(content.Select);
             selectButton.Visibility = isSelected ? ViewStates.Gone : ViewStates.Visible;
-            card.SetCardBackgroundColor((int)ThemeController.Instance.CurrentThemeOrDefault().SectionBackgroundColor);
+            card.SetCardBackgroundColor((int)ThemeController.Instance.CurrentTheme.SectionBackgroundColor);
         }
     }
 }

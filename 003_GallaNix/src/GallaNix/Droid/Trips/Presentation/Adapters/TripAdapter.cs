@@ -55,8 +55,7 @@ namespace GallaNix.Droid.Trips.Presentation.Adapters
         {
             title.Text = group.CountryName;
             seeAll.Text = LanguageController.Instance.StaticContent.LangaugeStaticContent.SeeAll;
-            if (ThemeController.Instance.CurrentTheme != null)
-                seeAll.SetTextColor(ThemeController.Instance.CurrentTheme.ActionButtonColor);
+            seeAll.SetTextColor(ThemeController.Instance.CurrentTheme.ActionButtonColor);
             trips.SetAdapter(new InnerTripAdapter(viewModel, group.Trips));
         }
     }
