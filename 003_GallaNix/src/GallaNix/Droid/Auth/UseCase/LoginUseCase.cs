@@ -36,6 +36,7 @@ namespace GallaNix.Droid.Auth.UseCase
             UserManager.Instance.AuthErrorAlert -= OnAuthError;
             UserManager.Instance.AuthErrorAlert += OnAuthError;
             var result = await UserManager.Instance.LoginWithIdentityAsync(param);
+            UserManager.Instance.AuthErrorAlert -= OnAuthError;
             // A false result calls nothing here; the error is expected through OnAuthError.
             if (result)
                 resultHandler?.Invoke(result);
