@@ -93,6 +93,7 @@ namespace GallaNix.Droid.Auth.ViewModel
             // login returned true.
             await loginUseCase.Execute(request, StateHandler, (isSuccess) =>
             {
+                SharedMobileData.Utils.UserManager.Instance.AuthError -= OnAuthError;
                 NavController.Instance.GoToPostAuthFragment();
                 ((context as AuthActivity) as Activity).Finish();
             }, ErrorHandler);
@@ -152,6 +153,7 @@ namespace GallaNix.Droid.Auth.ViewModel
                 return;
             }
             NavController.Instance.GoToPostAuthFragment();
+            SharedMobileData.Utils.UserManager.Instance.AuthError -= OnAuthError;
             ((context as AuthActivity) as Activity).Finish();
             // Runs after Finish has been requested, so the loading state is cleared on a closing
             // activity.
