@@ -463,7 +463,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
             .AppendPath("dir")
             .AppendPath("")
             .AppendQueryParameter("api", "1")
-            .AppendQueryParameter("destination", guide.Latitude.ToString() + "," + guide.Longitude.ToString())
+            .AppendQueryParameter("destination", guide.Latitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + guide.Longitude.ToString(System.Globalization.CultureInfo.InvariantCulture))
             .Build();
 
             Intent mapIntent = new Intent(Intent.ActionView, gmmIntentUri);
