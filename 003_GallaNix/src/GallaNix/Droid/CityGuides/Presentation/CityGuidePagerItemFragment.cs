@@ -100,6 +100,10 @@ namespace GallaNix.Droid.CityGuides.Presentation
             if (Adapter == null)
             {
                 Adapter = new CityGuideRecyclerAdapter(viewModel, pagePosition);
+            }
+
+            if (contentRecycler.GetAdapter() != Adapter)
+            {
                 contentRecycler.SetLayoutManager(new LinearLayoutManager(Context));
                 contentRecycler.SetAdapter(Adapter);
             }
@@ -130,14 +134,14 @@ namespace GallaNix.Droid.CityGuides.Presentation
             ((View)scrollView).SetOnScrollChangeListener(this);
             scrollView.SetOnTouchListener(this);
 
-            // The padding is applied only once per instance, because scrollStartPosition stays
+            // The padding values are computed only once per instance, because scrollStartPosition stays
             // non-zero afterwards.
             if (scrollStartPosition == 0)
             {
                 statusBarHeight = ApplicationSettings.Instance.StatusBarHeight;
                 scrollStartPosition = Resources.DisplayMetrics.HeightPixels + statusBarHeight;
-                scrollView.SetPadding(0, scrollStartPosition, 0, 0);
             }
+            scrollView.SetPadding(0, scrollStartPosition, 0, 0);
         }
 
         #endregion
