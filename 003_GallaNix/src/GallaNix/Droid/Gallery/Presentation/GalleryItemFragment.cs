@@ -22,11 +22,14 @@ namespace GallaNix.Droid.Gallery.Presentation
         public GalleryItemFragment(string imageUrl)
         {
             _imageUrl = imageUrl;
+            var args = new Android.OS.Bundle();
+            args.PutString("ImageUrl", imageUrl);
+            Arguments = args;
         }
 
         /// <summary>
-        /// Parameterless constructor leaves _imageUrl null, so a page built this way loads a null
-        /// URL.
+        /// Parameterless constructor leaves _imageUrl null; it is read back from the arguments when
+        /// the view is created.
         /// </summary>
         public GalleryItemFragment()
         {
@@ -36,6 +39,7 @@ namespace GallaNix.Droid.Gallery.Presentation
         {
             base.OnViewCreated(view, savedInstanceState);
             _imageView = view.FindViewById<EPImageView>(Resource.Id.idImageView);
+            _imageUrl = _imageUrl ?? Arguments?.GetString("ImageUrl");
             // Loads from the URL stored at construction; the view is looked up here rather than
             // injected.
             _imageView.LoadImageUrl(_imageUrl, false);
