@@ -171,6 +171,7 @@ namespace GallaNix.Droid.Gifts
             if (content == null)
             {
                 _webView.Visibility = ViewStates.Gone;
+                SetupImageAndScrollView(viewModel.NotificationDetail.Data);
                 return;
             }
 
