@@ -32,6 +32,11 @@ namespace GallaNix.Droid.Gifts
             this.viewModel = viewModel;
         }
 
+        public GiftPagerItemFragment()
+        {
+            this.Notifications = new List<NotificationListModel>();
+        }
+
         public override bool IsRootFragment { get; set; }
 
         protected override int LayoutResource => Resource.Layout.fragment_gift_list_pager_item;
