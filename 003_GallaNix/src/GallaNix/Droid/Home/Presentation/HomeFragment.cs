@@ -59,10 +59,8 @@ namespace GallaNix.Droid.Home.Presentation
 
         private void InitFooter(bool hasKey)
         {
-            // The FAB is only hidden here, never shown again, so a key appearing later does not
-            // restore it.
-            if (!hasKey)
-                fab.Visibility = ViewStates.Gone;
+            // The FAB is hidden while there is no key and shown again once a key appears.
+            fab.Visibility = hasKey ? ViewStates.Visible : ViewStates.Gone;
         }
 
 
