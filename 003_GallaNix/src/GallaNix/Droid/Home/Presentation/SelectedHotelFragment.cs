@@ -139,13 +139,19 @@ namespace GallaNix.Droid.Home.Presentation
                 o.State == MewsReservationState.Started
                 || o.State == MewsReservationState.CheckedIn
                 || o.State == MewsReservationState.Confirmed);
-            // Only hides the room views. They are never made visible again in this class, so they
-            // stay hidden until the view is recreated.
+            // Hides the room views when there is no active reservation and shows them again once
+            // one exists.
             if (reservation == null)
             {
                 roomView.Visibility = ViewStates.Gone;
                 roomArrow.Visibility = ViewStates.Gone;
                 fakeRoomView.Visibility = ViewStates.Gone;
+            }
+            else
+            {
+                roomView.Visibility = ViewStates.Visible;
+                roomArrow.Visibility = ViewStates.Visible;
+                fakeRoomView.Visibility = ViewStates.Visible;
             }
 
             if (reservation != null && !string.IsNullOrEmpty(reservation.SpaceName))
@@ -507,6 +513,8 @@ namespace GallaNix.Droid.Home.Presentation
 
         public override void OnDestroyView()
         {
+            viewModel.HasKey.RemoveObserver(OnKeyAppeared);
+            ReservationHistoryViewModel.Reservations.RemoveObserver(InitFooterState);
             base.OnDestroyView();
             // The slider is started in OnViewCreated and released here along with the view.
             _slider.DisposeSlider();

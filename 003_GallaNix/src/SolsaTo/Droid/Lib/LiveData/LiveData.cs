@@ -37,6 +37,11 @@ namespace SolsaTo.Droid.Lib.LiveData
             observers.Add(onChanged);
         }
 
+        public void RemoveObserver(Action<T> onChanged)
+        {
+            observers.Remove(onChanged);
+        }
+
         /// <summary>
         /// Calls every observer again with the current Data.
         /// </summary>
