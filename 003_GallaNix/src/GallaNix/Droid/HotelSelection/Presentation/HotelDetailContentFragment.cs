@@ -116,7 +116,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
             // "geo:45.5,10.7?q=45.5,10.7".
             _navButton.Click += (o, e) =>
             {
-                var gmmIntentUri = Android.Net.Uri.Parse($"geo:{hotel.Latitude},{hotel.Longitude}?q={hotel.Latitude},{hotel.Longitude}");
+                var gmmIntentUri = Android.Net.Uri.Parse(FormattableString.Invariant($"geo:{hotel.Latitude},{hotel.Longitude}?q={hotel.Latitude},{hotel.Longitude}"));
                 var mapIntent = new Intent(Intent.ActionView, gmmIntentUri);
                 StartActivity(mapIntent);
             };
