@@ -67,8 +67,8 @@ namespace GallaNix.Droid.HotelSelection.Presentation
         private LinearLayout _movingContainerParent { get; set; }
 
         /// <summary>
-        /// Set once on the first layout pass. While it is still 0 the progress math divides by
-        /// zero.
+        /// Set on the first layout pass of each view. While it is still 0 the progress math
+        /// divides by zero.
         /// </summary>
         private int scrollStartPosition;
         private bool isScrollingUp = false;
@@ -118,7 +118,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
             var fragment = new HotelDetailContentFragment(viewModel);
             
             ChildFragmentManager?.BeginTransaction()
-                ?.Add(Resource.Id.HotelSelection_HotelDetail_Content_Main, fragment)
+                ?.Replace(Resource.Id.HotelSelection_HotelDetail_Content_Main, fragment)
                 ?.Commit();
             
             InitHotel();
@@ -463,6 +463,8 @@ namespace GallaNix.Droid.HotelSelection.Presentation
             base.OnDestroyView();
             // The slider is released along with the view, because StartSliding keeps it running.
             _slider.DisposeSlider();
+            // The next view works out its own start position on its first layout pass.
+            scrollStartPosition = 0;
         }
     }
 }
