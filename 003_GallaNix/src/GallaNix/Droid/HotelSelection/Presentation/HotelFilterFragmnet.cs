@@ -61,6 +61,10 @@ namespace GallaNix.Droid.HotelSelection.Presentation
         /// </summary>
         int lastRowCount = -1;
 
+        public HotelFilterFragmnet()
+        {
+        }
+
         public HotelFilterFragmnet(HotelListViewModel viewModel)
         {
             this.viewModel = viewModel;
@@ -73,6 +77,13 @@ namespace GallaNix.Droid.HotelSelection.Presentation
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             base.OnCreateView(inflater, container, savedInstanceState);
+
+            // A fragment recreated by the system has no view model, so it closes itself.
+            if (viewModel == null)
+            {
+                DismissAllowingStateLoss();
+                return null;
+            }
 
             View view = inflater.Inflate(LayoutResource, container, false);
 
@@ -98,7 +109,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
 
         public override void OnDismiss(IDialogInterface dialog)
         {
-            viewModel.OnFilterDismiss();
+            viewModel?.OnFilterDismiss();
             base.OnDismiss(dialog);
         }
 
