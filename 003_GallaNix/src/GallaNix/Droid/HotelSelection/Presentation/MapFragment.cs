@@ -106,9 +106,10 @@ namespace GallaNix.Droid.HotelSelection.Presentation
         /// </summary>
         private async void ReInitHotels(List<IHotel> obj)
         {
-            await InitMarkers(_googleMap);
+            if (_googleMap != null)
+                await InitMarkers(_googleMap);
             InitTabs();
-            if (obj != null && obj.Count > 0)
+            if (_googleMap != null && obj != null && obj.Count > 0)
                 MovePointer(obj[0].Id, 0);
         }
 
@@ -140,16 +141,15 @@ namespace GallaNix.Droid.HotelSelection.Presentation
             try
             {
                 _googleMap = googleMap;
-                await InitMarkers(googleMap);
-
                 googleMap.MarkerClick += MarkerClicked;
+                await InitMarkers(googleMap);
 
                 googleMap.UiSettings.MyLocationButtonEnabled = false;
                 googleMap.MyLocationEnabled = false;
                 googleMap.UiSettings.MapToolbarEnabled = false;
-                // The camera starts on the first hotel at zoom 14. An empty list throws here, and
-                // the catch then hides the whole map.
-                googleMap.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(viewModel.Hotels.Data[0].Latitude, viewModel.Hotels.Data[0].Longitude), 14));
+                // The camera starts on the first hotel at zoom 14 when there is one.
+                if (viewModel.Hotels.Data != null && viewModel.Hotels.Data.Count > 0)
+                    googleMap.MoveCamera(CameraUpdateFactory.NewLatLngZoom(new LatLng(viewModel.Hotels.Data[0].Latitude, viewModel.Hotels.Data[0].Longitude), 14));
 
                 if (SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.White)
                 {
