@@ -86,9 +86,10 @@ namespace GallaNix.Droid.HotelSelection.ViewModel
             {
                 var status = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
                 // After the first launch prompt, a permission that is not granted is not asked for
-                // again and no location is pushed.
+                // again and hotels load without a location.
                 if (SharedMobileData.ProjectSettings.ApplicationSettings.Instance.RequestedPermissionOnAppSatart && status != PermissionStatus.Granted)
                 {
+                    Location.Push(null);
                     return;
                 }
                 // Set before the request so the prompt is shown only once per that setting.
@@ -308,8 +309,8 @@ namespace GallaNix.Droid.HotelSelection.ViewModel
         }
 
         /// <summary>
-        /// Enabling asks for permission only when no location is known yet; disabling clears the
-        /// location, which reloads hotels without it.
+        /// Enabling asks for permission only when no location is known yet; a known location is
+        /// pushed again and disabling clears it, so hotels reload with the committed selection.
         /// </summary>
         internal async void OnFilterConfirmClick(bool enabled)
         {
@@ -319,7 +320,7 @@ namespace GallaNix.Droid.HotelSelection.ViewModel
             }
             else
             {
-                Location.Push(null);
+                Location.Push(enabled ? Location.Data : null);
             }
             InitCountries();
         }
