@@ -191,6 +191,13 @@ namespace GallaNix.Droid
             base.OnResume();
         }
 
+        protected override void OnDestroy()
+        {
+            ImageUploadHelper.Instance.RequestImage -= SelectImage;
+            ThemeController.Instance.ThemeChanged -= OnThemeChange;
+            base.OnDestroy();
+        }
+
         internal async Task<bool> InitialazeHomeAsync()
         {
             // Home setup runs once. Later calls only check for a launching notification.
