@@ -68,7 +68,7 @@ namespace GallaNix.Droid.Navigation
 
         /// <summary>
         /// Back handling for a notification detail opened directly from a notification. The first
-        /// back goes to the notification list, then the detail entry is popped.
+        /// back pops the detail entry and goes to the notification list; later backs pop as usual.
         /// </summary>
         internal void HandleNotificationBackStack()
         {
@@ -76,8 +76,10 @@ namespace GallaNix.Droid.Navigation
             {
                 if(CurrentFragment is NotificationDetailfragment)
                 {
+                    Pop();
                     Notifications();
                     createNotificationStack = false;
+                    return;
                 }
             }
             Pop();
@@ -255,6 +257,7 @@ namespace GallaNix.Droid.Navigation
             // entry and back cannot return past it.
             activiy.ClearStack();
             fragments.Clear();
+            CurrentFragment = null;
             var errorFrag = new NoDataFrgamnet(false, false, true);
             Push(errorFrag);
 
