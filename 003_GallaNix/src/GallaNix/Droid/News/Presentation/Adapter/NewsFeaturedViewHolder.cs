@@ -55,9 +55,11 @@ namespace GallaNix.Droid.News.Presentation.Adapter
                 BookmarkIcon.LoadSvg(SvgIconsService.IconBookkmarked);
             BookmarkIcon.SetColorFilter(Color.White);
             // Hidden while logged out because bookmarking needs a user. Invisible, not gone, keeps
-            // the card layout the same. Nothing here makes it visible again on a later bind.
+            // the card layout the same. Otherwise it is made visible again on a later bind.
             if(hideBookmark || !UserManager.Instance.IsUserLoggedIn)
                 BookmarkIcon.Visibility = ViewStates.Invisible;
+            else
+                BookmarkIcon.Visibility = ViewStates.Visible;
         }
     }
 
