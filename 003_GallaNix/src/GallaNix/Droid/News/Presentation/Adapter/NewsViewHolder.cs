@@ -59,10 +59,12 @@ namespace GallaNix.Droid.News.Presentation.Adapter
                 BookmarkIcon.SetColorFilter(Android.Graphics.Color.White);
             else
                 BookmarkIcon.SetColorFilter(ThemeController.Instance.CurrentTheme.TitleColor);
-            // Invisible rather than gone keeps the row layout fixed. Since nothing resets
-            // visibility, a recycled row may keep its icon hidden.
+            // Invisible rather than gone keeps the row layout fixed. Visibility is set on
+            // every bind, so a recycled row shows its icon again when allowed.
             if (hideBookmark || !UserManager.Instance.IsUserLoggedIn)
                 BookmarkIcon.Visibility = Android.Views.ViewStates.Invisible;
+            else
+                BookmarkIcon.Visibility = Android.Views.ViewStates.Visible;
         }
     }
 
