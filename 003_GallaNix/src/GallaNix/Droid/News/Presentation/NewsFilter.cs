@@ -278,7 +278,9 @@ namespace GallaNix.Droid.News.Presentation
         private void CreateFlowLayout()
         {
             Flow.RemoveAllViews();
-            // Throws if the blog service has no categories, because _categories is then null.
+            // No chips are shown if the blog service has no categories, because _categories is then null.
+            if (_categories == null)
+                return;
             foreach (var item in _categories)
             {
 
