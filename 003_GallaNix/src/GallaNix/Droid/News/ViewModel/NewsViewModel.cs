@@ -57,7 +57,7 @@ namespace GallaNix.Droid.News.ViewModel
             await getNewsCateogryUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, (result) =>
             {
                 Categories.Push(result);
-            }, ErrorHandler, GetNewsAsync);
+            }, ErrorHandler, GetNewsCategoriesAsync);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace GallaNix.Droid.News.ViewModel
                 if(Blogs.Data != null)
                     result.IsBookmarked = Blogs.Data.FirstOrDefault(x => x.Id == id).IsBookmarked;
                 BlogDetail.Push(result);
-            }, ErrorHandler, GetNewsAsync);
+            }, ErrorHandler, () => GetNewsDetailAsync(id));
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace GallaNix.Droid.News.ViewModel
         {
             await newsSubscriptionUseCase.Execute(SolsaTo.Droid.Lib.Base.UseCase.None.Empty(), StateHandler, (result) =>
             {
-            }, ErrorHandler, GetNewsAsync);
+            }, ErrorHandler, ConfirmSubsctiptionAsync);
         }
     }
 }
