@@ -61,6 +61,12 @@ namespace GallaNix.Droid.Notifications.Presentation
         private NotificationViewModel viewModel;
         private bool animated;
 
+        private const string NotificationIdKey = "notificationId";
+
+        public NotificationDetailfragment()
+        {
+        }
+
         public NotificationDetailfragment(NotificationDetailModel notification)
         {
             this.notification = notification;
@@ -73,12 +79,21 @@ namespace GallaNix.Droid.Notifications.Presentation
             this.viewModel = viewModel;
         }
 
+        public override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            outState.PutInt(NotificationIdKey, _notificationId);
+        }
+
         protected override int LayoutResource => Resource.Layout.fragmentNotificationDetail;
         public override bool IsRootFragment { get; set; }
 
         public override async void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
+
+            if (notification == null && savedInstanceState != null)
+                _notificationId = savedInstanceState.GetInt(NotificationIdKey, _notificationId);
 
             _mainImageView.Visibility = ViewStates.Invisible;
             _toolbar.AdjustHeight();
