@@ -57,6 +57,7 @@ namespace GallaNix.Droid.Payments.Presentation
                 var extendedWebViewClient = new ExtendedWebViewClient();
                 extendedWebViewClient.OnError += () =>
                 {
+                    viewModel?.OnAddCardFail();
                     Activity?.OnBackPressed();
                 };
                 extendedWebViewClient.OnSuccess += () =>
