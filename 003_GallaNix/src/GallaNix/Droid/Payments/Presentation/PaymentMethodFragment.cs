@@ -80,11 +80,12 @@ namespace GallaNix.Droid.Payments.Presentation
 
         private void OnCardsResponse(List<CreditCard> obj)
         {
-            // On an empty result only the no-data title is shown. The old adapter and rows are not
-            // cleared.
+            // On an empty result only the no-data title is shown. The existing adapter is refreshed
+            // so old rows are cleared.
             if (obj == null || obj.Count == 0)
             {
                 noCardsTitle.Visibility = ViewStates.Visible;
+                adapter?.NotifyDataSetChanged();
                 return;
             }
 
