@@ -147,27 +147,34 @@ namespace GallaNix.Droid.Profile.Presentation
 
         private void OnImageSelectClick(object sender, EventArgs e)
         {
-            // Every tap adds another ProfilePictureChosen handler and none are removed, so after N
-            // taps one chosen picture triggers N uploads.
+            // The ProfilePictureChosen handler is attached once at a time and removed at destroy.
             Helpers.ImageUploadHelper.Instance.RequestImage?.Invoke();
-            Helpers.ImageUploadHelper.Instance.ProfilePictureChosen += async (bitmap) =>
+            Helpers.ImageUploadHelper.Instance.ProfilePictureChosen -= OnProfilePictureChosen;
+            Helpers.ImageUploadHelper.Instance.ProfilePictureChosen += OnProfilePictureChosen;
+        }
+
+        private async void OnProfilePictureChosen(Android.Graphics.Bitmap bitmap)
+        {
+            var response = await viewModel.UploadProfileImageAsync(bitmap);
+            // The bitmap is shown locally only when the upload result is false; a true result
+            // leaves the current image in place.
+            if (bitmap != null && !response)
             {
-                var response = await viewModel.UploadProfileImageAsync(bitmap);
-                // The bitmap is shown locally only when the upload result is false; a true result
-                // leaves the current image in place.
-                if (bitmap != null && !response)
-                {
-                    profileImage.SetImageBitmap(bitmap);
-                }
-            };
+                profileImage.SetImageBitmap(bitmap);
+            }
+        }
+
+        public override void OnDestroyView()
+        {
+            Helpers.ImageUploadHelper.Instance.ProfilePictureChosen -= OnProfilePictureChosen;
+            base.OnDestroyView();
         }
         private void OnDataReceived(SharedMobileData.Abstractions.Models.AuthModels.IUser obj)
         {
             // A null name part concatenates as empty, e.g. "Ana" and null gives "Ana ".
             name.Text = obj.FirstName + " " + obj.LastName;
-            // Initials are built only when there is no image URL and both names are non-null; an
-            // empty name would throw on index 0.
-            if (obj.FirstName != null && obj.LastName != null && string.IsNullOrEmpty(obj.ImageUrl))
+            // Initials are built only when there is no image URL and both names are non-empty.
+            if (!string.IsNullOrEmpty(obj.FirstName) && !string.IsNullOrEmpty(obj.LastName) && string.IsNullOrEmpty(obj.ImageUrl))
             {
                 // Example: "maria" and "lopez" give "ML".
                 initialTextView.Text = obj.FirstName.ToCharArray()[0].ToString().ToUpper() + obj.LastName.ToCharArray()[0].ToString().ToUpper();
