@@ -113,10 +113,6 @@ namespace GallaNix.Droid.Profile.ViewModel
                 // sign in again.
                 await LogOutAsync();
             }
-            else if (!string.Equals(oldPassword, newPassword))
-            {
-                (passwordRecoveryAlert as DoubleInputAlert).ShowError(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch);
-            }
             else
             {
                 (passwordRecoveryAlert as DoubleInputAlert).ShowError(validationResult);
@@ -145,10 +141,9 @@ namespace GallaNix.Droid.Profile.ViewModel
         {
             try
             {
-                // The name is split on single spaces only: "Ann Lee" gives FirstName "Ann",
-                // LastName "Lee"; "Ann  Lee" gives an empty second part and fails validation; "Ann
-                // B Lee" drops "Lee".
-                var fullName = name.Split(" ", StringSplitOptions.None);
+                // The name is split on spaces, ignoring repeats: "Ann Lee" gives FirstName "Ann",
+                // LastName "Lee"; "Ann  Lee" gives the same; "Ann B Lee" gives LastName "B Lee".
+                var fullName = name.Split(" ", StringSplitOptions.RemoveEmptyEntries);
 
                 if (fullName.Length < 2 || string.IsNullOrEmpty(fullName[1]))
                 {
@@ -165,7 +160,7 @@ namespace GallaNix.Droid.Profile.ViewModel
                 {
                     BirthDate = date,
                     FirstName = fullName[0],
-                    LastName = fullName[1],
+                    LastName = string.Join(" ", fullName, 1, fullName.Length - 1),
                     PhoneNumber = mobile,
                     Gender = SelectedGender
                 });
