@@ -99,14 +99,17 @@ namespace GallaNix.Droid.Reservations.Presentation.Adapter
         }
 
         /// <summary>
-        /// Holders are recycled, and a Gone room number is never set back to visible. Rows bound
-        /// later can stay hidden.
+        /// Holders are recycled, so the room number's visibility is set again on every bind.
         /// </summary>
         public void Bind(IMewsReservation reservation)
         {
             if (string.IsNullOrEmpty(reservation?.SpaceName))
             {
                 roomNumber.Visibility = ViewStates.Gone;
+            }
+            else
+            {
+                roomNumber.Visibility = ViewStates.Visible;
             }
 
             // An empty SpaceName still produces "#", which is why the view is hidden above.
