@@ -200,8 +200,8 @@ namespace GallaNix.Droid.Reservations.Presentation {
         }
 
         /// <summary>
-        /// Can run more than once; each run adds new click handlers to cancel and greenButton, so a
-        /// repeated delivery makes one tap fire several times.
+        /// Can run more than once; each run re-attaches the same click handlers to cancel and
+        /// greenButton, so one tap fires once.
         /// </summary>
         void OnReservationReceived(IReservationDetail currentResrvation) {
 
@@ -259,12 +259,10 @@ namespace GallaNix.Droid.Reservations.Presentation {
                 CreateProducts(prod);
             }
 
-            cancel.Click += (object o, EventArgs e) => {
-                viewModel.OnReservationCancel();
-            };
-            greenButton.Click += (object o, EventArgs e) => {
-                viewModel.OnCheckInClick();
-            };
+            cancel.Click -= OnCancelClick;
+            cancel.Click += OnCancelClick;
+            greenButton.Click -= OnGreenButtonClick;
+            greenButton.Click += OnGreenButtonClick;
 
             InitBottom(currentResrvation);
 
@@ -273,6 +271,14 @@ namespace GallaNix.Droid.Reservations.Presentation {
                 viewModel1.Reservations.Push(viewModel1.Reservations.Data);
             }
 
+        }
+
+        private void OnCancelClick(object o, EventArgs e) {
+            viewModel.OnReservationCancel();
+        }
+
+        private void OnGreenButtonClick(object o, EventArgs e) {
+            viewModel.OnCheckInClick();
         }
 
         /// <summary>

@@ -104,8 +104,7 @@ namespace GallaNix.Droid.Reservations.ViewModel
         }
 
         /// <summary>
-        /// The page is made anew so it shows the reservation's new state: a second load on the same
-        /// view would add the page's button handlers again.
+        /// The page is made anew so it shows the reservation's new state.
         /// </summary>
         Task OnActionDoneAsync(string title, string message)
         {
