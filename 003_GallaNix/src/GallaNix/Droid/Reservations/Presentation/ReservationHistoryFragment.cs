@@ -51,6 +51,7 @@ namespace GallaNix.Droid.Reservations.Presentation
         {
             base.OnViewCreated(view, savedInstanceState);
 
+            adapter = null;
             viewModel = new ReservationHistoryViewModel(Context);
             // The observer is registered before loading starts so the first pushed list reaches
             // OnReservationsReceived.
@@ -89,8 +90,8 @@ namespace GallaNix.Droid.Reservations.Presentation
 
         private void OnReservationsReceived(List<MewsReservation> obj)
         {
-            // The adapter reads viewModel.Reservations directly, so it is created once and later
-            // pushes only need a refresh.
+            // The adapter reads viewModel.Reservations directly, so it is created once per view and
+            // later pushes only need a refresh.
             if (adapter == null)
             {
                 // Passing true lays out each item full width and shows the vertical divider.
