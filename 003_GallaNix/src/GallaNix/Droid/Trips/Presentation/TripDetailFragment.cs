@@ -144,6 +144,9 @@ namespace GallaNix.Droid.Trips.Presentation
 
             await viewModel.GetTripDetailAsync();
 
+            if (Context == null || View == null)
+                return;
+
             // The scroll view is only told to stop intercepting touches once the detail fetch has
             // been awaited.
             viewModel.DisalowInterspt.Observe(tr =>
@@ -209,10 +212,12 @@ namespace GallaNix.Droid.Trips.Presentation
                 bookmarkItem.Visibility = ViewStates.Gone;
             }
 
-            // The content fragment is added once per published detail, so every new emission adds
-            // one more child into flMain.
-            var content = new TripDetailContentFragment(viewModel);
-            ChildFragmentManager?.BeginTransaction()?.Add(Resource.Id.flMain, content)?.Commit();
+            // The content fragment is added only when flMain does not already hold one.
+            if (ChildFragmentManager?.FindFragmentById(Resource.Id.flMain) == null)
+            {
+                var content = new TripDetailContentFragment(viewModel);
+                ChildFragmentManager?.BeginTransaction()?.Add(Resource.Id.flMain, content)?.Commit();
+            }
 
             //observe var for scroll position
             _movingContentContainer.ViewTreeObserver.AddOnGlobalLayoutListener(this);
