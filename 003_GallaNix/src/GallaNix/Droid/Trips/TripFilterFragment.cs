@@ -409,9 +409,9 @@ namespace GallaNix.Droid.Trips
             {
                 isAnimating = false;
                 // The back press comes only after the close animation ends, so the fragment stays
-                // attached while the scroll runs.
+                // on screen while the scroll runs; one detached meanwhile has no activity to press.
                 if (!top)
-                    Activity.OnBackPressed();
+                    Activity?.OnBackPressed();
             };
             animation.Start();
         }
