@@ -15,6 +15,7 @@ using SharedMobileData.Implementations.Models.PlanYourTripModels;
 using SharedMobileData.ProjectSettings;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
@@ -196,7 +197,7 @@ namespace GallaNix.Droid.Trips.ViewModel
                 .AppendPath("dir")
                 .AppendPath("")
                 .AppendQueryParameter("api", "1")
-                .AppendQueryParameter("destination", item.Latitude.ToString() + "," + item.Longitude.ToString())
+                .AppendQueryParameter("destination", item.Latitude.ToString(CultureInfo.InvariantCulture) + "," + item.Longitude.ToString(CultureInfo.InvariantCulture))
            .Build();
 
             Intent mapIntent = new Intent(Intent.ActionView, gmmIntentUri);
@@ -241,10 +242,17 @@ namespace GallaNix.Droid.Trips.ViewModel
                 var isChecked = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
                 var status = isChecked;
 
-                // Once the location dialog has been accepted in this install, it is not shown
-                // again. Denied access then pushes nothing, and the observer keeps its last data.
-                if (ApplicationSettings.Instance.RequestedPermissionOnAppSatart && status != PermissionStatus.Granted)
+                // Once the app has asked for the location (at its start or through this dialog), the
+                // dialog is not shown again. Granted access then reads the position, and denied
+                // access pushes null.
+                if (ApplicationSettings.Instance.RequestedPermissionOnAppSatart)
+                {
+                    if (status == PermissionStatus.Granted)
+                        await InitializeLocationAsync();
+                    else
+                        Location.Push(null);
                     return;
+                }
 
                 AlertDialogBuilder.Instance.LocationAlert(context, () =>
                 {
