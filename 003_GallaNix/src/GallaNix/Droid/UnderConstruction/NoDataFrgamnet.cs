@@ -88,6 +88,12 @@ namespace GallaNix.Droid.UnderConstruction
                 CloseNoData?.Invoke(this, null);
         }
 
+        public override void OnDestroyView()
+        {
+            CrossConnectivity.Current.ConnectivityChanged -= Current_ConnectivityChanged;
+            base.OnDestroyView();
+        }
+
         public override void SetStaticContent(StaticContent content)
         {
             // Any failure here is swallowed, so the texts may be set only in part.
