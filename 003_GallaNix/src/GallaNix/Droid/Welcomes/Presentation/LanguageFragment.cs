@@ -56,9 +56,10 @@ namespace GallaNix.Droid.Welcomes.Presentation
 
         private void SetupSwitch()
         {
-            // Checked means light here, but the change handler below maps checked to the dark
-            // theme and sets isDarkTheme from it.
-            themeSwitch.Checked = SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Light;
+            // Checked means dark here, as in the settings, and the change handler below maps
+            // checked to the dark theme and sets isDarkTheme from it.
+            themeSwitch.Checked = SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Dark;
+            viewModel.isDarkTheme = themeSwitch.Checked;
             themeSwitch.CheckedChange += (o, e) =>
             {
                 viewModel.isDarkTheme = e.IsChecked;
