@@ -87,8 +87,8 @@ namespace NorlaRen.Droid.Fragments
             isLoading = true;
             var count = Suggesions == null ? 1 : Suggesions.Count;
             Suggesions?.Clear();
-            // Tells the view rows starting at 1 went away; count falls back to 1 for a null list.
-            NotifyItemRangeRemoved(1, count + 1);
+            // Tells the view rows 0 to count-1 went away; a null list keeps its single loader row, which is refreshed.
+            if (Suggesions == null) NotifyItemChanged(0); else NotifyItemRangeRemoved(0, count);
         }
 
         void OnUserClick(int pos)
@@ -99,7 +99,7 @@ namespace NorlaRen.Droid.Fragments
             {
                 // Only one item stays selected: the previous one is cleared before toggling the
                 // tapped one, and a tap on the same row unselects it.
-                if (lastSelected < Suggesions?.Count && lastSelected >= 0)
+                if (lastSelected != pos && lastSelected < Suggesions?.Count && lastSelected >= 0)
                 {
                     Suggesions[lastSelected].IsSelected = false;
                 }
