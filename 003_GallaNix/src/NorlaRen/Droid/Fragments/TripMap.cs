@@ -105,8 +105,7 @@ namespace NorlaRen.Droid.Fragments
 
             _mapPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, _fragments.Values.ToArray(), null);
 
-            // A new map fragment is added to the container on every call, so each publish stacks
-            // another map over the previous one.
+            // The map fragment is added to the container once; later publishes reuse it.
             InitMap();
         }
         
@@ -153,9 +152,17 @@ namespace NorlaRen.Droid.Fragments
             _backButton.SetColorFilter(SolsaTo.Droid.Lib.Theme.ThemeController.Instance.CurrentTheme.TitleColor);
         }
 
+        private SolsaTo.Droid.Lib.Map.ScrollMapFragment _mapFrag;
+
         private void InitMap()
         {
+            if (_mapFrag != null)
+            {
+                _mapFrag.GetMapAsync(this);
+                return;
+            }
             var mapFrag = new SolsaTo.Droid.Lib.Map.ScrollMapFragment();
+            _mapFrag = mapFrag;
             var frag = ChildFragmentManager.BeginTransaction();
             frag.Add(Resource.Id.mapContainer, mapFrag, null);
             frag.Commit();
@@ -171,6 +178,7 @@ namespace NorlaRen.Droid.Fragments
             {
                 _googleMap = googleMap; 
                 await InitMarkers(googleMap);
+                googleMap.MarkerClick -= MarkerClicked;
                 googleMap.MarkerClick += MarkerClicked;
                 
                 googleMap.UiSettings.MyLocationButtonEnabled = false;
@@ -183,7 +191,7 @@ namespace NorlaRen.Droid.Fragments
                 // The raw style is applied only in the light theme; other themes keep the default
                 // map style.
                 if (SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Light)
-                    googleMap.SetMapStyle(new MapStyleOptions(Resources.GetString(Resource.Raw.map_style_empty)));
+                    googleMap.SetMapStyle(MapStyleOptions.LoadRawResourceStyle(Context, Resource.Raw.map_style_empty));
                 googleMap.MapType = GoogleMap.MapTypeNormal;
             }
             catch (Exception e)
