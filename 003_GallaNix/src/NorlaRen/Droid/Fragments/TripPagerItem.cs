@@ -84,7 +84,7 @@ namespace NorlaRen.Droid.Fragments
                     .AppendPath("dir")
                     .AppendPath("")
                     .AppendQueryParameter("api", "1")
-                    .AppendQueryParameter("destination", Trip.Latitude+","+Trip.Longitude)
+                    .AppendQueryParameter("destination", FormattableString.Invariant($"{Trip.Latitude},{Trip.Longitude}"))
                     .Build();
                 
                 var mapIntent = new Intent(Intent.ActionView, gmmIntentUri);
