@@ -32,6 +32,7 @@ namespace NorlaRen.Droid.Views
         private EPIconView CloseIcon;
         private EPCardView Card;
         private Timer timer;
+        private bool dismissing;
 
         public SmallAlert(Context context, string title, string description, AlertType alertType)
         {
@@ -85,6 +86,7 @@ namespace NorlaRen.Droid.Views
             }
 
             Frame = frame;
+            dismissing = false;
 
             var view = InflateContent();
             // The card starts invisible so it does not flash before the delayed entrance
@@ -117,6 +119,11 @@ namespace NorlaRen.Droid.Views
 
         public void Dismiss()
         {
+            if (dismissing)
+            {
+                return;
+            }
+            dismissing = true;
           
                 int startTranslation = -context.ConvertDpToPx(150);
                 ObjectAnimator translationAnimator = ObjectAnimator.OfFloat(Card, "TranslationY", 0, startTranslation);
