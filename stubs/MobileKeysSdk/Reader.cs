@@ -12,7 +12,7 @@ namespace MobileKeysSdk
 {
 	public static partial class Sdk
 	{
-		static readonly List<(JavaHostObject listener, SynchronizationContext context)> listeners = new List<(JavaHostObject, SynchronizationContext)> ();
+		static readonly List<(JavaHostObject callback, JavaHostObject listener, SynchronizationContext context)> listeners = new List<(JavaHostObject, JavaHostObject, SynchronizationContext)> ();
 
 		static void DefineReader ()
 		{
@@ -37,12 +37,17 @@ namespace MobileKeysSdk
 			JavaHost.Define ("com/solrirex/mobilekeys/api/ble/TapOpeningTrigger", "com/solrirex/mobilekeys/api/ble/OpeningTrigger")
 				.Constructor ("(Landroid/content/Context;)V", (s, a) => null);
 			// Registering the callback's receiver: its listener hears the reader connections, on
-			// the thread that registered it.
+			// the thread that registered it, until the callback unregisters it.
 			JavaHost.Define ("com/solrirex/mobilekeys/api/ble/ReaderConnectionCallback")
 				.Constructor ("(Landroid/content/Context;)V", (s, a) => null)
 				.Method ("registerReceiver.(Lcom/solrirex/mobilekeys/api/ble/ReaderConnectionListener;)V", (s, a) => {
 					lock (gate)
-						listeners.Add (((JavaHostObject) a [0], SynchronizationContext.Current));
+						listeners.Add ((s, (JavaHostObject) a [0], SynchronizationContext.Current));
+					return null;
+				})
+				.Method ("unregisterReceiver.()V", (s, a) => {
+					lock (gate)
+						listeners.RemoveAll (l => l.callback == s);
 					return null;
 				});
 		}
@@ -54,7 +59,7 @@ namespace MobileKeysSdk
 		public static bool Tap (string room)
 		{
 			bool opened;
-			List<(JavaHostObject listener, SynchronizationContext context)> to;
+			List<(JavaHostObject callback, JavaHostObject listener, SynchronizationContext context)> to;
 			lock (gate) {
 				var triggers = (scan_configuration?.State as Dictionary<string, object>)?.GetValueOrDefault ("triggers") as JavaHostObject;
 				if (!scanning || !(triggers?.State is JavaHostObject[] all && all.Any (t => t?.ClassName == "com/solrirex/mobilekeys/api/ble/TapOpeningTrigger")))
@@ -65,7 +70,7 @@ namespace MobileKeysSdk
 			System.Console.WriteLine ("(door reader " + room + ": " + (opened ? "opened" : "refused") + ")");
 			var reader = JavaHost.New ("com/solrirex/mobilekeys/api/ble/Reader", room);
 			var type = Constant ("com/solrirex/mobilekeys/api/ble/OpeningType", "PROXIMITY");
-			foreach (var (listener, context) in to)
+			foreach (var (_, listener, context) in to)
 				Deliver (context, () => {
 					if (opened) {
 						JavaHost.Call (listener, "onReaderConnectionOpened.(Lcom/solrirex/mobilekeys/api/ble/Reader;Lcom/solrirex/mobilekeys/api/ble/OpeningType;)V", reader, type);

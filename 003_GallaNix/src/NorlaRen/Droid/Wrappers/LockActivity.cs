@@ -194,6 +194,7 @@ namespace NorlaRen.Droid.Wrappers
 
         private void RegsterCallbacks()
         {
+            readerConnectionCallback?.UnregisterReceiver();
             readerConnectionCallback = new ReaderConnectionCallback(ApplicationContext);
             readerConnectionCallback.RegisterReceiver(this);
             LockContext.Instance.Callback = this;
@@ -235,7 +236,7 @@ namespace NorlaRen.Droid.Wrappers
                         StartActivityForResult(new Intent("android.settings.LOCATION_SOURCE_SETTINGS"), 666);
                         return;
                     }
-                    InitMobileKeysSDK();
+                    // OnResume runs next and starts the SDK.
                     return;
                 }
                 else
@@ -250,7 +251,7 @@ namespace NorlaRen.Droid.Wrappers
                 allreadyRequestedLocation = true;
                 if (IsLocationEnabled())
                 {
-                    InitMobileKeysSDK();
+                    // OnResume runs next and starts the SDK.
                     return;
                 }
                 ShowLocationError();
@@ -265,6 +266,8 @@ namespace NorlaRen.Droid.Wrappers
         {
             base.OnStop();
             StopScanning();
+            readerConnectionCallback?.UnregisterReceiver();
+            readerConnectionCallback = null;
             LockContext.Instance.onDispose();
         }
 

@@ -121,7 +121,18 @@ namespace Android.App
 				return false;
 			var (caller, code, _) = pending [0];
 			pending.RemoveAt (0);
-			Looper.MainLooper.Enqueue (() => caller.DoActivityResult (code, resultCode, data));
+			Looper.MainLooper.Enqueue (() => {
+				// Back from the other app's screen: the caller comes up again and gets the result just
+				// before it resumes.
+				bool back = !caller.resumed && !caller.IsFinishing && caller == Current;
+				if (back) {
+					caller.DoRestart ();
+					caller.DoStart ();
+				}
+				caller.DoActivityResult (code, resultCode, data);
+				if (back)
+					caller.DoResume ();
+			});
 			return true;
 		}
 		public static Intent PendingIntentAt (int index) => pending [index].intent;
@@ -136,8 +147,16 @@ namespace Android.App
 					var (result, data) = answer (intent);
 					Looper.MainLooper.Enqueue (() => caller.DoActivityResult (requestCode, result, data));
 				}
-				else if (requestCode >= 0 && caller != null)
+				else if (requestCode >= 0 && caller != null) {
 					pending.Add ((caller, requestCode, intent));
+					// The other app's screen covers the caller until it answers (Reply).
+					Looper.MainLooper.Enqueue (() => {
+						if (caller.resumed && caller == Current) {
+							caller.DoPause ();
+							caller.DoStop ();
+						}
+					});
+				}
 				return;
 			}
 			Looper.MainLooper.Enqueue (() => Create (intent, caller, requestCode));
