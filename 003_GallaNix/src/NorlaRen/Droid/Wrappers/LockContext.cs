@@ -199,7 +199,7 @@ namespace NorlaRen.Droid.Wrappers
                 MobileKeysApi.Initialize(Context, apiConfig, scanConfig);
 
                 // When initialisation did not complete, the failure is reported and the code still
-                // continues to EnableHce. The catch below then absorbs any exception.
+                // continues to EnableHce. The catch below then reports any exception as a setup failure.
                 if (!MobileKeysApi.IsInitialized)
                 {
                     Callback?.OnEndpointSetupFailed();
@@ -209,7 +209,7 @@ namespace NorlaRen.Droid.Wrappers
             }
             catch (Exception)
             {
-             
+                Callback?.OnEndpointSetupFailed();
             }
 
         }
