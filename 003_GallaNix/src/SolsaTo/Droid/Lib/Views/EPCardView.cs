@@ -27,8 +27,7 @@ namespace SolsaTo.Droid.Lib.Views
 
         public EPCardView(Context A) : base(A)
         {
-            // The subscription lasts until JavaFinalize removes it.
-            ThemeController.Instance.ThemeChanged += UpdateTheme;
+            // The subscription is held only while the card is attached to a window.
             // Runs inside the constructor, where IgnoreTheme is still false. So the theme colour
             // is always applied at first when a theme exists.
             UpdateTheme(ThemeController.Instance.CurrentTheme);
@@ -36,20 +35,30 @@ namespace SolsaTo.Droid.Lib.Views
 
         public EPCardView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
-            ThemeController.Instance.ThemeChanged += UpdateTheme;
             UpdateTheme(ThemeController.Instance.CurrentTheme);
         }
 
         public EPCardView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
-            ThemeController.Instance.ThemeChanged += UpdateTheme;
             UpdateTheme(ThemeController.Instance.CurrentTheme);
         }
 
         public EPCardView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-            ThemeController.Instance.ThemeChanged += UpdateTheme;
             UpdateTheme(ThemeController.Instance.CurrentTheme);
+        }
+
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+            ThemeController.Instance.ThemeChanged -= UpdateTheme;
+            ThemeController.Instance.ThemeChanged += UpdateTheme;
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            ThemeController.Instance.ThemeChanged -= UpdateTheme;
+            base.OnDetachedFromWindow();
         }
 
         protected override void JavaFinalize()
