@@ -51,36 +51,48 @@ namespace SolsaTo.Droid.Lib.Views
         public EPIconView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
-            // Applied before the attributes are read, so the first tint uses IsSecondary false and
-            // ignores IgnoreThemeChanges. The XML values take effect from the next ThemeChanged.
-            OnThemeChanged(ThemeController.Instance.CurrentTheme);
+            // Applied after the attributes are read, so the first tint honours the XML values.
 
             // Reads the EPTextView styleable: index 0 is the ignore flag and index 1 is the
             // secondary flag.
             TypedArray someAttributes = context.ObtainStyledAttributes(attrs, Resource.Styleable.EPTextView, 0, 0);            
             IsSecondary = someAttributes.GetBoolean(1, false);
             IgnoreThemeChanges = someAttributes.GetBoolean(0, false);
+            OnThemeChanged(ThemeController.Instance.CurrentTheme);
         }
 
         public EPIconView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
-            OnThemeChanged(ThemeController.Instance.CurrentTheme);
 
             TypedArray someAttributes = context.ObtainStyledAttributes(attrs, Resource.Styleable.EPTextView, 0, 0);
             IsSecondary = someAttributes.GetBoolean(1, false);
             IgnoreThemeChanges = someAttributes.GetBoolean(0, false);
+            OnThemeChanged(ThemeController.Instance.CurrentTheme);
         }
 
         public EPIconView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes)
         {
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
-            OnThemeChanged(ThemeController.Instance.CurrentTheme);
 
 
             TypedArray someAttributes = context.ObtainStyledAttributes(attrs, Resource.Styleable.EPTextView, 0, 0);
             IsSecondary = someAttributes.GetBoolean(1, false);
             IgnoreThemeChanges = someAttributes.GetBoolean(0, false);
+            OnThemeChanged(ThemeController.Instance.CurrentTheme);
+        }
+
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+            ThemeController.Instance.ThemeChanged -= OnThemeChanged;
+            ThemeController.Instance.ThemeChanged += OnThemeChanged;
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            ThemeController.Instance.ThemeChanged -= OnThemeChanged;
+            base.OnDetachedFromWindow();
         }
 
         protected override void JavaFinalize()
