@@ -122,6 +122,20 @@ namespace SolsaTo.Droid.Lib.Views
             base.JavaFinalize();
         }
 
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+            ThemeController.Instance.ThemeChanged -= UpdateTheme;
+            if (!IgnoreThemeChanges)
+                ThemeController.Instance.ThemeChanged += UpdateTheme;
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            ThemeController.Instance.ThemeChanged -= UpdateTheme;
+            base.OnDetachedFromWindow();
+        }
+
         string animnameLight { get; set; }
 
         /// <summary>
@@ -132,15 +146,14 @@ namespace SolsaTo.Droid.Lib.Views
         {
             AnimationNameDark = animationNameDark;
             animnameLight = animationNameLight;
-            AnimationName = SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Light ? animationNameLight : animationNameDark;
+            AnimationName = SharedThemeController.Instance.CurrentTheme?.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Light ? animationNameLight : animationNameDark;
             SetupLottie();
         }
 
         public void UpdateTheme(ITheme theme)
         {
-            // animationView must exist here, so SetAnimation or SetupLottie must have run before
-            // any theme change reaches this view.
-            if (!IgnoreThemeChanges)
+            // Nothing is rebuilt until SetAnimation or SetupLottie has created animationView.
+            if (!IgnoreThemeChanges && animationView != null)
             {
                 var progress = animationView.Progress;
                 AnimationName = SharedThemeController.Instance.CurrentTheme.Theme == SharedDataObjects.DataTransferObjects.Enums.ThemeEnum.Light ? animnameLight : AnimationNameDark;
