@@ -37,12 +37,16 @@ namespace SolsaTo.Droid.Lib.Views
         /// </summary>
         public SliderItem(ISlide slide) => Slide = slide;
 
+        public SliderItem()
+        {
+        }
+
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
 
             ImageView = view.FindViewById<ImageView>(Resource.Id.imageView);
-            if (string.IsNullOrEmpty(Slide.VideoUrl))
+            if (Slide != null && string.IsNullOrEmpty(Slide.VideoUrl))
                 ImageView.LoadImageUrl(Slide.ImageUrl);
         }
 
