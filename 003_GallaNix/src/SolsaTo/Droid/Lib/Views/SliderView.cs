@@ -142,9 +142,12 @@ namespace SolsaTo.Droid.Lib.Views
         int currentPosition { get; set; }
         public void LoadSlide(int position)
         {
-            // A slide without an image URL is skipped, and currentPosition does not move on.
+            // A slide without an image URL is skipped, and currentPosition still moves on to it.
             if (string.IsNullOrEmpty(Slides[position].ImageUrl))
+            {
+                currentPosition = position;
                 return;
+            }
 
 
             ImageView.LoadImageUrl(Slides[position].ImageUrl);
