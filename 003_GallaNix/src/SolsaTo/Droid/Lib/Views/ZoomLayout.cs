@@ -81,6 +81,7 @@ namespace SolsaTo.Droid.Lib.Views
                     }
                     else
                     {
+                        mode = Mode.NONE;
                         Parent.RequestDisallowInterceptTouchEvent(false);
                     }
 
@@ -92,10 +93,10 @@ namespace SolsaTo.Droid.Lib.Views
                     break;
 
                 case MotionEventActions.Move:
-                    // Because && binds tighter than ||, any vertical move of 10 px counts even
-                    // after the click flag is cleared. Returning true takes the gesture away from
+                    // A move of 10 px in either direction counts only while zoomed or pinching,
+                    // and only once per gesture. Returning true takes the gesture away from
                     // the children.
-                    if (_isClicked && Math.Abs(_downX - ev.GetX()) >= 10 || Math.Abs(_downY - ev.GetY()) >= 10)
+                    if ((scale > 1f || mode == Mode.ZOOM) && _isClicked && (Math.Abs(_downX - ev.GetX()) >= 10 || Math.Abs(_downY - ev.GetY()) >= 10))
                     {
                         _isClicked = false;
                         Parent.RequestDisallowInterceptTouchEvent(true);
