@@ -48,10 +48,10 @@ namespace WelvaRio.Droid
 			var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
 
             var defaultSoundUri = RingtoneManager.GetDefaultUri(RingtoneType.Notification);
-            // GetNotification() returns null for data-only messages, which would throw here.
+            // GetNotification() returns null for data-only messages, so title and text stay empty then.
             var notificationBuilder = new NotificationCompat.Builder(this, "fcm_default_channel")
-                   .SetContentTitle(message.GetNotification().Title)
-                   .SetContentText(message.GetNotification().Body)
+                   .SetContentTitle(message.GetNotification()?.Title)
+                   .SetContentText(message.GetNotification()?.Body)
                    .SetAutoCancel(true)
                    .SetSmallIcon(Resource.Drawable.businesspush)
                    .SetSound(defaultSoundUri)
