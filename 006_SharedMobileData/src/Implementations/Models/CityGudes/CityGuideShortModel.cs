@@ -33,6 +33,8 @@ namespace SharedMobileData.Implementations.Models.CityGudes
         {
             get
             {
+                if (!Distance.HasValue)
+                    return string.Empty;
                 var content = LanguageController.Instance.StaticContent.LangaugeStaticContent;
                 return Distance < 1 ? $"{Math.Round(Distance.Value, 2) * 1000} {content.Meters}" : $"{Math.Round(Distance.Value),2} {content.Km}";
             }
