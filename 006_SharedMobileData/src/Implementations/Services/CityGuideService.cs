@@ -111,7 +111,7 @@ namespace SharedMobileData.Implementations.Services
 
                 if (item == null || Categories == null)
                 {
-                    return null;
+                    return item;
                 }
 
                 foreach (var category in Categories)
