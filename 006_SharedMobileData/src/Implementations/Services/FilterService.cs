@@ -45,9 +45,9 @@ namespace SharedMobileData.Implementations.Services
             {
                 item.IsSelected = false;
             }
-            // Flags are cleared on the shared City objects, so the list stays the same and any
-            // country that holds these cities also sees them as unselected.
-            _cities = cities;
+            // Flags are cleared on the shared City objects, so any country that holds these
+            // cities also sees them as unselected; the selection itself is emptied.
+            _cities = new List<City>();
         }
 
         public List<Country> GetCountries()
@@ -70,6 +70,10 @@ namespace SharedMobileData.Implementations.Services
                 var citiesList = new List<City>();
                 foreach (var item in allHotels)
                 {
+                    if (item.City == null)
+                    {
+                        continue;
+                    }
                     countriesList.Add(item.City?.Country);
                     citiesList.Add(item.City);
                 }
