@@ -212,8 +212,10 @@ namespace SharedMobileData.Implementations.Services
                 return categories;
             foreach (var trip in trips)
             {
-                // A null trip makes the inner loop throw, because foreach over a null sequence is
-                // not allowed.
+                // A null trip or a trip without categories is skipped, because foreach over a null
+                // sequence is not allowed.
+                if (trip?.Categories == null)
+                    continue;
                 foreach (var category in trip?.Categories)
                 {
                     if (!(categories.Any(o => o?.Id == category?.Id)))
@@ -272,12 +274,11 @@ namespace SharedMobileData.Implementations.Services
                 if (AppCore.Instance.InternetAvailable)
                 {
                     var response = await MpdcWebClient.Instance.DownloadDataAsync<MewsReservationHistory>(reservationHistoryUrl);
-                    // On success the history is kept in memory and cached before merging; on error
+                    // On success the history is kept in memory and cached after merging; on error
                     // the cached copy is used.
                     if (!response.IsError)
                     {
                         Reservations = response.Data;
-                        cacheInstance.AddOrUpdateCacheData(reservationHistoryUrl, response.Data);
                         // Merge failures other than a failed space reassignment go to the outer
                         // catch, which returns the cached history without sorting.
                         try
@@ -286,6 +287,10 @@ namespace SharedMobileData.Implementations.Services
                         }
                         catch (SpaceReassignmentException) 
                         { 
+                        }
+                        finally
+                        {
+                            cacheInstance.AddOrUpdateCacheData(reservationHistoryUrl, response.Data);
                         }
 
                     }
@@ -316,9 +321,8 @@ namespace SharedMobileData.Implementations.Services
             }
         }
         /// <summary>
-        /// Runs after the fresh history has already been written to the cache under the same url,
-        /// so the "old" history read below holds the new data and the per-reservation comparison
-        /// only finds changes if another writer updates the cache in between. Precondition for the
+        /// Runs before the fresh history is written to the cache under the same url, so the "old"
+        /// history read below holds the previously cached data. Precondition for the
         /// key check: the joiner key exists and a room number was stored earlier.
         /// </summary>
         async Task MergeReservationsIfChangesPresentAsync(MewsReservationHistory newReservations, string url)
