@@ -108,7 +108,7 @@ namespace SharedMobileData.Implementations.Services
                 AddCategoriesAndCountries(offlineResult);
                 
                 CreateInnerData();
-                return getOrderedTrips(offlineResult, location);
+                return getOrderedTrips(offlineResult ?? new List<GroupedTrip>(), location);
             }
 
         }
@@ -130,10 +130,12 @@ namespace SharedMobileData.Implementations.Services
                 if (!country.IsSelected)
                     if (Countries.Any(o => o.IsSelected))
                         continue;
-                // Assumes every country in Countries has a group in Data. Both are set together in
+                // A country without a group in Data is skipped. Both are set together in
                 // AddCategoriesAndCountries, but a language change clears Data and leaves
                 // Countries set, and then countryGroup is null here.
-                GroupedTrip countryGroup = Data.FirstOrDefault(o => o.CountryId == country.Id);
+                GroupedTrip countryGroup = Data?.FirstOrDefault(o => o.CountryId == country.Id);
+                if (countryGroup == null)
+                    continue;
                 GroupedTrip groupedTrip = new GroupedTrip() { Trips = new List<TripShortModel>(), CountryId = countryGroup.CountryId, CountryName = countryGroup.CountryName };
                 foreach (var trip in countryGroup.Trips)
                 {
@@ -269,9 +271,9 @@ namespace SharedMobileData.Implementations.Services
             catch (Exception)
             {
                 var offlineResult = CacheController.CreateInstance.GetCachedData<PlanYourTrip>(URL);
-                // If Data is null, SyncDetail returns the model unchanged, so a null cache read
-                // passes straight through as null.
-                return SyncDetail(offlineResult);
+                // A null cache read gives null; SyncDetail, which reads the model's Id once Data
+                // is loaded, gets only a cached model.
+                return offlineResult == null ? null : SyncDetail(offlineResult);
             }
         }
 
@@ -523,7 +525,8 @@ namespace SharedMobileData.Implementations.Services
 
             // Bookmarks persist only through this list cache entry. SyncData reads them back on
             // the next download, and GetBookmarks reads them when Data is empty.
-            CacheController.CreateInstance.AddOrUpdateCacheDataCollection(CacheKey, Data);
+            if (Data != null)
+                CacheController.CreateInstance.AddOrUpdateCacheDataCollection(CacheKey, Data);
 
         }
 
@@ -598,8 +601,9 @@ namespace SharedMobileData.Implementations.Services
             // Matching uses ToLower on both sides, so it is case-insensitive under the current
             // culture. An empty text matches every trip.
             var searchText = text.ToLower();
-            // Data must be loaded first. With Data null, the search throws instead of returning an
-            // empty list.
+            // Data must be loaded first. With Data null, the search returns an empty list.
+            if (Data == null)
+                return result;
             foreach(var collection in Data)
             {
                 foreach(var trip in collection?.Trips)
