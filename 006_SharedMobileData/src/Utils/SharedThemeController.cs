@@ -131,8 +131,8 @@ namespace SharedMobileData.Utils
             if (!ShouldUseSystemTheme)
             {
                 // The getter never returns null (it falls back to the cache, then a built-in
-                // theme), so in practice only the else branch runs.
-                if (CurrentTheme == null)
+                // theme), so the cache is checked to see whether a theme was ever chosen.
+                if (CacheController.CreateInstance.GetCache<ThemeModel>(_currentThemeCachekey) == null)
                 {
                     var theme = allThemes?.FirstOrDefault(o => o.IsDefault && o.Theme == ThemeEnum.Light);
                     if (theme == null)
