@@ -133,11 +133,12 @@ namespace SharedMobileData.Utils
         /// </summary>
         public async Task RefreshReservationHistoryAsync()
         {
-            // Any failure is swallowed and Reservatons keeps its previous value. This includes the
-            // case where no hotel is cached yet.
+            // With no hotel cached yet, the selected hotel is fetched from the hotel service. Any
+            // failure is swallowed and Reservatons keeps its previous value.
             try
             {
-                this.Reservatons = await MPDCContainer.Instance.Get<IHotelService>().GetUserReservationsByHotelIdAsync(_selectedHotelandDiscovery.Hotel.Id);
+                var hotel = this._selectedHotelandDiscovery ?? await MPDCContainer.Instance.Get<IHotelService>().GetSelectedHotelAsync();
+                this.Reservatons = await MPDCContainer.Instance.Get<IHotelService>().GetUserReservationsByHotelIdAsync(hotel.Hotel.Id);
             }
             catch (Exception)
             {
@@ -574,13 +575,13 @@ namespace SharedMobileData.Utils
                 }
 
                 // The result is IsError, so true means the change failed. An exception returns
-                // false.
+                // true.
                 return response.IsError;
             }
             catch( Exception e)
             {
                 this.PassErrorAlert?.Invoke(this, CreateUnhandledAlert());
-                return false;
+                return true;
             }
         }
 
@@ -614,6 +615,7 @@ namespace SharedMobileData.Utils
         {
             // A null reservation makes every comparison false, so the result is false.
             DateTime? date = reservationDetail?.StartUtc;
+            date = date?.ToLocalTime();
             DateTime dateTime = DateTime.Now;
 
             // Same local calendar day and start hour + 4 − current hour ≤ 2. Example: start 10,
