@@ -34,7 +34,10 @@ namespace Security.Tests.Auth
         {
             Boot();
             SignUpAndLogIn("change@example.com");
-            Run("tap contentTitle 4", "type alert_first_input " + Password, "type alert_second_input Better2?", "tap alert_positive");
+            Run("tap contentTitle 4", "type alert_first_input " + Password, "type alert_second_input better2?", "tap alert_positive");
+            var screen = Steps.Shows(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordRequiresUpper);
+            Assert.DoesNotContain(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch, screen);
+            Run("type alert_second_input Better2?", "tap alert_positive");
 
             Assert.Null(UserManager.Instance.User);
             Steps.Shows("hotelRecycler");
@@ -64,6 +67,10 @@ namespace Security.Tests.Auth
             Assert.Equal("777", user.PhoneNumber);
             Assert.Equal(DateTime.Today, user.BirthDate?.Date);
             Steps.Shows("name \"Ana Smith\"");
+
+            Run("tap editButton", "type fullName Ana Maria Smith", "tap confirmButton");
+            Steps.Shows("name \"Ana Maria Smith\"");
+            Assert.Equal("Maria Smith", ServerUser().LastName);
         }
 
         [Fact]
