@@ -97,15 +97,12 @@ namespace GallaNix.Droid.Profile.ViewModel
                 await StateHandler(LoadingState.STATE_LOADING);
                 (passwordRecoveryAlert as DoubleInputAlert).DismissAlert();
 
-                // A new handler is added on every successful submit and none is ever removed, so
-                // after several password changes one server error raises one alert per earlier
-                // submit.
-                UserManager.Instance.PassErrorAlert += (o, e) =>
-                {
-                    AlertDialogBuilder.Instance.GeneralErrorAlert(context, e.Title, e.Description).Show();
-                };
+                // The handler is attached for this change only, so one server error raises one
+                // alert.
+                UserManager.Instance.PassErrorAlert += OnPassErrorAlert;
 
                 await UserManager.Instance.ChangePasswordAsync(oldPassword, newPassword);
+                UserManager.Instance.PassErrorAlert -= OnPassErrorAlert;
 
                 await StateHandler(LoadingState.STATE_LOADED);
 
@@ -117,6 +114,11 @@ namespace GallaNix.Droid.Profile.ViewModel
             {
                 (passwordRecoveryAlert as DoubleInputAlert).ShowError(validationResult);
             }
+        }
+
+        void OnPassErrorAlert(object sender, SharedDataObjects.DataTransferObjects.Abstrations.IAlert e)
+        {
+            AlertDialogBuilder.Instance.GeneralErrorAlert(context, e.Title, e.Description).Show();
         }
 
         /// <summary>
