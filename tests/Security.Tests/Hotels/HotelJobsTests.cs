@@ -104,6 +104,22 @@ namespace Security.Tests.Hotels
             Tap("menu_button");
             Tap("menu_recycler 1");
             Assert.True(ActivityHost.PumpUntil(() => FirstHotelIs("Harbor Stay Seaside"), 20000), Screen);
+
+            // A guest who declined the location question at the first launch still gets the list.
+            ApplicationSettings.Instance.RequestedPermissionOnAppSatart = true;
+            var granted = (HashSet<string>)typeof(ActivityHost).GetField("granted", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (granted)
+                granted.RemoveWhere(o => o.EndsWith("_LOCATION"));
+            try
+            {
+                Boot();
+                Steps.Shows("hotel_item_name \"Harbor Stay Rustaveli\"");
+            }
+            finally
+            {
+                // The next start asks again, and is granted.
+                ApplicationSettings.Instance.RequestedPermissionOnAppSatart = false;
+            }
         }
 
         [Fact]
@@ -158,6 +174,18 @@ namespace Security.Tests.Hotels
             Assert.Equal(1, UserManager.Instance.SelectedHotel.Hotel.Id);
             Steps.Shows("serviceRecycler");
             Steps.Shows("checkInLabel");
+
+            // With a stay to check in, home opens without the key button; checked in from there,
+            // home shows it.
+            Steps.ImportStay(server, "HS1001");
+            Boot();
+            Steps.Shows("checkInLabel \"Check in\"");
+            Assert.True(ActivityHost.PumpUntil(() => !Screen.Contains("CardView fab"), 20000), Screen);
+            Tap("checkInButton");
+            Tap("green_button");
+            Steps.Shows("reservation_status \"Started\"");
+            AppLauncher.Run("back");
+            Steps.Shows("CardView fab");
         }
 
         /// <summary>Home, then the stays list: the add-my-booking dialog filled in and sent.</summary>
