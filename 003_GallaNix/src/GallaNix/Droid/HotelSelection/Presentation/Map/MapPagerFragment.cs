@@ -62,7 +62,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation.Map
 
             _navIcon.Click += (o, e) =>
             {
-                var gmmIntentUri = Android.Net.Uri.Parse($"geo:{hotel.Latitude},{hotel.Longitude}?q={hotel.Latitude},{hotel.Longitude}");
+                var gmmIntentUri = Android.Net.Uri.Parse(FormattableString.Invariant($"geo:{hotel.Latitude},{hotel.Longitude}?q={hotel.Latitude},{hotel.Longitude}"));
                 StartActivity(new Intent(Intent.ActionView, gmmIntentUri));
             };
 
