@@ -76,7 +76,9 @@ namespace Security.Tests.Trips
         public void TripsListCountryTripsThenADetailWithItsRouteAndGallery()
         {
             OpenMenu(3);
-            Shows("trip_group_title \"Georgia\"");
+            // The app asked for the phone's location at its start: the trips page asks no more and
+            // shows each trip's distance from the phone.
+            Assert.Contains("inner_trip_distance \"", Steps.Shows("trip_group_title \"Georgia\""));
 
             Tap("trip_group_recycler 1");
             var detail = Shows("toolbar_title \"Kazbegi\"");
@@ -116,6 +118,9 @@ namespace Security.Tests.Trips
             Assert.Contains("maps/dir", ActivityHost.SentIntents.Last().Data.ToString());
             // The chosen categories live on in the shared trip service: choose none again.
             ToggleSecondCategory("fab");
+            // The list published again on the map page is shown on the one map it has.
+            var maps = ActivityHost.Current.FindViewById<Android.Views.ViewGroup>(Application.Context.Resources.GetIdentifier("mapContainer", "id", null));
+            Assert.Equal(1, maps.ChildCount);
         }
 
         [Fact]
