@@ -18,7 +18,7 @@ namespace GallaNix.Droid.CityGuides.ViewModel
                 .AppendPath("dir")
                 .AppendPath("")
                 .AppendQueryParameter("api", "1")
-                .AppendQueryParameter("destination", guide.Latitude.ToString() + "," + guide.Longitude.ToString())
+                .AppendQueryParameter("destination", guide.Latitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + guide.Longitude.ToString(System.Globalization.CultureInfo.InvariantCulture))
                 .Build();
 
             context.StartActivity(new Intent(Intent.ActionView, gmmIntentUri));
