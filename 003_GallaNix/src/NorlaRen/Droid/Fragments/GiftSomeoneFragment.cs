@@ -155,7 +155,7 @@ namespace NorlaRen.Droid.Fragments
 
         private void OnItemClick(UserSuggestionResponce item)
         {
-            selectedItem = item;
+            selectedItem = item.IsSelected ? item : null;
             // The fade-in runs once; later selections only change selectedItem.
             if (!AllreadyAnimated)
             {
