@@ -172,6 +172,7 @@ namespace GallaNix.Droid.Notifications.Presentation
             if (content == null)
             {
                 _webView.Visibility = ViewStates.Gone;
+                SetupImageAndScrollView(viewModel.NotificationDetail.Data);
                 return;
             }
 
