@@ -118,6 +118,18 @@ namespace Security.Tests.News
             ActivityHost.Pump();
 
             Steps.Shows("fragNewsDetail_title \"Seafood week\"");
+
+            // A message with data only, no title or text, posts its notification too. The message
+            // it opens goes back to the notification list, whose items open as before.
+            FirebaseMessagingService.Deliver(new RemoteMessage(new Dictionary<string, string> { ["notificationId"] = "3" }, null, null));
+            ActivityHost.Pump();
+            Assert.NotSame(posted, NotificationManager.FromContext(Application.Context).Posted[1]);
+            Run("open 1");
+            Steps.Shows("toolbarTitle \"Late check-out\"");
+            Run("back");
+            Assert.DoesNotContain("toolbarTitle", Steps.Shows("notification_item_title \"Late check-out\""));
+            Run("tap notification_recycler 3");
+            Steps.Shows("toolbarTitle \"Late check-out\"");
         }
 
         [Fact]
