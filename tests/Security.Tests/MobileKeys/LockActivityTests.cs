@@ -73,6 +73,27 @@ namespace Security.Tests.MobileKeys
             // The door opens, the phone vibrates and the lock screen closes.
             Assert.True(ActivityHost.PumpUntil(() => ActivityHost.Current == null, 20000));
             Assert.Equal(vibrations + 1, Xamarin.Essentials.Vibration.Count);
+
+            // Again with Bluetooth off: the lock screen opens the Bluetooth settings, where the guest
+            // turns it on and spends a minute; back on the lock screen the door opens once more.
+            Android.Bluetooth.BluetoothAdapter.DefaultAdapter.IsEnabled = false;
+            try
+            {
+                ActivityHost.Start(typeof(LockActivity));
+                Assert.True(ActivityHost.PumpUntil(() => ActivityHost.PendingResults == 1));
+                Assert.Equal("android.settings.BLUETOOTH_SETTINGS", ActivityHost.PendingIntentAt(0).Action);
+                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.IsEnabled = true;
+                LockContext.LastScanDate = DateTime.Now.AddMinutes(-1);
+                Assert.True(ActivityHost.Reply(Result.Ok));
+
+                Assert.True(ActivityHost.PumpUntil(() => ActivityHost.Current == null, 20000));
+                ActivityHost.Pump();
+                Assert.Equal(vibrations + 2, Xamarin.Essentials.Vibration.Count);
+            }
+            finally
+            {
+                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.IsEnabled = true;
+            }
         }
 
         [Fact]
