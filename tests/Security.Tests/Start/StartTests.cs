@@ -1,5 +1,6 @@
 using Backend;
 using Launcher;
+using SharedDataObjects.DataTransferObjects.Enums;
 using SharedMobileData.ProjectSettings;
 using SharedMobileData.Utils;
 using Xunit;
@@ -25,7 +26,14 @@ namespace Security.Tests.Start
 
             Steps.Shows("\"English\"");
             Tap("fragment_language_list 1");
+            // The dark-theme switch shows whether the theme in use is dark, and the theme chosen
+            // follows it when it is tapped.
+            var theme = SharedThemeController.Instance.CurrentTheme;
+            var dark = theme.Theme == ThemeEnum.Dark;
+            Steps.Shows("Switch fragment_language_theme_switch " + (dark ? "[on]" : "[off]"));
+            Tap("fragment_language_theme_switch");
             Tap("fragment_language_select_button");
+            Assert.Equal(dark ? ThemeEnum.Light : ThemeEnum.Dark, SharedThemeController.Instance.CurrentTheme.Theme);
             Steps.Shows("\"Welcome\"");
             Tap("next_button");
             Tap("fragment_neulander_pager 3");
@@ -34,6 +42,7 @@ namespace Security.Tests.Start
             Steps.Shows("hotelRecycler");
             Steps.Shows("\"Harbor Stay Seaside\"");
             Assert.False(ApplicationSettings.Instance.IsFirstLaunch);
+            SharedThemeController.Instance.CurrentTheme = theme;
         }
 
         [Fact]
