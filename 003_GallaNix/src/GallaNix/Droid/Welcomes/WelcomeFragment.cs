@@ -17,19 +17,19 @@ namespace GallaNix.Droid.Welcomes
 {
     class WelcomeFragment : BaseFragment
     {
-        protected override int LayoutResource => 2131427558;
+        protected override int LayoutResource => Resource.Layout.fragment_welcome;
 
 
-        [Inject(2131231104)]
+        [Inject(Resource.Id.imageView)]
         readonly BlImageView imageView;
 
-        [Inject(2131231518)]
+        [Inject(Resource.Id.title)]
         readonly EPTextView title;
 
-        [Inject(2131230979)]
+        [Inject(Resource.Id.description)]
         readonly EPTextView describtion;
 
-        [Inject(2131231269)]
+        [Inject(Resource.Id.next_button)]
         readonly EPButton nextButton;
 
         WelcomeViewModel welcomeViewModel;

@@ -62,9 +62,9 @@ namespace NorlaRen.Droid.Views
             var view = LayoutInflater.From(context).Inflate(Resource.Layout.smallalert, null, false);
             Icon = view.FindViewById<ImageView>(Resource.Id.icon);
             Title = view.FindViewById<EPTextView>(Resource.Id.title);
-            Description = view.FindViewById<EPTextView>(2131230979);
+            Description = view.FindViewById<EPTextView>(Resource.Id.description);
             CloseIcon = view.FindViewById<EPIconView>(Resource.Id.closeIcon);
-            Card = view.FindViewById<EPCardView>(2131230859);
+            Card = view.FindViewById<EPCardView>(Resource.Id.card);
 
             Title.Text = TitleText;
             Description.Text = DescriptionText;

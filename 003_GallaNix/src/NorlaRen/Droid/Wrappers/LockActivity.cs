@@ -88,7 +88,7 @@ namespace NorlaRen.Droid.Wrappers
         [Inject(Resource.Id.loaidngView)]
         public override EpisodeLoadingView LoadingView { get; set; }
 
-        public override int OuterFragmentContainerId { get; set; } = 2131231532;
+        public override int OuterFragmentContainerId { get; set; } = Resource.Id.topFragmentContainer;
 
         #endregion
 

@@ -53,7 +53,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
         [Inject(Resource.Id.fab_icon)]
         private EPImageView _fabIcon { get; set; }
 
-        [Inject(2131231181)]
+        [Inject(Resource.Id.map_toolbar)]
         private EPToolbar _toolbar { get; set; }
         #endregion
 
