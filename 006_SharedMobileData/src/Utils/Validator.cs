@@ -15,13 +15,13 @@ namespace SharedMobileData.Utils
             bool isMatch = Regex.IsMatch(text, @"\A(?:[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?)\Z",
                 RegexOptions.IgnoreCase);
 
-            var staticContent = LanguageController.Instance.StaticContent.LangaugeStaticContent as StaticContent;
+            var staticContent = LanguageController.Instance.StaticContent.LangaugeStaticContent;
             return isMatch ? string.Empty : staticContent.InvalidEmail;
         }
 
         public static string GetPasswordValidationResult(this string password)
         {
-            var staticContent = LanguageController.Instance.StaticContent.LangaugeStaticContent as StaticContent;
+            var staticContent = LanguageController.Instance.StaticContent.LangaugeStaticContent;
 
             var hasNumber = new Regex(@"[0-9]+");
             var hasUpperChar = new Regex(@"[A-Z]+");

@@ -564,7 +564,7 @@ namespace Java.Interop
 					'J' => a.j,
 					'F' => a.f,
 					'D' => a.d,
-					_ => (object) (a.l == IntPtr.Zero ? null : Get (a.l)),
+					_ => a.l == IntPtr.Zero ? null : Get (a.l),
 				};
 			}
 			return r;

@@ -68,7 +68,7 @@ namespace Android.Views
 		void IViewManager.UpdateViewLayout (View view, LayoutParams @params) => view.LayoutParameters = @params;
 
 		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
-		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => (Parent as IViewParent)?.RequestDisallowInterceptTouchEvent (disallowIntercept);
+		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => Parent?.RequestDisallowInterceptTouchEvent (disallowIntercept);
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
 
 		protected virtual void MeasureChild (View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)

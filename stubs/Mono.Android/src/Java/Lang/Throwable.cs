@@ -13,7 +13,7 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		nint handle;
 
-		public Throwable () : this ((string) null)
+		public Throwable () : this (null)
 		{
 		}
 
