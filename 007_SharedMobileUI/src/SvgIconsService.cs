@@ -198,8 +198,7 @@ namespace SharedMobileUI
             // With a single string argument, string.Join binds to the params object overload and
             // returns iconName unchanged, so dots in a name pass straight into the resource path.
             // A null name gives an empty segment, producing "SVGIcons..svg".
-            var iconPath = $"resource://{assemblyName}.SVGIcons.{string.Join(".", iconName)}.svg?assembly={assemblyName}";
-            return iconPath;
+            return $"resource://{assemblyName}.SVGIcons.{string.Join(".", iconName)}.svg?assembly={assemblyName}";
         }
     }
 }

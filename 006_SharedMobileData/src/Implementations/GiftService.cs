@@ -77,8 +77,7 @@ namespace SharedMobileData.Implementations
             try
             {
                 var url = BaseNetworkConfig.BaseAPI + "Notification/SendGift";
-                var response = await MpdcWebClient.Instance.PostJsonAsync<GiftRequestModel>(url, giftModel);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync<GiftRequestModel>(url, giftModel);
             }
             catch (Exception ex)
             {
@@ -99,8 +98,7 @@ namespace SharedMobileData.Implementations
                 {
                     Email = email
                 };
-                var response = await MpdcWebClient.Instance.PostJsonAsync<List<UserSuggestionResponce>,GetUserSuggestionsByEmailRequest>(url, data);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync<List<UserSuggestionResponce>,GetUserSuggestionsByEmailRequest>(url, data);
             }
             catch (Exception ex)
             {

@@ -31,8 +31,7 @@ namespace SharedMobileData.Implementations.Services
             try
             {
                 var url = BaseNetworkConfig.BaseAPI + "identity/register";
-                var response = await MpdcWebClient.Instance.PostJsonAsync<string, UserRegistrationRequest>(url, user);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync<string, UserRegistrationRequest>(url, user);
             }
             catch(Exception ex){
                 Console.WriteLine(ex.Message);
@@ -92,8 +91,7 @@ namespace SharedMobileData.Implementations.Services
             {
                 var url = BaseNetworkConfig.BaseAPI + "identity/changepassword";
                 var json = changePasswordRequest.ToJson();
-                var response = await MpdcWebClient.Instance.PostJsonAsync<string, ChangePasswordRequest>(url, changePasswordRequest);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync<string, ChangePasswordRequest>(url, changePasswordRequest);
             }
             catch (Exception ex)
             {
@@ -107,8 +105,7 @@ namespace SharedMobileData.Implementations.Services
             try
             {
                 var url = BaseNetworkConfig.BaseAPI  + "identity/forgotpassword";
-                var response = await MpdcWebClient.Instance.PostJsonAsync<string, ForgotPasswordRequest>(url, forgotPasswordRequest);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync<string, ForgotPasswordRequest>(url, forgotPasswordRequest);
             }
             catch (Exception ex)
             {

@@ -426,9 +426,7 @@ namespace SharedMobileData.Implementations.Services
             var search = blogClone.Where(x => x.Title.ToLower().Contains(text.ToLower()));
             if (search == null) return null;
 
-            var listSearch = search.ToList();
-
-            return listSearch;
+            return search.ToList();
         }
 
         #endregion [Search]

@@ -21,9 +21,7 @@ namespace SharedMobileData.Implementations.Services
 
                 // There is no offline fallback and nothing is cached here; the client's response,
                 // including any error, is passed through unchanged.
-                var downloadedResponse = await MpdcWebClient.Instance.DownloadDataAsync<List<CreditCard>>(url);
-
-                return downloadedResponse;
+                return await MpdcWebClient.Instance.DownloadDataAsync<List<CreditCard>>(url);
             }
             catch (System.Exception)
             {

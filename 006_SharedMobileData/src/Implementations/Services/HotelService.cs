@@ -416,8 +416,7 @@ namespace SharedMobileData.Implementations.Services
             try
             {
                 var url = BaseNetworkConfig.BaseAPI + "Mews/CheckInAndPayByReservationId";
-                var response = await MpdcWebClient.Instance.PostJsonAsync(url, checkInAndPayByReservation);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync(url, checkInAndPayByReservation);
             }
             catch (Exception exception)
             {
@@ -455,8 +454,7 @@ namespace SharedMobileData.Implementations.Services
             try
             {
                 var url = BaseNetworkConfig.BaseAPI + "Mews/CancelReservationReservationId/"+ cancelReservation?.ReservationId;
-                var response = await MpdcWebClient.Instance.PostJsonAsync(url, string.Empty);
-                return response;
+                return await MpdcWebClient.Instance.PostJsonAsync(url, string.Empty);
 
             }
             catch (Exception exception)

@@ -58,9 +58,8 @@ namespace SharedMobileData.Implementations.Services
                     request.FirebaseToken = CrossSettings.Current.GetValueOrDefault("firebaseToken", null);
                 }
 
-                var result = await MpdcWebClient.Instance
+                return await MpdcWebClient.Instance
                                                .PostJsonAsync(url, request);
-                return result;
             }
             catch (Exception e)
             {

@@ -255,8 +255,7 @@ namespace SharedMobileData.Implementations.Services
                     result.Data = GetTripWithDistance(result?.Data, location);
                 if (result == null || result.IsError)
                 {
-                    var offlineResult = CacheController.CreateInstance.GetCachedData<PlanYourTrip>(URL);
-                    return offlineResult;
+                    return CacheController.CreateInstance.GetCachedData<PlanYourTrip>(URL);
                 }
                 else
                 {

@@ -18,8 +18,7 @@ namespace SharedMobileData.Implementations.Services
             try
             {
                 // Returns null instead of throwing when permission or location services fail.
-                var location = await Geolocation.GetLocationAsync();
-                return location;
+                return await Geolocation.GetLocationAsync();
             }
             catch (Exception e)
             {
