@@ -84,8 +84,7 @@ namespace SharedMobileData.Implementations.Services
                 var result = await MpdcWebClient.Instance.DownloadDataAsync<List<GroupedTrip>>(URL);
                 if (result == null || result.IsError)
                 {
-                    List<GroupedTrip> offlineResult = null;
-                    offlineResult = CacheController.CreateInstance.GetCachedDataCollection<GroupedTrip>(URL);
+                    List<GroupedTrip> offlineResult = CacheController.CreateInstance.GetCachedDataCollection<GroupedTrip>(URL);
     
                     // AddCategoriesAndCountries rewrites the cache with the collection it was just
                     // given. When the cache read returns null, the stored entry is replaced by
@@ -103,8 +102,7 @@ namespace SharedMobileData.Implementations.Services
             }
             catch (Exception)
             {
-                List<GroupedTrip> offlineResult = null;
-                offlineResult = CacheController.CreateInstance.GetCachedDataCollection<GroupedTrip>(URL);
+                List<GroupedTrip> offlineResult = CacheController.CreateInstance.GetCachedDataCollection<GroupedTrip>(URL);
                 AddCategoriesAndCountries(offlineResult);
                 
                 CreateInnerData();
