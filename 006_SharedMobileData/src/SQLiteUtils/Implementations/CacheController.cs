@@ -11,11 +11,11 @@ namespace SharedMobileData.SQLiteUtils.Implementations
     /// </summary>
     public class CacheController : ICacheController
     {
-        private DbController<CacheEntity> _conroller { get; set; }
+        private DbController<CacheEntity> _controller { get; set; }
 
         public CacheController()
         {
-            this._conroller = new DbController<CacheEntity>();
+            this._controller = new DbController<CacheEntity>();
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
                 ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
             });
 
-            return this._conroller.InsertOrUpdate(this.CastEntities(json, key));
+            return this._controller.InsertOrUpdate(this.CastEntities(json, key));
         }
 
         public bool AddOrUpdateCacheData<T>(string key, T content)
@@ -57,7 +57,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
 
             var json = JsonConvert.SerializeObject(content);
 
-            return this._conroller.InsertOrUpdate(this.CastEntities(json, key));
+            return this._controller.InsertOrUpdate(this.CastEntities(json, key));
         }
 
         public bool AddOrUpdateCacheData(string key, string JsonContent)
@@ -67,7 +67,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
                 return false;
             }
 
-            return this._conroller.InsertOrUpdate(this.CastEntities(JsonContent, key));
+            return this._controller.InsertOrUpdate(this.CastEntities(JsonContent, key));
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
                 return null;
             }
 
-            var result = this._conroller.GetEntitiyByPK<CacheEntity>(key);
+            var result = this._controller.GetEntitiyByPK<CacheEntity>(key);
 
             if (result == null)
             {
@@ -112,7 +112,7 @@ namespace SharedMobileData.SQLiteUtils.Implementations
         {
             try
             {
-                return JsonConvert.DeserializeObject<T>(this._conroller.GetEntitiyByPK<CacheEntity>(key).Content);
+                return JsonConvert.DeserializeObject<T>(this._controller.GetEntitiyByPK<CacheEntity>(key).Content);
             }
             catch (Exception e)
             {
