@@ -183,7 +183,7 @@ namespace SharedMobileData.Implementations.Services
         /// </summary>
         public List<Blog> GetFilteredNews()
         {
-            var blogFiltred = new List<Blog>();
+            var filteredBlogs = new List<Blog>();
 
             if (_blogs == null || Categories == null)
             {
@@ -207,9 +207,9 @@ namespace SharedMobileData.Implementations.Services
                             {
                                 if (category?.Id == blogCategory?.Id)
                                 {
-                                    if (!blogFiltred.Any(o => o.Id == item.Id))
+                                    if (!filteredBlogs.Any(o => o.Id == item.Id))
                                     {
-                                        blogFiltred.Add(item);
+                                        filteredBlogs.Add(item);
                                     }
                                 }
                             }
@@ -220,34 +220,34 @@ namespace SharedMobileData.Implementations.Services
             else
             {
                 // This is the same list instance as _blogs, not a copy.
-                blogFiltred = _blogs;
+                filteredBlogs = _blogs;
             }
 
             // Now Apply DATE FILTR
 
             if (!_toDate.HasValue && !_fromDate.HasValue)
             {
-                if (blogFiltred == null)
+                if (filteredBlogs == null)
                 {
                     return null;
                 }
-                var sortedBlogFiltr = blogFiltred.OrderBy(o => o.Index);
-                if (sortedBlogFiltr == null)
+                var sortedFilteredBlogs = filteredBlogs.OrderBy(o => o.Index);
+                if (sortedFilteredBlogs == null)
                 {
                     return null;
                 }
-                return sortedBlogFiltr.ToList();
+                return sortedFilteredBlogs.ToList();
             }
 
             else
             {
-                var dateFiltria = new List<Blog>();
+                var dateFilteredBlogs = new List<Blog>();
 
-                if (blogFiltred == null)
+                if (filteredBlogs == null)
                 {
                     return null;
                 }
-                foreach (var blog in blogFiltred)
+                foreach (var blog in filteredBlogs)
                 {
                     if (_toDate.HasValue && _fromDate.HasValue)
                     {
@@ -255,7 +255,7 @@ namespace SharedMobileData.Implementations.Services
                         {
                             if (blog.Date <= _toDate)
                             {
-                                dateFiltria.Add(blog);
+                                dateFilteredBlogs.Add(blog);
                             }
                         }
                     }
@@ -263,27 +263,27 @@ namespace SharedMobileData.Implementations.Services
                     {
                         if (blog.Date <= _toDate)
                         {
-                            dateFiltria.Add(blog);
+                            dateFilteredBlogs.Add(blog);
                         }
                     }
                     else if (_fromDate.HasValue)
                     {
                         if (blog.Date >= _fromDate)
                         {
-                            dateFiltria.Add(blog);
+                            dateFilteredBlogs.Add(blog);
                         }
                     }
                 }
-                if (dateFiltria == null)
+                if (dateFilteredBlogs == null)
                 {
                     return null;
                 }
-                var sortedDateFiltr = dateFiltria.OrderBy(o => o.Index);
-                if (sortedDateFiltr == null)
+                var sortedDateFilteredBlogs = dateFilteredBlogs.OrderBy(o => o.Index);
+                if (sortedDateFilteredBlogs == null)
                 {
                     return null;
                 }
-                return sortedDateFiltr.ToList();
+                return sortedDateFilteredBlogs.ToList();
             }
         }
         #endregion
