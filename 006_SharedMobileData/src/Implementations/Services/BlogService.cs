@@ -75,7 +75,7 @@ namespace SharedMobileData.Implementations.Services
                     {
                         // A null response falls back to the cache; when nothing is cached the
                         // caller receives null rather than an error response.
-                        return GetWebRespoceForBlogs(url);
+                        return GetWebResponseForBlogs(url);
                     }
                     else
                     {
@@ -102,7 +102,7 @@ namespace SharedMobileData.Implementations.Services
                 {
                     // Offline reads come only from the cache; if nothing was ever cached this
                     // returns null.
-                    return GetWebRespoceForBlogs(url);
+                    return GetWebResponseForBlogs(url);
                 }
 
             }
@@ -314,7 +314,7 @@ namespace SharedMobileData.Implementations.Services
         /// </summary>
         /// <param name="url"></param>
         /// <returns></returns>
-        private MPDCWebClientResponse<List<Blog>> GetWebRespoceForBlogs(string url)
+        private MPDCWebClientResponse<List<Blog>> GetWebResponseForBlogs(string url)
         {
             // Reads the list cached under the request address. SetCategories below writes it back
             // under CacheUrl, which is the same address.
