@@ -461,11 +461,11 @@ namespace SharedMobileData.Implementations.Services
             if (cached == null) return;
             foreach (var item in cached)
             {
-                foreach (var item2 in _blogs)
+                foreach (var blog in _blogs)
                 {
-                    if (item.Id == item2.Id)
+                    if (item.Id == blog.Id)
                     {
-                        item2.IsBookmarked = item.IsBookmarked;
+                        blog.IsBookmarked = item.IsBookmarked;
                     }
                 }
             }
