@@ -173,8 +173,8 @@ namespace SharedMobileData.Implementations.Services
                     var userPosition = new Position(location.Latitude, location.Longitude);
                     // The cast fails when the guide has no coordinates; the exception is then
                     // caught and the cached copy is returned instead.
-                    var cityGudePosistion = new Position() { Latitude = (double)result.Data.Latitude, Longitude = (double)result.Data.Longitude };
-                    result.Data.Distance = CalculateDistance(userPosition, cityGudePosistion, DistanceUnits.Kilometers);
+                    var cityGuidePosition = new Position() { Latitude = (double)result.Data.Latitude, Longitude = (double)result.Data.Longitude };
+                    result.Data.Distance = CalculateDistance(userPosition, cityGuidePosition, DistanceUnits.Kilometers);
 
                 }
                 return SyncDetailBookmark(result.Data);
@@ -258,25 +258,25 @@ namespace SharedMobileData.Implementations.Services
         {
             try
             {
-                var lastCategoryies = CacheController.CreateInstance.GetCachedDataCollection<CityGuideCategory>(CacheKey);
+                var lastCategories = CacheController.CreateInstance.GetCachedDataCollection<CityGuideCategory>(CacheKey);
 
-                if (lastCategoryies == null)
+                if (lastCategories == null)
                 {
                     return;
                 }
 
-                foreach (var category in lastCategoryies)
+                foreach (var category in lastCategories)
                 {
                     foreach (var guide in category.CityGuides)
                     {
                         foreach (var item in Categories)
                         {
-                            foreach (var innerguid in item.CityGuides)
+                            foreach (var innerGuide in item.CityGuides)
                             {
 
-                                if (innerguid.Id == guide.Id)
+                                if (innerGuide.Id == guide.Id)
                                 {
-                                    innerguid.IsBookmarked = guide.IsBookmarked;
+                                    innerGuide.IsBookmarked = guide.IsBookmarked;
 
                                 }
                             }
@@ -315,8 +315,8 @@ namespace SharedMobileData.Implementations.Services
             {
                 foreach (var guide in category?.CityGuides)
                 {
-                    var cityGudePosistion = new Position() { Latitude = (double)guide.Latitude, Longitude = (double)guide.Longitude };
-                    guide.Distance = CalculateDistance(userPosition, cityGudePosistion, DistanceUnits.Kilometers);
+                    var cityGuidePosition = new Position() { Latitude = (double)guide.Latitude, Longitude = (double)guide.Longitude };
+                    guide.Distance = CalculateDistance(userPosition, cityGuidePosition, DistanceUnits.Kilometers);
                 }
             }
 
@@ -340,13 +340,13 @@ namespace SharedMobileData.Implementations.Services
                 return null;
             }
 
-            var bookmars = new List<CityGuideShortModel>();
+            var bookmarks = new List<CityGuideShortModel>();
             foreach (var item in Categories)
             {
-                bookmars.AddRange(item.CityGuides.Where(o => o.IsBookmarked));
+                bookmarks.AddRange(item.CityGuides.Where(o => o.IsBookmarked));
             }
 
-            return bookmars;
+            return bookmarks;
 
         }
         #endregion
