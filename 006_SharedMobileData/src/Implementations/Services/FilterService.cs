@@ -80,11 +80,11 @@ namespace SharedMobileData.Implementations.Services
 
                 // Both comparers hash every item to 1, so Distinct compares each item with all
                 // earlier ones. The cost grows with the square of the number of hotels.
-                var newcountries = countriesList.Distinct(new CountryEqualityComparer()).ToList();
+                var newCountries = countriesList.Distinct(new CountryEqualityComparer()).ToList();
 
                 var newCities = citiesList.Distinct(new CityEqualityComparer()).ToList();
 
-                foreach (var item in newcountries)
+                foreach (var item in newCountries)
                 {
                     // Country objects come from the hotels, so clearing their Cities before
                     // refilling keeps cities from an earlier run from piling up.
@@ -93,7 +93,7 @@ namespace SharedMobileData.Implementations.Services
 
                 foreach (var city in newCities)
                 {
-                    var country = newcountries.FirstOrDefault(o => o.Id == city.Country.Id);
+                    var country = newCountries.FirstOrDefault(o => o.Id == city.Country.Id);
                     if (country.Cities == null)
                     {
                         country.Cities = new List<City>();
@@ -102,8 +102,8 @@ namespace SharedMobileData.Implementations.Services
                     country.Cities.Add(city);
                     // Removing and re-adding the country moves it to the end of the list, so the
                     // final country order depends on the order in which cities are seen.
-                    newcountries.Remove(country);
-                    newcountries.Add(country);
+                    newCountries.Remove(country);
+                    newCountries.Add(country);
 
                 }
 
@@ -114,7 +114,7 @@ namespace SharedMobileData.Implementations.Services
 
                 if (oldCountries != null)
                 {
-                    foreach (var country in newcountries)
+                    foreach (var country in newCountries)
                     {
                         foreach (var oldCountry in oldCountries)
                         {
@@ -142,7 +142,7 @@ namespace SharedMobileData.Implementations.Services
 
                 }
 
-                _countries = newcountries;
+                _countries = newCountries;
 
 
                 return true;
