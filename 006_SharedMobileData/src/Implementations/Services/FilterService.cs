@@ -207,7 +207,7 @@ namespace SharedMobileData.Implementations.Services
                     return hotels.ToList();
                 }
 
-                var filterd = new List<IHotel>();
+                var filteredHotels = new List<IHotel>();
                 // Results are grouped by city in selection order, not by the order of the hotel
                 // list. A hotel appears once for each selected city entry with its Id.
                 foreach (var city in _cities)
@@ -216,12 +216,12 @@ namespace SharedMobileData.Implementations.Services
                     {
                         if (city.Id == hotel.City?.Id)
                         {
-                            filterd.Add(hotel);
+                            filteredHotels.Add(hotel);
                         }
                     }
                 }
 
-                return filterd;
+                return filteredHotels;
             }
 
             catch (Exception ex)
