@@ -361,18 +361,18 @@ namespace SharedMobileData.Implementations.Services
                 Position currentLocation = new Position(location.Latitude, location.Longitude);
                 foreach(IGroupedTrip groupedTrip in groupedTrips )
                 {
-                    foreach (TripShortModel ftrip in groupedTrip?.Trips)
+                    foreach (TripShortModel trip in groupedTrip?.Trips)
                     {
                         // The casts throw if a trip has no coordinates, which stops the whole
                         // ordering pass.
                         Position tripLocation = new Position
                         {
-                            Latitude = (double)ftrip.Latitude,
-                            Longitude = (double)ftrip.Longitude
+                            Latitude = (double)trip.Latitude,
+                            Longitude = (double)trip.Longitude
                         };
                         // Distance is in kilometres, e.g. two points one degree of latitude apart
                         // give about 111.
-                        ftrip.Distance = Plugin.Geolocator.Abstractions.GeolocatorUtils.CalculateDistance(
+                        trip.Distance = Plugin.Geolocator.Abstractions.GeolocatorUtils.CalculateDistance(
                             currentLocation, tripLocation, Plugin.Geolocator.Abstractions.GeolocatorUtils.DistanceUnits.Kilometers);
                     }
                 }
@@ -398,14 +398,14 @@ namespace SharedMobileData.Implementations.Services
             else
             {
                 Position currentLocation = new Position(location.Latitude, location.Longitude);
-                    foreach (TripShortModel ftrip in tripShortModels)
+                    foreach (TripShortModel trip in tripShortModels)
                     {
                         Position tripLocation = new Position
                         {
-                            Latitude = (double)ftrip.Latitude,
-                            Longitude = (double)ftrip.Longitude
+                            Latitude = (double)trip.Latitude,
+                            Longitude = (double)trip.Longitude
                         };
-                        ftrip.Distance = Plugin.Geolocator.Abstractions.GeolocatorUtils.CalculateDistance(
+                        trip.Distance = Plugin.Geolocator.Abstractions.GeolocatorUtils.CalculateDistance(
                             currentLocation, tripLocation, Plugin.Geolocator.Abstractions.GeolocatorUtils.DistanceUnits.Kilometers);
                     }
             }
