@@ -59,13 +59,13 @@ namespace SharedMobileData.Implementations.Services
                 var webClient = MpdcWebClient.Instance;
 
 
-                var responce = await webClient.PostJsonAsync(url, user);
+                var response = await webClient.PostJsonAsync(url, user);
 
 
-                if (responce != null && !responce.IsError)
+                if (response != null && !response.IsError)
                     await UpdateUserAsync();
 
-                return responce;
+                return response;
             }
             catch (Exception e)
             {
@@ -89,14 +89,14 @@ namespace SharedMobileData.Implementations.Services
 
                 var webClient = MpdcWebClient.Instance;
 
-                var responce = await webClient.DownloadDataAsync<User>(url);
+                var response = await webClient.DownloadDataAsync<User>(url);
 
-                if (responce != null && !responce.IsError && responce.Data != null)
+                if (response != null && !response.IsError && response.Data != null)
                 {
                     // The in-memory user and the cache are updated together so both hold the same
                     // data.
-                    UserManager.Instance.User = responce.Data;
-                    CacheController.CreateInstance.AddOrUpdateCacheData("unix.user", responce.Data);
+                    UserManager.Instance.User = response.Data;
+                    CacheController.CreateInstance.AddOrUpdateCacheData("unix.user", response.Data);
                 }
 
             }
@@ -120,15 +120,15 @@ namespace SharedMobileData.Implementations.Services
                 var webClient = MpdcWebClient.Instance;
                 webClient.AddOrReplaceAuthorizationHeader(_token);
                 // The body is an empty string because the endpoint takes no payload.
-                var responce = await webClient.PostJsonAsync(url, string.Empty);
-                if (responce != null && !responce.IsError)
+                var response = await webClient.PostJsonAsync(url, string.Empty);
+                if (response != null && !response.IsError)
                 {
                     // After deletion the user is fetched again so the local copy reflects the
                     // server state.
                     await UpdateUserAsync();
 
                 }
-                return responce;
+                return response;
             }
             catch (Exception e)
             {
