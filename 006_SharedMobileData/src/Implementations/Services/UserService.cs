@@ -115,10 +115,10 @@ namespace SharedMobileData.Implementations.Services
                 var url = $"{baseUrl}Identity/deleteUserData";
 
                 // If no token is cached, the header is set from a null token.
-                var _token = CacheController.CreateInstance.GetCachedData<TokenDTO>("UserToken")?.Token;
+                var token = CacheController.CreateInstance.GetCachedData<TokenDTO>("UserToken")?.Token;
 
                 var webClient = MpdcWebClient.Instance;
-                webClient.AddOrReplaceAuthorizationHeader(_token);
+                webClient.AddOrReplaceAuthorizationHeader(token);
                 // The body is an empty string because the endpoint takes no payload.
                 var response = await webClient.PostJsonAsync(url, string.Empty);
                 if (response != null && !response.IsError)
