@@ -351,7 +351,7 @@ namespace GallaNix.Droid.Trips
             // Fraction of the opening distance scrolled, as a percent. With scrollStartPosition
             // 2000 and scrollY 1000, num is 50 and op is 0.5; the dimming is capped at 0.6, so it
             // stops growing once scrollY passes 60% of the start position.
-            float num = ((float)scrollY / (float)(float)scrollStartPosition) * 100;
+            float num = ((float)scrollY / (float)scrollStartPosition) * 100;
             float op = 0.01f * num;
             background.Alpha = op < 0.6f ? op : 0.6f;
         }

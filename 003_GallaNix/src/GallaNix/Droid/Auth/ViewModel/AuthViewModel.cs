@@ -95,7 +95,7 @@ namespace GallaNix.Droid.Auth.ViewModel
             {
                 SharedMobileData.Utils.UserManager.Instance.AuthError -= OnAuthError;
                 NavController.Instance.GoToPostAuthFragment();
-                ((context as AuthActivity) as Activity).Finish();
+                (context as AuthActivity).Finish();
             }, ErrorHandler);
         }
 
@@ -154,7 +154,7 @@ namespace GallaNix.Droid.Auth.ViewModel
             }
             NavController.Instance.GoToPostAuthFragment();
             SharedMobileData.Utils.UserManager.Instance.AuthError -= OnAuthError;
-            ((context as AuthActivity) as Activity).Finish();
+            (context as AuthActivity).Finish();
             // Runs after Finish has been requested, so the loading state is cleared on a closing
             // activity.
             await StateHandler(LoadingState.STATE_LOADED);

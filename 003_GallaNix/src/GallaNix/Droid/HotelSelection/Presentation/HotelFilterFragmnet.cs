@@ -339,7 +339,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
                 // dp stands in for it.
                 if (width == 0)
                 {
-                    width = (int)Activity.WindowManager.DefaultDisplay.Width - 32.ConvertDpToPx(Context);
+                    width = Activity.WindowManager.DefaultDisplay.Width - 32.ConvertDpToPx(Context);
                 }
                 if (curRW + w < width)
                 {

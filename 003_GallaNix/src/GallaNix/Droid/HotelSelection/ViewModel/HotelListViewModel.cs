@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using AndroidApp = Android.App;
 
 namespace GallaNix.Droid.HotelSelection.ViewModel
 {
@@ -94,7 +93,7 @@ namespace GallaNix.Droid.HotelSelection.ViewModel
                 }
                 // Set before the request so the prompt is shown only once per that setting.
                 SharedMobileData.ProjectSettings.ApplicationSettings.Instance.RequestedPermissionOnAppSatart = true;
-                ((AndroidApp.Activity)(this.context as BaseActivity)).RunOnUiThread(async () =>
+                (this.context as BaseActivity).RunOnUiThread(async () =>
                 {
                     await RequestLocationPermissionAsync();
                 });

@@ -302,9 +302,9 @@ namespace GallaNix.Droid.Profile.Presentation
             // pass, then opens the sheet.
             if (scrollStartPosition == 0)
             {
-                scrollStartPosition = (int)Resources.DisplayMetrics.HeightPixels;
+                scrollStartPosition = Resources.DisplayMetrics.HeightPixels;
 
-                scrollView.SetPadding(0, (int)Resources.DisplayMetrics.HeightPixels, 0, 0);
+                scrollView.SetPadding(0, Resources.DisplayMetrics.HeightPixels, 0, 0);
                 SmoothScroll(true);
             }
         }

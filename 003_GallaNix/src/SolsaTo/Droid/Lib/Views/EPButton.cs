@@ -79,13 +79,13 @@ namespace SolsaTo.Droid.Lib.Views
 
             if (IsSecondary)
             {
-                background.SetCardBackgroundColor((Android.Graphics.Color)currentTheme.SectionBackgroundColor);
-                title.SetTextColor((Android.Graphics.Color)currentTheme.SecondaryTitleColor);
+                background.SetCardBackgroundColor(currentTheme.SectionBackgroundColor);
+                title.SetTextColor(currentTheme.SecondaryTitleColor);
             }
             else
             {
-                background.SetCardBackgroundColor((Android.Graphics.Color)currentTheme.ActionButtonColor);
-                title.SetTextColor((Android.Graphics.Color)currentTheme.Actionbuttontitlecolor);
+                background.SetCardBackgroundColor(currentTheme.ActionButtonColor);
+                title.SetTextColor(currentTheme.Actionbuttontitlecolor);
             }
         }
 
