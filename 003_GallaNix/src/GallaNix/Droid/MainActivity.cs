@@ -219,8 +219,7 @@ namespace GallaNix.Droid
                 ImageUploadHelper.Instance.RequestImage += SelectImage;
             }
 
-            bool hasNotification = await CheckForNotificationLaunch();
-            return hasNotification;
+            return await CheckForNotificationLaunch();
         }
 
         public override void OnBackPressed()

@@ -451,8 +451,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
                 int resourceId=resources.GetIdentifier("navigation_bar_height", "dimen", "android");
                 if (resourceId > 0)
                 {
-                    var js = resources.GetDimensionPixelSize(resourceId);
-                    return js;
+                    return resources.GetDimensionPixelSize(resourceId);
                 }
             }
             return result;

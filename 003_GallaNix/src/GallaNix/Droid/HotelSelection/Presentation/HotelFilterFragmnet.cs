@@ -423,8 +423,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
             textPaint.TextSize = label.TextSize;
             textPaint.GetTextBounds(text, 0, text.Length, bounds);
             // The advance width of the text plus 42 dp of chip padding and margin.
-            var wid = textPaint.MeasureText(text) + 42.ConvertDpToPx(Context);
-            return wid;
+            return textPaint.MeasureText(text) + 42.ConvertDpToPx(Context);
         }
 
         List<ICity> _tmpCities { get; set; }

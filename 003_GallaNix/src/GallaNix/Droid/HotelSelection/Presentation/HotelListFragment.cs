@@ -326,9 +326,7 @@ namespace GallaNix.Droid.HotelSelection.Presentation
 
 		private RecyclerScrollListener GetHorizontalScrollListener()
 		{
-			var listener = new RecyclerScrollListener();
-
-			return listener;
+			return new RecyclerScrollListener();
 		}
 
 		private RecyclerScrollDirectionChangeListener GetVerticalScrollListeners()

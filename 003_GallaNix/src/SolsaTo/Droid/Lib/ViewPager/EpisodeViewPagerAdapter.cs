@@ -32,8 +32,7 @@ namespace SolsaTo.Droid.Lib.ViewPager
             if (Titles != null)
             {
                 // Titles must have an entry for every page position.
-                Java.Lang.ICharSequence chr = new Java.Lang.String(Titles[position]);
-                return chr;
+                return new Java.Lang.String(Titles[position]);
             }
 
             return base.GetPageTitleFormatted(position);

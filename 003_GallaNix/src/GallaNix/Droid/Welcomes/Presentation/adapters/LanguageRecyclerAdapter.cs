@@ -42,8 +42,7 @@ namespace GallaNix.Droid.Welcomes.Presentation.adapters
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             var view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.row_language_picker, parent, false);
-            var holder = new LanguagePickerViewHolder(view, OnItemClick);
-            return holder;
+            return new LanguagePickerViewHolder(view, OnItemClick);
         }
 
         void OnItemClick(int obj)
