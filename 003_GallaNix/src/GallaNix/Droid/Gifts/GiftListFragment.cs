@@ -66,12 +66,12 @@ namespace GallaNix.Droid.Gifts
         {
             // The "all" page uses the list just pushed. The other two pages ask the gift service
             // directly when the pages are built.
-            GiftPagerItemFragment allfr = new GiftPagerItemFragment(viewModel, viewModel.Gifts.Data);
-            GiftPagerItemFragment recfr = new GiftPagerItemFragment(viewModel, MPDCContainer.Instance.Get<IGiftService>().GetReceivedGifts());
-            GiftPagerItemFragment sentfr = new GiftPagerItemFragment(viewModel, MPDCContainer.Instance.Get<IGiftService>().GetSentGifts());
+            GiftPagerItemFragment allGiftsPage = new GiftPagerItemFragment(viewModel, viewModel.Gifts.Data);
+            GiftPagerItemFragment receivedGiftsPage = new GiftPagerItemFragment(viewModel, MPDCContainer.Instance.Get<IGiftService>().GetReceivedGifts());
+            GiftPagerItemFragment sentGiftsPage = new GiftPagerItemFragment(viewModel, MPDCContainer.Instance.Get<IGiftService>().GetSentGifts());
             // The page order here (0 all, 1 received, 2 sent) must match the tab ids set in
             // CreateTabs.
-            mainPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, new AndroidX.Fragment.App.Fragment[] { allfr, recfr, sentfr }, null);
+            mainPager.Adapter = new EpisodeViewPagerAdapter(ChildFragmentManager, new AndroidX.Fragment.App.Fragment[] { allGiftsPage, receivedGiftsPage, sentGiftsPage }, null);
         }
 
         void CreateTabs()
