@@ -83,10 +83,10 @@ namespace NorlaRen.Droid.Wrappers
                 StartScan?.Invoke();
             } else
             {
-                var seconds = (15 - diff.TotalSeconds) * 1000;
+                var milliseconds = (15 - diff.TotalSeconds) * 1000;
                 // The timer replaces any earlier one without stopping it, so an earlier pending
                 // timer can still fire.
-                timer = new System.Timers.Timer(seconds);
+                timer = new System.Timers.Timer(milliseconds);
                 timer.Elapsed += (o, e) =>
                 {
                     StartScan?.Invoke();
