@@ -105,7 +105,7 @@ namespace NorlaRen.Droid.Fragments
             // Walks the SearchView's internal child layout by index to tint its icons and text; a
             // different widget layout would make these casts yield null.
             var optionsBar = searchView.GetChildAt(0) as global::Android.Widget.LinearLayout;
-            var optionIcom = optionsBar.GetChildAt(1) as AndroidX.AppCompat.Widget.AppCompatImageView;
+            var optionIcon = optionsBar.GetChildAt(1) as AndroidX.AppCompat.Widget.AppCompatImageView;
             var optionholder = optionsBar.GetChildAt(0) as AndroidX.AppCompat.Widget.AppCompatTextView;
             var optionclose = optionsBar.GetChildAt(1) as AndroidX.AppCompat.Widget.AppCompatImageView;
 
@@ -113,18 +113,18 @@ namespace NorlaRen.Droid.Fragments
             var optionSearch = optionView.GetChildAt(0) as AndroidX.AppCompat.Widget.AppCompatImageView;
 
             var optionClear = optionView.GetChildAt(1) as global::Android.Widget.LinearLayout;
-            var autoComple = optionClear.GetChildAt(0) as global::Android.Widget.AutoCompleteTextView;
+            var autoComplete = optionClear.GetChildAt(0) as global::Android.Widget.AutoCompleteTextView;
             var optionClose2 = optionClear.GetChildAt(1) as AndroidX.AppCompat.Widget.AppCompatImageView;
             var theme = ThemeController.Instance.CurrentTheme;
-            optionIcom.SetColorFilter(theme.TitleColor);
+            optionIcon.SetColorFilter(theme.TitleColor);
             optionholder.SetTextColor(theme.TitleColor);
             optionclose.SetColorFilter(theme.TitleColor);
             optionSearch.SetColorFilter(theme.TitleColor);
-            autoComple.SetTextColor(theme.TitleColor);
+            autoComplete.SetTextColor(theme.TitleColor);
             optionClose2.SetColorFilter(theme.TitleColor);
 
-            var optionIcom2 = optionView.GetChildAt(2) as global::Android.Widget.LinearLayout;
-            var close = optionIcom2.GetChildAt(0) as AndroidX.AppCompat.Widget.AppCompatImageView;
+            var optionIcon2 = optionView.GetChildAt(2) as global::Android.Widget.LinearLayout;
+            var close = optionIcon2.GetChildAt(0) as AndroidX.AppCompat.Widget.AppCompatImageView;
             close.SetColorFilter(theme.TitleColor);
             System.Console.WriteLine();
             optionClear.Background = null;

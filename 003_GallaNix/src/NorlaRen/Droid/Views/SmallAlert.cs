@@ -150,11 +150,11 @@ namespace NorlaRen.Droid.Views
         }
         public void AdjustHeight()
         {
-            var statucBarHeight = ApplicationSettings.Instance.StatusBarHeight;
+            var statusBarHeight = ApplicationSettings.Instance.StatusBarHeight;
             var lp = (FrameLayout.LayoutParams)Card.LayoutParameters;
             // The margin is added to the layout's own margin, not assigned. This is safe because
             // each alert inflates a fresh card.
-            lp.TopMargin += statucBarHeight;
+            lp.TopMargin += statusBarHeight;
             Card.LayoutParameters = lp;
         }
     }

@@ -142,11 +142,11 @@ namespace NorlaRen.Droid.Wrappers
         /// </summary>
         public void AdjustHeight() 
         {
-            var statucBarHeight = ApplicationSettings.Instance.StatusBarHeight;
+            var statusBarHeight = ApplicationSettings.Instance.StatusBarHeight;
 
-            (toolbarTitle.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statucBarHeight;
-            (closeButton.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statucBarHeight;
-            (seosImage.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statucBarHeight;
+            (toolbarTitle.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statusBarHeight;
+            (closeButton.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statusBarHeight;
+            (seosImage.LayoutParameters as FrameLayout.LayoutParams).TopMargin = statusBarHeight;
 
         }
         public async Task InitStaticContentAsync()

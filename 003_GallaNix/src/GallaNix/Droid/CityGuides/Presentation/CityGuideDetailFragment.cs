@@ -221,12 +221,12 @@ namespace GallaNix.Droid.CityGuides.Presentation
             AnimateContnetHeader(100.0F - ((float)scrollY / (float)scrollStartPosition) * 100.0F);
         }
 
-        public void AnimateMargin(float prgoress)
+        public void AnimateMargin(float progress)
         {
             float maxMarginTopDp = Context.ConvertDpToPx(42);
             // The top margin grows as progress falls: 0 at progress 100 and 42dp at progress 0,
             // for example 21dp at progress 50.
-            float marginEditable = (maxMarginTopDp / 100) * (100f - prgoress); 
+            float marginEditable = (maxMarginTopDp / 100) * (100f - progress); 
             var marginParams = (FrameLayout.LayoutParams)_movingContainerParent.LayoutParameters;
             marginParams.TopMargin = (int)marginEditable;
             _movingContainerParent.LayoutParameters = marginParams;

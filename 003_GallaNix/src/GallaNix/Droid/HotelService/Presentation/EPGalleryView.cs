@@ -30,12 +30,12 @@ namespace GallaNix.Droid.HotelService.Presentation
         /// <summary>
         /// Call once per view: each call adds new children without removing earlier ones.
         /// </summary>
-        public void InitGallery(List<HotelServicePhoto> photest, Action<int> OnGalleryItemClick)
+        public void InitGallery(List<HotelServicePhoto> photos, Action<int> OnGalleryItemClick)
         {
             try
             {
                 // Returning on an empty list also keeps itemNum above zero for the division below.
-                if (photest == null || photest.Count == 0)
+                if (photos == null || photos.Count == 0)
                     return;
                 _items = new List<GalleryItemView>();
                 // Screen width in dp minus 56 dp of side space, split evenly. For example, 360 dp
@@ -43,14 +43,14 @@ namespace GallaNix.Droid.HotelService.Presentation
                 var width = Convert.ToInt32(Context.ConvertPxToDp(Resources.DisplayMetrics.WidthPixels)) - 56;
                 // More than four photos gives three thumbnails plus a "more" tile. Exactly four
                 // shows all four and no "more" tile.
-                var itemNum = photest.Count > 4 ? 3 : photest.Count;
+                var itemNum = photos.Count > 4 ? 3 : photos.Count;
                 var itemWidth = width / itemNum;
                 for (int i = 0; i < itemNum; i++)
                 {
                     var itemView = new GalleryItemView(Context);
                     AddView(itemView);
                     itemView.Init(false, 0);
-                    itemView.Image.LoadImageUrl(photest[i]?.PhotoUrl, false);
+                    itemView.Image.LoadImageUrl(photos[i]?.PhotoUrl, false);
                     itemView.LayoutParameters = new LayoutParams(Context.ConvertDpToPx(itemWidth), Context.ConvertDpToPx(itemWidth));
                     (itemView.LayoutParameters as LayoutParams).LeftMargin = Context.ConvertDpToPx(8);
                     _items.Add(itemView);
@@ -62,14 +62,14 @@ namespace GallaNix.Droid.HotelService.Presentation
                         OnGalleryItemClick(_items.IndexOf(itemView));
                     };
                 }
-                if (photest?.Count > 4)
+                if (photos?.Count > 4)
                 {
                     var itemView = new GalleryItemView(Context);
                     AddView(itemView);
                     // The "more" tile shows photo 3 itself, so it counts only the photos after it.
                     // For example, 7 photos gives a label of 3.
-                    itemView.Init(true, photest.Count - 4);
-                    itemView.Image.LoadImageUrl(photest[3]?.PhotoUrl, false);
+                    itemView.Init(true, photos.Count - 4);
+                    itemView.Image.LoadImageUrl(photos[3]?.PhotoUrl, false);
                     itemView.LayoutParameters = new LayoutParams(Context.ConvertDpToPx(itemWidth), Context.ConvertDpToPx(itemWidth));
                     (itemView.LayoutParameters as LayoutParams).LeftMargin = Context.ConvertDpToPx(8);
                     itemView.Click += (o, e) =>
@@ -83,22 +83,22 @@ namespace GallaNix.Droid.HotelService.Presentation
             {
             }
         }
-        public void InitGallery(List<CityGuidePhoto> photest, Action<int> OnGalleryItemClick)
+        public void InitGallery(List<CityGuidePhoto> photos, Action<int> OnGalleryItemClick)
         {
             try
             {
-                if (photest == null || photest.Count == 0)
+                if (photos == null || photos.Count == 0)
                     return;
                 _items = new List<GalleryItemView>();
                 var width = Convert.ToInt32(Context.ConvertPxToDp(Resources.DisplayMetrics.WidthPixels)) - 56;
-                var itemNum = photest.Count > 4 ? 3 : photest.Count;
+                var itemNum = photos.Count > 4 ? 3 : photos.Count;
                 var itemWidth = width / itemNum;
                 for (int i = 0; i < itemNum; i++)
                 {
                     var itemView = new GalleryItemView(Context);
                     AddView(itemView);
                     itemView.Init(false, 0);
-                    itemView.Image.LoadImageUrl(photest[i]?.PhotoUrl, false);
+                    itemView.Image.LoadImageUrl(photos[i]?.PhotoUrl, false);
                     itemView.LayoutParameters = new LayoutParams(Context.ConvertDpToPx(itemWidth), Context.ConvertDpToPx(itemWidth));
                     (itemView.LayoutParameters as LayoutParams).LeftMargin = Context.ConvertDpToPx(8);
                     _items.Add(itemView);
@@ -107,12 +107,12 @@ namespace GallaNix.Droid.HotelService.Presentation
                         OnGalleryItemClick(_items.IndexOf(itemView));
                     };
                 }
-                if (photest?.Count > 4)
+                if (photos?.Count > 4)
                 {
                     var itemView = new GalleryItemView(Context);
                     AddView(itemView);
-                    itemView.Init(true, photest.Count - 4);
-                    itemView.Image.LoadImageUrl(photest[3]?.PhotoUrl, false);
+                    itemView.Init(true, photos.Count - 4);
+                    itemView.Image.LoadImageUrl(photos[3]?.PhotoUrl, false);
                     itemView.LayoutParameters = new LayoutParams(Context.ConvertDpToPx(itemWidth), Context.ConvertDpToPx(itemWidth));
                     (itemView.LayoutParameters as LayoutParams).LeftMargin = Context.ConvertDpToPx(8);
                     itemView.Click += (o, e) =>

@@ -197,7 +197,7 @@ namespace GallaNix.Droid.Profile.ViewModel
             return true;
         }
 
-        internal void OnLogoutClick(object senderr, EventArgs e)
+        internal void OnLogoutClick(object sender, EventArgs e)
         {
             var languageContent = LanguageController.Instance.StaticContent.LangaugeStaticContent;
             var dialog = AlertDialogBuilder.Instance.YesNoDialog(context, languageContent.Logout, languageContent.DoYouReallyWantToLogOut,
