@@ -60,7 +60,7 @@ namespace GallaNix.Droid.Navigation
 
         private static NavController _instance;
         bool createNotificationStack;
-        BaseActivity activiy;
+        BaseActivity activity;
         EPMenu menu;
         HomeViewModel homeViewModel;
         readonly Stack<Fragment> fragments = new Stack<Fragment>();
@@ -108,14 +108,14 @@ namespace GallaNix.Droid.Navigation
             }
         }
         public bool IsProfileRequest { get; private set; }
-        public void SetActivity(BaseActivity activiy)
+        public void SetActivity(BaseActivity activity)
         {
-            this.activiy = activiy;
+            this.activity = activity;
         }
 
         internal void DismissCurrent()
         {
-            this.activiy.OnBackPressed();
+            this.activity.OnBackPressed();
         }
 
         public void SetMenu(EPMenu menu , HomeViewModel homeViewModel)
@@ -193,7 +193,7 @@ namespace GallaNix.Droid.Navigation
             if (CurrentFragment.IsRootFragment && menu != null)
                 menu.CloseMenu();
             fragments.Push(CurrentFragment);
-            activiy.ChangeFragmentPage(CurrentFragment);
+            activity.ChangeFragmentPage(CurrentFragment);
         }
 
         internal void DisableMenu()
@@ -212,7 +212,7 @@ namespace GallaNix.Droid.Navigation
         /// </summary>
         public async Task Home()
         {
-            var shouldReturn = await ((MainActivity)activiy).InitialazeHomeAsync();
+            var shouldReturn = await ((MainActivity)activity).InitialazeHomeAsync();
             if (shouldReturn)
                 return;
             HomeScreen();
@@ -238,7 +238,7 @@ namespace GallaNix.Droid.Navigation
             // instead of home.
             IsProfileRequest = isProfile;
             menu.CloseMenu();
-            activiy.StartActivity(typeof(AuthActivity));
+            activity.StartActivity(typeof(AuthActivity));
         }
         internal void ServiceDetail(HotelServices hotelServices)
         {
@@ -255,7 +255,7 @@ namespace GallaNix.Droid.Navigation
         {
             // Clears both the activity's stack and this one, so the error screen becomes the only
             // entry and back cannot return past it.
-            activiy.ClearStack();
+            activity.ClearStack();
             fragments.Clear();
             CurrentFragment = null;
             var errorFrag = new NoDataFrgamnet(false, false, true);
@@ -297,7 +297,7 @@ namespace GallaNix.Droid.Navigation
         public void Chat()
         {
             menu.CloseMenu();
-            activiy.StartActivity(typeof(Chat.Presentation.ChatActivity));
+            activity.StartActivity(typeof(Chat.Presentation.ChatActivity));
 
         }
 
@@ -531,7 +531,7 @@ namespace GallaNix.Droid.Navigation
 
         internal void MobileKeys()
         {
-            activiy.StartActivity(typeof(LockActivity));
+            activity.StartActivity(typeof(LockActivity));
         }
 
         internal void CityGuideDetail(CityGuideViewModel cityGuideViewModel)

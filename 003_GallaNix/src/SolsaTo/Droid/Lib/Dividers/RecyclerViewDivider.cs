@@ -14,7 +14,7 @@ namespace SolsaTo.Droid.Lib.Dividers
     public class RecyclerViewDivider : RecyclerView.ItemDecoration
     {
         private Drawable _drawable { get; set; }
-        private Android.Content.Context _contex { get; set; }
+        private Android.Content.Context _context { get; set; }
         /// <summary>
         /// -1 disables skipping. A value n skips the lines under child n-1 and child n, that is,
         /// both lines around that row.
@@ -23,7 +23,7 @@ namespace SolsaTo.Droid.Lib.Dividers
 
         public RecyclerViewDivider(Android.Content.Context context)
         {
-            _contex = context;
+            _context = context;
             ThemeController.Instance.ThemeChanged += OnThemeChanged;
         }
 
@@ -46,7 +46,7 @@ namespace SolsaTo.Droid.Lib.Dividers
         {
             _parent = parent;
             // Reloaded each draw so the tint always matches the current theme.
-            _drawable = _contex.GetDrawable(Resource.Drawable.divider_line);
+            _drawable = _context.GetDrawable(Resource.Drawable.divider_line);
             if (ThemeController.Instance.CurrentTheme != null)
             {
                 _drawable.SetColorFilter(ThemeController.Instance.CurrentTheme.SecondarySectionBackgroundColor, PorterDuff.Mode.Src);
@@ -54,8 +54,8 @@ namespace SolsaTo.Droid.Lib.Dividers
 
             // Extends the line 4dp past the left padding; the right edge ends 4dp inside the right
             // padding.
-            var left = parent.PaddingLeft - _contex.ConvertDpToPx(4);
-            var right = parent.Width - parent.PaddingRight - _contex.ConvertDpToPx(4);
+            var left = parent.PaddingLeft - _context.ConvertDpToPx(4);
+            var right = parent.Width - parent.PaddingRight - _context.ConvertDpToPx(4);
             var childCount = parent.ChildCount;
             // Stops at childCount - 2 so the last visible child gets no line; with zero or one
             // child nothing is drawn.
