@@ -27,7 +27,7 @@ namespace GallaNix.Droid.Welcomes
         readonly EPTextView title;
 
         [Inject(Resource.Id.description)]
-        readonly EPTextView describtion;
+        readonly EPTextView description;
 
         [Inject(Resource.Id.next_button)]
         readonly EPButton nextButton;
@@ -51,7 +51,7 @@ namespace GallaNix.Droid.Welcomes
         public void OnWelcomeDataReceived(IWelcome welcome)
         {
             title.Text = welcome.Title;
-            describtion.Text = welcome.Description;
+            description.Text = welcome.Description;
             nextButton.SetText(welcome.ButtonText);
             imageView.ImageView.LoadImageUrl(welcome.ImgUrl);
         }
@@ -67,7 +67,7 @@ namespace GallaNix.Droid.Welcomes
         public override void SetCustomColors(ITheme theme)
         {
             title.SetTextColor(Color.White);
-            describtion.SetTextColor(Color.White);
+            description.SetTextColor(Color.White);
         }
         public override bool IsRootFragment { get; set; } = true;
     }

@@ -28,7 +28,7 @@ namespace GallaNix.Droid.Auth.Presentation
         AuthViewModel viewModel;
 
         [Inject(Resource.Id.fragment_title)] TextView _title { get; set; }
-        [Inject(Resource.Id.describtion)] TextView _describtion { get; set; }
+        [Inject(Resource.Id.describtion)] TextView _description { get; set; }
         [Inject(Resource.Id.pass_error)] TextView passError { get; set; }
         [Inject(Resource.Id.email_error)] TextView emailError { get; set; }
         [Inject(Resource.Id.emailInput)] TextInputLayout _email { get; set; }
@@ -146,7 +146,7 @@ namespace GallaNix.Droid.Auth.Presentation
         {
             var textColor = theme.Actionbuttontitlecolor;
             _title.SetTextColor(textColor);
-            _describtion.SetTextColor(textColor);
+            _description.SetTextColor(textColor);
             _passRestore.SetTextColor(textColor);
             _socRedirect.SetTextColor(textColor);
             _emailEdittext.SetHintTextColor(ParseColor("#66FFFFFF"));
@@ -158,7 +158,7 @@ namespace GallaNix.Droid.Auth.Presentation
         public override void SetStaticContent(SharedMobileData.Implementations.Models.Language.StaticContent content)
         {
             _title.Text = content.SignIn;
-            _describtion.Text = content.SignInText;
+            _description.Text = content.SignInText;
             _emailEdittext.Hint = content.Email;
             _passEditText.Hint = content.Password;
             _passRestore.Text = content.ForgotPassword;

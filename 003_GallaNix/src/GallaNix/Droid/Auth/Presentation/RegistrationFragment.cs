@@ -27,7 +27,7 @@ namespace GallaNix.Droid.Auth.Presentation
         AuthViewModel viewModel;
 
         [Inject(Resource.Id.fragment_title)] TextView _title { get; set; }
-        [Inject(Resource.Id.describtion)] TextView _describtion { get; set; }
+        [Inject(Resource.Id.describtion)] TextView _description { get; set; }
         [Inject(Resource.Id.emailInput)] TextInputLayout _email { get; set; }
         [Inject(Resource.Id.nameInput)] TextInputLayout _name { get; set; }
         [Inject(Resource.Id.passInput)] TextInputLayout _pass { get; set; }
@@ -243,7 +243,7 @@ namespace GallaNix.Droid.Auth.Presentation
         public override void SetCustomColors(ITheme theme)
         {
             _title.SetTextColor(theme.Actionbuttontitlecolor);
-            _describtion.SetTextColor(theme.Actionbuttontitlecolor);
+            _description.SetTextColor(theme.Actionbuttontitlecolor);
             _emailEdittext.SetHintTextColor(Android.Graphics.Color.ParseColor("#66FFFFFF"));
             _passEditText.SetHintTextColor(Android.Graphics.Color.ParseColor("#66FFFFFF"));
             _passSecondEditText.SetHintTextColor(Android.Graphics.Color.ParseColor("#66FFFFFF"));
@@ -260,7 +260,7 @@ namespace GallaNix.Droid.Auth.Presentation
         public override void SetStaticContent(SharedMobileData.Implementations.Models.Language.StaticContent content)
         {
             _title.Text = content.SignUp;
-            _describtion.Text = content.SignUpText;
+            _description.Text = content.SignUpText;
             _emailEdittext.Hint = content.Email;
             _passEditText.Hint = content.Password;
             _passSecondEditText.Hint = content.ReEnterPassword;
@@ -284,12 +284,12 @@ namespace GallaNix.Droid.Auth.Presentation
             {
                 var font = QuateTo.AppFonts.Instance.GetPrimaryFontByLanguageCode("ka", Context);
                 _title.SetTypeface(font, TypefaceStyle.Normal);
-                _describtion.SetTypeface(font, TypefaceStyle.Normal);
+                _description.SetTypeface(font, TypefaceStyle.Normal);
             }
             else
             {
                 _title.SetTypeface(QuateTo.AppFonts.Instance.GetDefaultTertiaryFont(Context), TypefaceStyle.Normal);
-                _describtion.SetTypeface(QuateTo.AppFonts.Instance.GetDefaultSecondaryFont(Context), TypefaceStyle.Normal);
+                _description.SetTypeface(QuateTo.AppFonts.Instance.GetDefaultSecondaryFont(Context), TypefaceStyle.Normal);
             }
         }
     }

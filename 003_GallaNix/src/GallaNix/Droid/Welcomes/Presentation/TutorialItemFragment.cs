@@ -20,7 +20,7 @@ namespace GallaNix.Droid.Welcomes.Presentation
         protected override int LayoutResource => Resource.Layout.fragment_tutorial_item;
         [Inject(Resource.Id.fragment_tutorial_image)] readonly BlImageView imageView;
         [Inject(Resource.Id.fragment_welcome_title)] readonly EPTextView title;
-        [Inject(Resource.Id.fragment_tutorial_describtion)] readonly EPTextView describtion;
+        [Inject(Resource.Id.fragment_tutorial_describtion)] readonly EPTextView description;
         [Inject(Resource.Id.fragment_tutorial_next_button)] readonly EPButton nextButton;
         TutorialViewModel viewModel;
         int index;
@@ -41,7 +41,7 @@ namespace GallaNix.Droid.Welcomes.Presentation
             viewModel.AnimationHandler += Animate;
             HideViews();
             title.Text = tutorial.Title;
-            describtion.Text = tutorial.Description;
+            description.Text = tutorial.Description;
             imageView.ImageView.LoadImageUrl(tutorial.ImgUrl, false);
             // Invisible rather than Gone, so the layout stays the same on every page.
             nextButton.Visibility = viewModel.IsLastPage(index) ? ViewStates.Visible : ViewStates.Invisible;
@@ -59,7 +59,7 @@ namespace GallaNix.Droid.Welcomes.Presentation
         public void HideViews()
         {
             title.Alpha = 0;
-            describtion.Alpha = 0;
+            description.Alpha = 0;
             nextButton.Alpha = 0;
         }
 
@@ -70,14 +70,14 @@ namespace GallaNix.Droid.Welcomes.Presentation
             if (this.index != index || title.Alpha > 0)
                 return;
             title.FadeIn(0, 1, 400, 200);
-            describtion.FadeIn(0, 1, 400, 200);
+            description.FadeIn(0, 1, 400, 200);
             nextButton.FadeIn(0, 1, 400, 200);
         }
 
         public override void SetCustomColors(ITheme theme)
         {
             title.SetTextColor(Color.White);
-            describtion.SetTextColor(Color.White);
+            description.SetTextColor(Color.White);
         }
 
         public override void SetStaticContent(StaticContent content)
