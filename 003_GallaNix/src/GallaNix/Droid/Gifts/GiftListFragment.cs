@@ -149,12 +149,12 @@ namespace GallaNix.Droid.Gifts
             var counter = 0;
             foreach (var item in Tabs)
             {
-                ChangeTabStatae(item, position == counter);
+                ChangeTabState(item, position == counter);
                 counter++;
             }
         }
 
-        void ChangeTabStatae(FlowLayoutItem item, bool isClicked)
+        void ChangeTabState(FlowLayoutItem item, bool isClicked)
         {
             var theme = ThemeController.Instance.CurrentTheme;
             if (isClicked)

@@ -146,7 +146,7 @@ namespace GallaNix.Droid.Trips
                 // Countries are loaded and drawn only on the main page. On the inner page
                 // _countries stays null.
                 _countries = MPDCContainer.Instance.Get<IPlanYourTripService>().Countries?.ToList()?.ToList();
-                CreateCoutnries(_countries);
+                CreateCountries(_countries);
             }
             CreateCategoryFlowLayout(_categories);
         }
@@ -232,7 +232,7 @@ namespace GallaNix.Droid.Trips
             };
         }
 
-        private void CreateCoutnries(List<ICountry> obj)
+        private void CreateCountries(List<ICountry> obj)
         {
             countryFlowLayout.RemoveAllViews();
             if (obj == null)

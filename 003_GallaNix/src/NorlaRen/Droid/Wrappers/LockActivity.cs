@@ -188,11 +188,11 @@ namespace NorlaRen.Droid.Wrappers
         {
             LockContext.Instance.Context = this;
             LockContext.Instance.InitializeMobileKeysSDK();
-            RegsterCallbacks();
+            RegisterCallbacks();
             LockContext.Instance.MobileKeys.ApplicationStartup(this);
         }
 
-        private void RegsterCallbacks()
+        private void RegisterCallbacks()
         {
             readerConnectionCallback?.UnregisterReceiver();
             readerConnectionCallback = new ReaderConnectionCallback(ApplicationContext);

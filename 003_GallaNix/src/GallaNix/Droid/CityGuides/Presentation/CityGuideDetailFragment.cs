@@ -381,7 +381,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
 
         private void InitContent()
         {
-            InitGallerry();
+            InitGallery();
             InitMap();
             InitMoreInfo();
             var guide = viewModel.Guide.Data;
@@ -533,7 +533,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
             }
         }
 
-        private void InitGallerry()
+        private void InitGallery()
         {
             var guide = viewModel.Guide.Data;
             if (guide?.Gallery == null || guide?.Gallery?.Count == 0)

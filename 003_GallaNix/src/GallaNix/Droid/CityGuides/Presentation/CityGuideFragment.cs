@@ -263,7 +263,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
             }
 
             // The touch listener always consumes the events, so the user cannot scroll the bar by
-            // hand. Only ScrollToPositon moves it.
+            // hand. Only ScrollToPosition moves it.
             categoryScrollView.SetOnTouchListener(this);
         }
 
@@ -293,7 +293,7 @@ namespace GallaNix.Droid.CityGuides.Presentation
         /// Shrinks the old title to 1, enlarges the new one to 1.5, and scrolls the bar so the new
         /// title sits at the left edge.
         /// </summary>
-        void ScrollToPositon(int nextPosition, int current)
+        void ScrollToPosition(int nextPosition, int current)
         {
             // The indexer throws when a position has no entry, so both positions must lie within
             // the inflated categories.
@@ -389,13 +389,13 @@ namespace GallaNix.Droid.CityGuides.Presentation
 
 
         /// <summary>
-        /// currentPosition must be updated only after ScrollToPositon, which needs the previous
+        /// currentPosition must be updated only after ScrollToPosition, which needs the previous
         /// value to shrink the old title.
         /// </summary>
         public void OnPageSelected(int position)
         {
             categoryDescription.Text = viewModel.Guides.Data.ElementAt(position).ShortDescription;
-            ScrollToPositon(position, currentPosition);
+            ScrollToPosition(position, currentPosition);
             currentPosition = position;
             // Syncs the newly shown page to the shared expanded state, then re-notifies PageState
             // observers.

@@ -40,7 +40,7 @@ namespace GallaNix.Droid.Home.Presentation
 
             // The margin tracks the button bar height, so it is updated whenever that height
             // changes, not set once.
-            viewModel.ButtonContaienrHeight.Observe(ChangeMatginTop);
+            viewModel.ButtonContaienrHeight.Observe(ChangeMarginTop);
 
             var hotel = viewModel.MainData.Data.Hotel;
 
@@ -49,7 +49,7 @@ namespace GallaNix.Droid.Home.Presentation
             InitServiceRecycler(hotel);
         }
 
-        private void ChangeMatginTop(float obj)
+        private void ChangeMarginTop(float obj)
         {
             var parms = (FrameLayout.LayoutParams)_marginView.LayoutParameters;
             // Height from the view model plus 16dp of spacing, e.g. 120px + 16dp at density 2

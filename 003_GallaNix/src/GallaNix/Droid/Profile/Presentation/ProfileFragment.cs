@@ -188,16 +188,16 @@ namespace GallaNix.Droid.Profile.Presentation
             // Rows are cleared first because every user push rebuilds them; without this they
             // would stack up.
             contentContainer.RemoveAllViews();
-            InflateConentItem(staticContent.Email, obj.Email);
-            InflateConentItem(staticContent.MobileNumber, obj.PhoneNumber);
+            InflateContentItem(staticContent.Email, obj.Email);
+            InflateContentItem(staticContent.MobileNumber, obj.PhoneNumber);
             // A missing birth date passes null, which shows the plus card instead of text.
-            InflateConentItem(staticContent.DateOfBirth, obj.BirthDate?.ToString("dd MMMM, yyyy"));
+            InflateContentItem(staticContent.DateOfBirth, obj.BirthDate?.ToString("dd MMMM, yyyy"));
         }
         /// <summary>
         /// Adds one titled row: the value when it has text, otherwise a plus card that opens
         /// profile edit.
         /// </summary>
-        private void InflateConentItem(string titleText, string contentText)
+        private void InflateContentItem(string titleText, string contentText)
         {
             var item = LayoutInflater.Inflate(Resource.Layout.profileItem, contentContainer, false);
             var viewTitle = item.FindViewById<EPTextView>(Resource.Id.viewTitle);

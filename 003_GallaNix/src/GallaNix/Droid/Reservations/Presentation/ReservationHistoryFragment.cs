@@ -59,7 +59,7 @@ namespace GallaNix.Droid.Reservations.Presentation
 
             await viewModel.InitDataAsync();
 
-            SetCustomDimentions();
+            SetCustomDimensions();
 
             viewMyStay.Click += (o, e) =>
             {
@@ -76,7 +76,7 @@ namespace GallaNix.Droid.Reservations.Presentation
         /// Moves the add-booking link down by the status bar height so it is not drawn under the
         /// status bar.
         /// </summary>
-        private void SetCustomDimentions()
+        private void SetCustomDimensions()
         {
             reservationToolbar.AdjustHeight();
 

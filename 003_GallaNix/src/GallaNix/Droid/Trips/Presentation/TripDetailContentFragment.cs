@@ -73,13 +73,13 @@ namespace GallaNix.Droid.Trips.Presentation
         {
             base.OnViewCreated(view, savedInstanceState);
 
-            InitGallerry();
+            InitGallery();
             InitMap();
             InitRoutes();
             about.Text = viewModel.TripDetail.Data.AboutText;
         }
 
-        private void InitGallerry()
+        private void InitGallery()
         {
 
             // Both a null gallery and an empty gallery hide the section together with its title.
