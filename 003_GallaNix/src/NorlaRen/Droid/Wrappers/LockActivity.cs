@@ -107,7 +107,7 @@ namespace NorlaRen.Droid.Wrappers
             await InitStaticContentAsync();
             // Without location permission the flow stops here. The permission request shows its
             // own error, so nothing more is shown at this point.
-            await RequestLoacationPermission();
+            await RequestLocationPermission();
             if (!hasLocationPermission)
             {
                 return;
@@ -275,7 +275,7 @@ namespace NorlaRen.Droid.Wrappers
 
         #region private
 
-        private async Task RequestLoacationPermission()
+        private async Task RequestLocationPermission()
         {
             PermissionStatus status = await CrossPermissions.Current.CheckPermissionStatusAsync<LocationPermission>();
             if (status == PermissionStatus.Granted)

@@ -103,11 +103,11 @@ namespace GallaNix.Droid.Notifications.ViewModel
             // delete request before confirmation overwrites it.
             notifiactionToDelete = id;
             var content = LanguageController.Instance.StaticContent.LangaugeStaticContent;
-            var alert = AlertDialogBuilder.Instance.YesNoDialog(context, content.Delete, content.DeleteDescription, OnNotificationDelteConfirmed);
+            var alert = AlertDialogBuilder.Instance.YesNoDialog(context, content.Delete, content.DeleteDescription, OnNotificationDeleteConfirmed);
             alert.Show();
         }
 
-        private async void OnNotificationDelteConfirmed()
+        private async void OnNotificationDeleteConfirmed()
         {
             await delteNotifiactionUseCase.Execute(notifiactionToDelete, StateHandler, (res) =>
             {
