@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the mobile-keys SDK that 001_Com binds (com/solrirex/mobilekeys/api/*)
+// Stand-in for the Java side of the mobile-keys SDK that Com binds (com/solrirex/mobilekeys/api/*)
 // and for the door reader it opens. There is no JVM here: the classes the app reaches are declared
 // with the JNI stand-in (Java.Interop.JavaHost) under their Java names and ids, and the SDK's state
 // lives in this class: the API's initialisation and scan configuration, the endpoint (set up with

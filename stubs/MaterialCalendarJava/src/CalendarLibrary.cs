@@ -1,6 +1,6 @@
 // Stand-in for the Java side of the material-calendarview library
-// (com.prolificinteractive.materialcalendarview) that part 004 binds. There is no JVM here:
-// Register gives the JavaHost the handlers for the calls the news filter makes through 004
+// (com.prolificinteractive.materialcalendarview) that part MaterialCalendarLibrary binds. There is no JVM here:
+// Register gives the JavaHost the handlers for the calls the news filter makes through MaterialCalendarLibrary
 // (selection mode and colours, arrows, text appearances, selecting a range, reading the
 // selected dates, clearing, state().edit()...commit(), the date listener), keeping the
 // calendar's state as the library does. ClickDay is a tap on a day cell (the library's DayView),

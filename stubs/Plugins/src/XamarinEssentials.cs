@@ -1,4 +1,4 @@
-// Stands in for the members of Xamarin.Essentials that 006 calls. NuGet serves Xamarin.Essentials
+// Stands in for the members of Xamarin.Essentials that SharedMobileData calls. NuGet serves Xamarin.Essentials
 // only as a reference build that throws for these. This host has no location provider (no fix:
 // null) and no system appearance (Unspecified).
 using System.Threading.Tasks;

@@ -58,7 +58,7 @@ namespace Security.Tests.Auth
             return task.Result;
         }
 
-        /// <summary>Whether the server lets the guest in with that password (006's own service).</summary>
+        /// <summary>Whether the server lets the guest in with that password (SharedMobileData's own service).</summary>
         public static bool ServerAccepts(string email, string password) =>
             !Await(MPDCContainer.Instance.Get<IAuthenticationService>().LoginUserAsync(new LoginRequest { Email = email, Password = password })).IsError;
     }

@@ -24,7 +24,7 @@ using Xunit;
 namespace Security.Tests.Backend
 {
     /// <summary>
-    /// Each job of 006's services, through the services as the app joins them in MPDCContainer,
+    /// Each job of SharedMobileData's services, through the services as the app joins them in MPDCContainer,
     /// against the backend stand-in started in this process (a fresh one per test).
     /// </summary>
     [Collection("SharedMobileData")]

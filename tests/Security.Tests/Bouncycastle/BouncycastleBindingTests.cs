@@ -5,7 +5,7 @@ namespace Security.Tests.Bouncycastle
 {
     public class BouncycastleBindingTests
     {
-        // 002 is joined to its host: the binding's constructor goes to the Java side, which this
+        // OrgBouncycastle is joined to its host: the binding's constructor goes to the Java side, which this
         // machine lacks, and the host says which Java class and member it has no side for.
         [Fact]
         public void ConstructingAnObjectIdentifierReachesTheHost()

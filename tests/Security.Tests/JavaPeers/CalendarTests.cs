@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Security.Tests.JavaPeers
 {
-    // The calendar of part 004 on the Java side of stubs/MaterialCalendarJava, driven the way
+    // The calendar of part MaterialCalendarLibrary on the Java side of stubs/MaterialCalendarJava, driven the way
     // the app's news filter drives it.
     public class CalendarTests
     {

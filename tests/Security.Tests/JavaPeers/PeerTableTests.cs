@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Security.Tests.JavaPeers
 {
-    // The rules of the Java-peer stand-in that the bindings (001, 002, 004) rest on.
+    // The rules of the Java-peer stand-in that the bindings (Com, OrgBouncycastle, MaterialCalendarLibrary) rest on.
     public class PeerTableTests
     {
         [Fact]

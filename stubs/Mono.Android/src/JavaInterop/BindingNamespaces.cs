@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: Android namespaces that part 004's generated files import
+// Stand-in for Mono.Android: Android namespaces that part MaterialCalendarLibrary's generated files import
 // (MaterialCalendarView.cs) without using a type of them. No type of these namespaces is
 // called, so they hold nothing but this marker.
 namespace Android.AccessibilityServices

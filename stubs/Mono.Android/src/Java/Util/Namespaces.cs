@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android: namespaces that the sources import without using a type of them
-// (Java.Net in 001, Java.Text in 002, Java.Util.Concurrent.Atomic in the app).
+// (Java.Net in Com, Java.Text in OrgBouncycastle, Java.Util.Concurrent.Atomic in the app).
 namespace Java.Net
 {
 	internal static class NamespaceMarker { }
