@@ -12,9 +12,14 @@ namespace Security.Tests.Auth
         public void SignUpWithPasswordsThatDifferShowsTheMismatchAndSendsNothing()
         {
             Boot();
-            SignUp("mismatch@example.com", "Other1!x");
+            SignUp("mismatch", "Other1!x");
 
-            Steps.Shows(LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch);
+            // Each invalid field shows its own message, and typing in one takes away only its own.
+            var mismatch = "pass2_error \"" + LanguageController.Instance.StaticContent.LangaugeStaticContent.PasswordMismatch;
+            Assert.Contains(mismatch, Steps.Shows("email_error \"" + Validator.GetEmailValidationResult("mismatch")));
+            Run("type emailEdit mismatch@example.com");
+            Assert.DoesNotContain("email_error", Screen);
+            Assert.Contains(mismatch, Screen);
             Assert.False(ServerAccepts("mismatch@example.com", Password));
         }
 

@@ -1722,6 +1722,15 @@ namespace GallaNix.Droid {
             // aapt resource value: 0x7f080216
             public const int yearInput = 2131231254;
             
+            // aapt resource value: 0x7f080217
+            public const int name_error = 2131231255;
+            
+            // aapt resource value: 0x7f080218
+            public const int last_name_error = 2131231256;
+            
+            // aapt resource value: 0x7f080219
+            public const int pass2_error = 2131231257;
+            
             // aapt resource value: 0x7f080225
             public const int next_button = 2131231269;
             

@@ -44,11 +44,11 @@ namespace GallaNix.Droid.Auth.Presentation
         [Inject(Resource.Id.day_input)] FrameLayout dayInput;
         [Inject(Resource.Id.month_input)] FrameLayout monthInput;
         [Inject(Resource.Id.year_input)] FrameLayout yearInput;
-        [Inject(Resource.Id.pass_error)] TextView nameError { get; set; }
-        [Inject(Resource.Id.pass_error)] TextView lastNameError { get; set; }
-        [Inject(Resource.Id.pass_error)] TextView emailError { get; set; }
+        [Inject(Resource.Id.name_error)] TextView nameError { get; set; }
+        [Inject(Resource.Id.last_name_error)] TextView lastNameError { get; set; }
+        [Inject(Resource.Id.email_error)] TextView emailError { get; set; }
         [Inject(Resource.Id.pass_error)] TextView passError { get; set; }
-        [Inject(Resource.Id.pass_error)] TextView pass2Error { get; set; }
+        [Inject(Resource.Id.pass2_error)] TextView pass2Error { get; set; }
         [Inject(Resource.Id.day_edit)] EPTextView dayEdit;
         [Inject(Resource.Id.month_edit)] EPTextView monthEdit;
         [Inject(Resource.Id.year_edit)] EPTextView yearEdit;
