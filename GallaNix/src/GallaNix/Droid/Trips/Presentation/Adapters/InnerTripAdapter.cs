@@ -85,29 +85,35 @@ namespace GallaNix.Droid.Trips.Presentation.Adapters
             }
 
 
+            // The handler of the holder's previous bind is taken off, so a tap opens this trip once.
+            tripHolder.NavButton.Click -= tripHolder.NavClick;
+            tripHolder.NavClick = (o, e) =>
+            {
+                viewModel.RedirectToMap(item);
+            };
+            tripHolder.NavButton.Click += tripHolder.NavClick;
+
             var categories = item?.Categories;
 
-            // With no categories the method returns here, so the tab views keep whatever a
-            // recycled holder showed before.
+            // With no categories the tabs are emptied, so a recycled holder shows none of its
+            // previous trip's.
             if (categories == null || categories.Count == 0)
+            {
+                tripHolder.FirstTab.Text = null;
+                tripHolder.Second.Visibility = ViewStates.Gone;
                 return; // ne prikazuj nista
+            }
 
             tripHolder.FirstTab.Text = categories[0]?.Name;
             if (categories.Count > 1)
             {
                 tripHolder.SecondTab.Text = categories[1]?.Name;
+                tripHolder.Second.Visibility = ViewStates.Visible;
             }
             else
             {
                 tripHolder.Second.Visibility = ViewStates.Gone;
             }
-
-            // A handler is added on every bind, so a recycled holder runs RedirectToMap once for
-            // each time it was bound.
-            tripHolder.NavButton.Click += (o, e) =>
-            {
-                viewModel.RedirectToMap(item);
-            };
         }
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)

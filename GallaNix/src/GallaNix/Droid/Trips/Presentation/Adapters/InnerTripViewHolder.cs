@@ -28,6 +28,10 @@ namespace GallaNix.Droid.Trips.Presentation.Adapters
         /// The container of the second category, hidden when a trip has only one.
         /// </summary>
         public FrameLayout Second { get; }
+        /// <summary>
+        /// The navigate button's handler for the trip bound last.
+        /// </summary>
+        public EventHandler NavClick { get; set; }
 
         public InnerTripViewHolder(View view, Action<int> onItemClick, Action<int, InnerTripViewHolder> onBookmarkClick) : base(view)
         {
