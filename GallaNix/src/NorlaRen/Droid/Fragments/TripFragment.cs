@@ -179,7 +179,7 @@ namespace NorlaRen.Droid.Fragments
 
         private void InitGroupedAdapter()
         {
-            if (ListAdapter == null)
+            if (triprecycler.GetAdapter() == null)
             {
                 ListAdapter = new TripAdapter(viewModel);
                 triprecycler.SetAdapter(ListAdapter);
@@ -189,12 +189,12 @@ namespace NorlaRen.Droid.Fragments
 
         private void InitInnerPageAdapter()
         {
-            // Adapters are created and attached once; later data changes hand the adapter the new
-            // list and trigger NotifyDataSetChanged, which avoids resetting the scroll position.
-            if (InnerTripAdapter == null)
+            // Adapters are created and attached once per view; later data changes hand the adapter
+            // the new list and trigger NotifyDataSetChanged, which avoids resetting the scroll position.
+            if (triprecycler.GetAdapter() == null)
             {
                 // The cast holds only while the recycler's parent is a LinearLayout. The 16dp left
-                // margin and fresh layout manager are applied once, on the first inner-page bind.
+                // margin and fresh layout manager are applied once per view, on its first inner-page bind.
                 LinearLayout.LayoutParams lp = (LinearLayout.LayoutParams)triprecycler.LayoutParameters;
                 lp.LeftMargin = this.Context.ConvertDpToPx(16);
                 triprecycler.LayoutParameters = lp;
