@@ -32,9 +32,19 @@ namespace GallaNix.Droid.Welcomes.Presentation
             this.index = index;
         }
 
+        /// <summary>
+        /// Android makes a page again with this constructor after a restart; such a page has no
+        /// view model, so it shows nothing and the tutorial's skip button goes on.
+        /// </summary>
+        public TutorialItemFragment()
+        {
+        }
+
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
+            if (viewModel == null)
+                return;
             ITutorial tutorial = viewModel.GetTutorialOnIndex(index);
             // Each page subscribes to the shared handler and ignores positions other than its own;
             // OnDestroyView removes it again.
@@ -88,7 +98,8 @@ namespace GallaNix.Droid.Welcomes.Presentation
         public override void OnDestroyView()
         {
             base.OnDestroyView();
-            viewModel.AnimationHandler -= Animate;
+            if (viewModel != null)
+                viewModel.AnimationHandler -= Animate;
         }
     }
 }
