@@ -6,11 +6,11 @@ using SolsaTo.Droid.Lib.Base;
 using MPDC.Container;
 using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedMobileData.Abstractions.Services;
-using static SolsaTo.Droid.Lib.Base.UseCase;
+using SolsaTo.Droid.Lib.Base.UseCase;
 
 namespace GallaNix.Droid.Welcomes.UseCase
 {
-    class TutorialUseCase : IBaseUseCase<None, IEnumerable<ITutorial>>
+    class TutorialServiceUseCase : IBaseUseCase<None, IEnumerable<ITutorial>>
     {
         /// <summary>
         /// Reports loading before the fetch and loaded on both exits, so a spinner driven by

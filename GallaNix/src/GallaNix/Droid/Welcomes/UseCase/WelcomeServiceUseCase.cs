@@ -6,11 +6,11 @@ using MPDC.Container;
 using SharedDataObjects.DataTransferObjects.Abstrations;
 using SharedMobileData.Abstractions.Services;
 using SharedMobileData.Utils;
-using static SolsaTo.Droid.Lib.Base.UseCase;
+using SolsaTo.Droid.Lib.Base.UseCase;
 
 namespace GallaNix.Droid.Welcomes.UseCase
 {
-    class WelcomeUseCase : IBaseUseCase<None, IWelcome>
+    class WelcomeServiceUseCase : IBaseUseCase<None, IWelcome>
     {
         /// <summary>
         /// Same flow as the tutorial load, except active languages are fetched before the result is
